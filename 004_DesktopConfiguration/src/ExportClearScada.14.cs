@@ -1,0 +1,90 @@
+using System.Security;
+using System.Text;
+using ConfigurationWorker.Common;
+using Telerik.Windows.Controls;
+
+namespace DesktopConfiguration
+{
+    public partial class ExportClearScada
+    {
+        /// <summary>
+        /// Add script to Mimic to select Config Bool values
+        /// </summary>
+        /// <param name="mimic"></param>
+        private void AddConfigBoolScriptToMimic(dynamic mimic)
+        {
+            // A script name is recorded per server, so each function is appended to a mimic at
+            // most once per server; appending it again would define the same VBScript function
+            // twice in the mimic script.
+            if (_mimicScripts[mimic.ServerId].Exists(delegate (string f) { return f == "SelectConfigBool"; }) != true)
+            {
+                // The name is recorded before the script is saved, so if Save throws, later calls
+                // skip this function for that server.
+                _mimicScripts[mimic.ServerId].Add("SelectConfigBool");
+
+                StringBuilder _script = new StringBuilder();
+
+                // The leading line break keeps the function from joining the last line of the
+                // existing mimic script.
+                _script.AppendLine("\r\nfunction SelectConfigBool(id)");
+
+                _script.AppendLine("\tDim values(1)");
+                _script.AppendLine("\tvalues(0)=\"false\"");
+                _script.AppendLine("\tvalues(1)=\"true\"");
+
+                _script.AppendLine("\tForm.Init(\"Select Value\")");
+                _script.AppendLine("\tset c = Form.AddComboBox(30, 1, values)");
+
+                _script.AppendLine("\tset frmStaticText = Form.AddStaticText(5, 1, \"Select Value:\")");
+                _script.AppendLine("\tset frmOKButton = Form.AddPushButton(1, 4, \"OK\")");
+                _script.AppendLine("\tfrmOKButton.Default = true");
+                _script.AppendLine("\tset frmCancelButton = Form.AddPushButton(45, 4, \"Cancel\")");
+
+                // The combo box starts on index 0, "false"; the index sent to the point is 0 for
+                // false and 1 for true.
+                _script.AppendLine("\tc.Selection = 0");
+
+                _script.AppendLine("\tForm.Show");
+
+                _script.AppendLine("\tif Form.Selection = \"OK\" then");
+                _script.AppendLine("\t\tset point = Server.LookUpObject(id)");
+                _script.AppendLine("\t\tpoint.Interface.Control.Control c.Selection");
+
+                _script.AppendLine("\tend if");
+                _script.AppendLine("end function");
+
+                var script = _script.ToString();
+
+                mimic.Script += script;
+    
+                mimic.Save();
+            }
+        }
+
+        /// <summary>
+        /// Add script to Mimic to show a message box
+        /// </summary>
+        /// <param name="mimic"></param>
+        private void AddTestScriptToMimic(dynamic mimic)
+        {
+            if (_mimicScripts[mimic.ServerId].Exists(delegate (string f) { return f == "ShowMessageBox"; }) != true)
+            {
+                StringBuilder _script = new StringBuilder();
+
+                _script.Append("function ShowMessageBox(message)\r\n");
+                _script.Append("\tMsgBox message, vbExclamation + vbOKCancel + vbDefaultButton1, \"The Message\"\r\n");
+                _script.Append("end function\r\n");
+
+                string script = _script.ToString();
+
+                mimic.Script += script;
+
+                mimic.Save();
+
+                // Here the name is recorded only after Save returns, so a failed save lets a later
+                // call append the function again.
+                _mimicScripts[mimic.ServerId].Add("ShowMessageBox");
+            }
+        }
+    }
+}

@@ -1,0 +1,111 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using ConfigurationWorker;
+
+namespace DesktopConfiguration
+{
+    public partial class ExportClearScada
+    {
+        /// <summary>
+        /// Builds one control point in the SCADA database under the fixed control group, as a
+        /// digital or an analog output. Any driver type other than Modbus throws
+        /// NotSupportedException.
+        /// </summary>
+        private void CreateContolPoint(ControlParameter controlParameter, ModbusControlGroup controlGroup)
+        {
+            var bin = _clearScadaFixedGroupInfo[ClearScadaGroups.control];
+
+            // First throws if the group has no register for this parameter, so every exported
+            // control parameter needs a register entry.
+            var paramReg = controlGroup.ModbusParameterRegisters.First(f => f.ParameterId == controlParameter.ParameterId);
+
+            string currentValueName = bin.FullName;
+            var dbMax = Convert.ToDouble(controlParameter.MaxValue);
+            var dbMin = Convert.ToDouble(controlParameter.MinValue);
+
+            switch (_driverType)
+            {
+                case DriverTypes.Modbus:
+                    // && binds tighter than ||, so this reads as (IsDictValue && IsBool) ||
+                    // ValueType == To1.
+                    if (controlParameter.IsDictValue && controlParameter.Dictionary.IsBool || controlParameter.ValueType == ControlParameterValueTypes.To1)
+                    {
+                        var rc = CreateClearScadaObject(currentValueName, "CSCADAPackMDigitalOut",  controlParameter.Name);
+                        rc.Interface.OutstationId = _commsObject.ID;
+                        rc.Interface.Address = paramReg.Address;
+                        rc.Interface.InService = true;
+
+                        rc.Aggregate("Historic").Enable = true;
+                        string state0Value;
+                        string state1Value;
+                        // A dictionary must hold keys 0 and 1, or the indexer throws.
+                        if (controlParameter.IsDictValue)
+                        {
+                            state0Value = controlParameter.Dictionary.Dictionary[0];
+                            state1Value = controlParameter.Dictionary.Dictionary[1];
+                        }
+                        else
+                        {
+                            state0Value = "false";
+                            state1Value = "true";
+                        }
+                        rc.Interface.State0Desc = state0Value;
+                        rc.Interface.State1Desc = state1Value;
+                        dynamic control = rc.Aggregate("Control");
+                        // Action labels mirror the state labels, so action 1 sends state 0 and
+                        // action 2 sends state 1.
+                        control.Interface.Action1Desc = state0Value;
+                        control.Interface.Action1Enabled = true;
+                        control.Interface.Action2Desc = state1Value;
+                        control.Interface.Action2Enabled = true;
+                        control.Interface.UpdateOnSuccess = true;
+                        break;
+                    }
+                    else
+                    {
+                        var ai = CreateClearScadaObject(currentValueName, "CSCADAPackMAnalogOut", controlParameter.Name);
+                        ai.Interface.Address = paramReg.Address;
+                        ai.Interface.OutstationId = _commsObject.ID;
+                        ai.Interface.ApplyScaling = false;
+                        ai.Interface.Units = controlParameter.Units;
+                        ai.Interface.OverrangeSeverityType = 0;
+                        ai.Interface.UnderrangeSeverityType = 0;
+                        ai.Interface.SigChangeType = (short)1;
+                        ai.Interface.SigChangeDeadband = 0.0001;
+                        ai.Interface.FullScale = dbMax;
+                        // ZeroScale is set only for negative minimums. A minimum of 0 or above
+                        // leaves the object's own zero scale.
+                        if (dbMin < 0)
+                        {
+                            ai.Interface.ZeroScale = dbMin;
+                        }
+
+                        ai.Interface.TrendMaximum = dbMax;
+                        ai.Interface.TrendMinimum = dbMin;
+
+                        dynamic histP = ai.Aggregate("Historic");
+                        histP.Enable = true;
+                        dynamic controlP = ai.Aggregate("Control");
+                        controlP.Interface.ControlMaximum = dbMax;
+                        controlP.Interface.ControlMinimum = dbMin;
+                        controlP.Interface.UpdateOnSuccess = true;
+                        switch (controlParameter.ValueType)
+                        {
+                            // Only Toi sets a data type. Other value types keep the object's
+                            // default.
+                            case ControlParameterValueTypes.Toi:
+                                ai.Interface.AnalogDataType = (byte)4;
+                                break;
+                        }
+
+                        //Primitive Setup
+                        ai.Interface.InService = true;
+                        break;
+                    }
+                default:
+                    throw new NotSupportedException("CreateControlPoint(): RTU type is not supported");
+            }
+        }
+    }
+}
