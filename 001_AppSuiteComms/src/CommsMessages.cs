@@ -1,5 +1,4 @@
 using AppSuiteComms;
-using AppSuiteConfigWorker;
 
 namespace AppSuiteComms
 {

@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlClient;
 using System.Linq;
-using ConfigurationWorker.Data_Access;
-using ConfigurationWorker.Helpers;
 using Dapper;
 using System.Text;
 

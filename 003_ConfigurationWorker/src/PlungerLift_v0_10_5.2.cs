@@ -1,5 +1,4 @@
 using System.Data.SqlClient;
-using SealLib;
 using Dapper;
 
 namespace ConfigurationWorker

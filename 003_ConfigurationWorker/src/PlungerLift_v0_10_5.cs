@@ -1,4 +1,3 @@
-using ConfigurationGenerators;
 
 namespace ConfigurationWorker 
 {

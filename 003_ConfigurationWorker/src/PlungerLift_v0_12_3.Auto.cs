@@ -1,4 +1,3 @@
-using MultiDomain;
 using Dapper;
 
 namespace ConfigurationWorker

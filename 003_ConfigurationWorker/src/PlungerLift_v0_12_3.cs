@@ -1,9 +1,3 @@
-using Libraries.Collections;
-using Libraries.Conversion;
-using Libraries.Data.Dapper;
-using Libraries.Data.Dapper.Plugin;
-using Libraries.Guards;
-using Libraries.Threading;
 using System.Collections.Concurrent;
 using System.Security.Cryptography;
 using System.Xml.Serialization;

@@ -1,4 +1,3 @@
-using Corsair.Client.ProviderBase;
 using Dapper;
 using System;
 

@@ -1,5 +1,4 @@
 using System.Linq;
-using ConfigurationWorker.Well;
 using Dapper;
 
 namespace ConfigurationWorker

@@ -1,4 +1,3 @@
-using ConfigurationWorker.Bases.Applications;
 
 namespace ConfigurationWorker
 {

@@ -1,7 +1,4 @@
 using System;
-using Oilfield.Equipment;
-using Oilfield.Equipment.PlungerLift;
-using Oilfield.Equipment.PumpingUnit;
 using static System.FormattableString;
 
 namespace ConfigurationWorker

@@ -1,4 +1,3 @@
-using WellDataLayer;
 
 namespace ConfigurationWorker
 {

@@ -1,4 +1,3 @@
-using ChangesetApi;
 
 namespace ConfigurationWorker
 {

@@ -1,4 +1,3 @@
-using LibConfig;
 #pragma warning disable 1591
 
 // ReSharper disable once CheckNamespace

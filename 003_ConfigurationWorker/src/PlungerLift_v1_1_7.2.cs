@@ -1,14 +1,4 @@
 using System.Data.SqlClient;
-using ConfigurationWorker.Constants;
-using ConfigurationWorker.Converters;
-using ConfigurationWorker.DB;
-using ConfigurationWorker.DB.ORM;
-using ConfigurationWorker.DB.ORM.BLL;
-using ConfigurationWorker.DB.ORM.DAL;
-using ConfigurationWorker.DB.ORM.DTOs;
-using ConfigurationWorker.Extensions;
-using ConfigurationWorker.Helpers;
-using ConfigurationWorker.Helpers.DTOs;
 using Dapper;
 
 namespace ConfigurationWorker {

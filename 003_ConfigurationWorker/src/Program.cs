@@ -1,11 +1,8 @@
-using BinaryWorker;
-using DeviceApp;
 using Dapper;
 using System.Collections.Concurrent;
 using System.IO.Ports;
 using System.IO.Pipes;
 using SQLite;
-using ConfigurationControl;
 
 namespace ConfigurationWorker
 {

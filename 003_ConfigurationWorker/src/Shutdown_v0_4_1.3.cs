@@ -1,4 +1,3 @@
-using ConfigurationWorker.Core;
 
 namespace ConfigurationWorker
 {

@@ -1,8 +1,5 @@
 using System.Collections.Generic;
 using System;
-using StreamCfgWorker;
-using Melvanex;
-using StreamCfgWorker.Validation;
 
 #pragma warning disable
 namespace ConfigurationWorker

@@ -1,4 +1,3 @@
-using FSDataCore.DataModel;
 
 namespace ConfigurationWorker {
     partial class PlungerLift_v1_2_2 : App {
