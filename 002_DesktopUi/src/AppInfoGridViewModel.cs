@@ -7,7 +7,6 @@ using System.Windows;
 using System.Windows.Controls;
 using Microsoft.Win32;
 
-using Telerik.Windows.Data;
 using Telerik.Windows.Controls;
 using Telerik.Windows.Controls.GridView;
 

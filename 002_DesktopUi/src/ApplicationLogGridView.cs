@@ -8,7 +8,6 @@ using System.Windows.Controls;
 using System.IO;
 using Microsoft.Win32;
 
-using Telerik.Windows.Data;
 using Telerik.Windows.Controls;
 using Telerik.Windows.Controls.GridView;
 

@@ -10,7 +10,6 @@ using System.Windows.Data;
 using System.Windows.Input;
 using System.Windows.Threading;
 using Telerik.Windows.Controls;
-using Telerik.Windows.Controls.Data.DataForm;
 using Telerik.Windows.Controls.Data.PropertyGrid;
 using Telerik.Windows.Controls.GridView;
 

@@ -5,7 +5,6 @@ using System.Windows.Controls;
 
 using Microsoft.Win32;
 using Telerik.Windows.Controls;
-using Telerik.Windows.Data;
 
 namespace DesktopUi
 {

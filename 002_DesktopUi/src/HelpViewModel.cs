@@ -124,7 +124,7 @@ namespace DesktopUi
             // MinorRevision 21600 gives 2021-11-26 12:00:00, because 8000 days land on 26 November
             // 2021 and 21600 × 2 s is 43200 s, or 12 hours.
             _compileTime = new DateTime(2000, 1, 1).AddDays(_assemblyVersion.Build).AddSeconds(_assemblyVersion.MinorRevision * 2);
-            _eulaText = Properties.Resources.EulaObtenia;
+            _eulaText = Properties.Resources.EulaBridavel;
         }
 
         /// <summary>

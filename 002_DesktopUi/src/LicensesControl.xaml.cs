@@ -1,5 +1,4 @@
 using Telerik.Windows.Controls;
-using Telerik.Windows.Data;
 using System.IO.Compression;
 using System.Windows;
 using System.Windows.Controls;

@@ -3,7 +3,6 @@ using System.Windows;
 using System.Windows.Controls;
 using Microsoft.Win32;
 using Telerik.Windows.Controls;
-using Telerik.Windows.Data;
 using System.IO.Compression;
 
 namespace DesktopUi

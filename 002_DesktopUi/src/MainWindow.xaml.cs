@@ -12,12 +12,10 @@ using System.Windows.Input;
 using System.IO;
 
 using DesktopConfiguration;
-using Telerik.Windows.Data;
 using Telerik.Windows.Controls;
 using Telerik.Windows.Persistence.Storage;
 using Telerik.Windows.Persistence;
 
-using static DesktopConfiguration.Constants;
 
 namespace DesktopUi
 {

@@ -49,4 +49,11 @@ namespace Microsoft.Shell
 
 		public delegate IntPtr MessageHandler(WM uMsg, IntPtr wParam, IntPtr lParam, out bool handled);
 	}
+
+	/// <summary>
+	/// Window message identifiers, as MessageHandler receives them.
+	/// </summary>
+	internal enum WM : uint
+	{
+	}
 }
