@@ -916,28 +916,7 @@ namespace ConfigurationWorker
 
 					sqdb.RunInTransaction(() =>
 					{
-						foreach (var group in app.ConfigGroups)
-						{
-							ConfigGroupInstance instance = group.GetConfigGroupInstance(newApp.AppInstance.Id, settings.Id);
-							sqdb.Insert(instance);
-							foreach (var p in group.ConfigParameters)
-							{
-								ConfigParameterInstance pInstance = p.GetConfigParameterInstance(newApp.AppInstance.Id, settings.Id);
-								sqdb.Insert(pInstance);
-							}
-
-							// Parameters inside logical groups are stored in the same flat table
-							// as the group's direct parameters. GetAppConfiguration looks both
-							// kinds up the same way.
-							foreach (var l in group.LogicalGroups)
-							{
-								foreach (var p in l.ConfigParameters)
-								{
-									ConfigParameterInstance pInstance = p.GetConfigParameterInstance(newApp.AppInstance.Id, settings.Id);
-									sqdb.Insert(pInstance);
-								}
-							}
-						}
+						InsertConfigInstancesSq(sqdb, app, newApp.AppInstance.Id, settings.Id);
 					});
 				}
 			}
@@ -1001,6 +980,37 @@ namespace ConfigurationWorker
 			}
 
 			return new Tuple<App, RevisionSettings>(newApp, settings);
+		}
+
+		/// <summary>
+		/// Inserts one row per config group and per config parameter of the app, keyed to appId and
+		/// revisionId, on an open connection inside the caller's transaction. The local database
+		/// (Configurator) stores its configurations the same way, with revision 0.
+		/// </summary>
+		internal static void InsertConfigInstancesSq(SQLiteConnection sqdb, App app, int appId, int revisionId)
+		{
+			foreach (var group in app.ConfigGroups)
+			{
+				ConfigGroupInstance instance = group.GetConfigGroupInstance(appId, revisionId);
+				sqdb.Insert(instance);
+				foreach (var p in group.ConfigParameters)
+				{
+					ConfigParameterInstance pInstance = p.GetConfigParameterInstance(appId, revisionId);
+					sqdb.Insert(pInstance);
+				}
+
+				// Parameters inside logical groups are stored in the same flat table
+				// as the group's direct parameters. GetAppConfiguration looks both
+				// kinds up the same way.
+				foreach (var l in group.LogicalGroups)
+				{
+					foreach (var p in l.ConfigParameters)
+					{
+						ConfigParameterInstance pInstance = p.GetConfigParameterInstance(appId, revisionId);
+						sqdb.Insert(pInstance);
+					}
+				}
+			}
 		}
 
 		/// <summary>
