@@ -105,7 +105,7 @@ namespace AppSuiteComms
                 _extendedOffset = 0;
             }
             _localPort = localPort;
-            if (ethernetConnectionType == EthernetConnectionTypes.modbusUDP)
+            if (ethernetConnectionType == EthernetConnectionTypes.modbusRtuInUdp)
             {
                 _udpClient = GetUdpClient();
             }
@@ -355,15 +355,15 @@ namespace AppSuiteComms
             {
                 case ConnectionTypes.ethernet:
                     {
-                        if (_ethernetConnectionType == EthernetConnectionTypes.modbusUDP)
+                        if (_ethernetConnectionType == EthernetConnectionTypes.modbusRtuInUdp)
                         {
                             return await SendReceiveEthernetUdp(messages, progress, ct, validationType);
                         }
-                        else if (_ethernetConnectionType == EthernetConnectionTypes.modbusTCP)
+                        else if (_ethernetConnectionType == EthernetConnectionTypes.modbusTcp)
                         {
                             return await SendReceiveEthernetTcp(messages, progress, ct, validationType);
                         }
-                        else if (_ethernetConnectionType == ConfigurationWorker.EthernetConnectionTypes.modbusRTUInTCP)
+                        else if (_ethernetConnectionType == ConfigurationWorker.EthernetConnectionTypes.modbusRtuInTcp)
                         {
                             return await SendReceiveEthernetRtuInTcp(messages, progress, ct, validationType);
                         }
@@ -678,7 +678,7 @@ namespace AppSuiteComms
                             progress.Report(string.Format("+{0}ms: ({1}) Send request, {2} bytes", stopWatch.ElapsedMilliseconds, seq, message.Length));
                             // The receive is started before the send so a fast reply is not lost.
                             // It is wrapped so ct can cancel it.
-                            var receiveTask = udpClient.ReceiveAsync().WithCancellation(ct);
+                            var receiveTask = udpClient.ReceiveAsync().WaitAsync(ct);
                             udpClient.Send(message, message.Length);
                             while (true)
                             {
@@ -992,12 +992,12 @@ namespace AppSuiteComms
 
         /// <summary>
         /// Decides whether the bytes gathered so far on RTU-over-TCP form a whole reply. Nothing is
-        /// decided until more than 5 + offset bytes are in, enough for the length byte to be
-        /// present.
+        /// decided until 5 + offset bytes are in, the length of an exception reply and enough for
+        /// the length byte to be present.
         /// </summary>
         private bool ModbusRtuReceiveComplete(byte[] rxBuffer, int bytesRead, byte[] sentMessage, ValidationTypes validationType)
         {
-            if (bytesRead > 5 + _extendedOffset)
+            if (bytesRead >= 5 + _extendedOffset)
             {
                 // An exception reply (high bit set on the function code) is taken as complete at
                 // once, so the validators see it at its short length.
@@ -1044,7 +1044,7 @@ namespace AppSuiteComms
         {
             if (_connectionType == ConnectionTypes.ethernet)
             {
-                if (_ethernetConnectionType == ConfigurationWorker.EthernetConnectionTypes.modbusTCP || _ethernetConnectionType == ConfigurationWorker.EthernetConnectionTypes.modbusRTUInTCP)
+                if (_ethernetConnectionType == ConfigurationWorker.EthernetConnectionTypes.modbusTcp || _ethernetConnectionType == ConfigurationWorker.EthernetConnectionTypes.modbusRtuInTcp)
                 {
                     _keepTcpConnectionOpen = true;
                     await ConnectTcp(ct);
@@ -1644,7 +1644,7 @@ namespace AppSuiteComms
             var message = new List<byte>();
             message.AddRange(GetStationAddressBytes());
             message.Add(_appSuiteModbusFunctionCode);
-            message.Add(10);
+            message.Add(10 + maxWriteLen);
             message.Add(1);
             message.AddRange(GetPasscode());
             message.AddRange(GetToken());
@@ -1656,7 +1656,7 @@ namespace AppSuiteComms
             message = new List<byte>();
             message.AddRange(GetStationAddressBytes());
             message.Add(_appSuiteModbusFunctionCode);
-            message.Add(10);
+            message.Add(10 + maxWriteLen);
             message.Add(1);
             message.AddRange(GetPasscode());
             message.AddRange(GetToken());
@@ -2510,7 +2510,7 @@ namespace AppSuiteComms
         /// Runs are capped at 512 coils or inputs, or 110 registers. Keys are numbers in their 1-,
         /// 10001-, 30001- or 40001-based range, converted to zero-based protocol addresses.
         /// Example: holding keys 40001, 40002, 40003 and 40010 give (start 0, count 3) and (start
-        /// 9, count 1). Each call appends to _modbusSendMessages, which this class never clears.
+        /// 9, count 1). Each call replaces the requests of its register type in _modbusSendMessages.
         /// </summary>
         public void GetModbusPollingSendMessages(SortedDictionary<int, ushort> registers, ModbusRegisterTypes registerType)
         {
@@ -2527,7 +2527,7 @@ namespace AppSuiteComms
                     break;
                 }
 
-                case ModbusRegisterTypes.discreteInput:
+                case ModbusRegisterTypes.contact:
                 {
                     functionCode = 2;
                     maximumMessageLen = 512;
@@ -2535,7 +2535,7 @@ namespace AppSuiteComms
                     break;
                 }
 
-                case ModbusRegisterTypes.inputRegister:
+                case ModbusRegisterTypes.input:
                 {
                     functionCode = 4;
                     maximumMessageLen = 110;
@@ -2543,7 +2543,7 @@ namespace AppSuiteComms
                     break;
                 }
 
-                case ModbusRegisterTypes.holdingRegister:
+                case ModbusRegisterTypes.holding:
                 {
                     functionCode = 3;
                     maximumMessageLen = 110;
@@ -2551,6 +2551,7 @@ namespace AppSuiteComms
                     break;
                 }
             }
+            _modbusSendMessages.RemoveAll(m => m[1 + _extendedOffset] == functionCode);
             bool startNewChunk = true;
             bool newChunkNeeded = false;
             int lastKey = -1;
@@ -2677,11 +2678,11 @@ namespace AppSuiteComms
                     break;
                 }
 
-                case ModbusRegisterTypes.holdingRegister:
+                case ModbusRegisterTypes.holding:
                 {
                     // Signed integers and floats take two registers with function 16 (0x10):
                     // address, quantity 2, byte count 4, then the 32-bit value high byte first.
-                    if (register.TypeDescription == ModbusParameterTypeDescriptions.signedInteger | register.TypeDescription == ModbusParameterTypeDescriptions.floatingPoint)
+                    if (register.TypeDescription == ModbusParameterTypeDescriptions.int32 | register.TypeDescription == ModbusParameterTypeDescriptions.flt)
                     {
                         message.AddRange(GetStationAddressBytes());
                         message.Add(0x10);
@@ -2691,7 +2692,7 @@ namespace AppSuiteComms
                         message.Add(0x00);
                         message.Add(0x02);
                         message.Add(0x04);
-                        if (register.TypeDescription == ModbusParameterTypeDescriptions.signedInteger)
+                        if (register.TypeDescription == ModbusParameterTypeDescriptions.int32)
                         {
                             Int32 value = Convert.ToInt32(newValue);
                             message.Add((byte)(value >> (8 * 3)));
@@ -2699,7 +2700,7 @@ namespace AppSuiteComms
                             message.Add((byte)(value >> (8 * 1)));
                             message.Add((byte)value);
                         }
-                        else if (register.TypeDescription == ModbusParameterTypeDescriptions.floatingPoint)
+                        else if (register.TypeDescription == ModbusParameterTypeDescriptions.flt)
                         {
                             // BitConverter gives the float low byte first on little-endian hosts,
                             // so it is reversed to send the high byte first.
@@ -2758,19 +2759,19 @@ namespace AppSuiteComms
                         break;
                     }
 
-                    case (int)ModbusRegisterTypes.discreteInput:
+                    case (int)ModbusRegisterTypes.contact:
                     {
                         addressOffset = 10001;
                         break;
                     }
 
-                    case (int)ModbusRegisterTypes.inputRegister:
+                    case (int)ModbusRegisterTypes.input:
                     {
                         addressOffset = 40001;
                         break;
                     }
 
-                    case (int)ModbusRegisterTypes.holdingRegister:
+                    case (int)ModbusRegisterTypes.holding:
                     {
                         addressOffset = 30001;
                         break;
@@ -2778,7 +2779,7 @@ namespace AppSuiteComms
                 }
                 int startAddress = (sentMessage[2 + _extendedOffset] * 256) + sentMessage[3 + _extendedOffset] + addressOffset;
 
-                if (functionCode == (int)ModbusRegisterTypes.coil | functionCode == (int)ModbusRegisterTypes.discreteInput)
+                if (functionCode == (int)ModbusRegisterTypes.coil | functionCode == (int)ModbusRegisterTypes.contact)
                 {
                     // retrieving coils and discrete inputs
                     var finalRegisterValue = (ushort)((sentMessage[4 + _extendedOffset] * 256) + sentMessage[5 + _extendedOffset]);
@@ -2811,7 +2812,7 @@ namespace AppSuiteComms
                         }
                     }
                 }
-                else if (functionCode == (int)ModbusRegisterTypes.inputRegister | functionCode == (int)ModbusRegisterTypes.holdingRegister)
+                else if (functionCode == (int)ModbusRegisterTypes.input | functionCode == (int)ModbusRegisterTypes.holding)
                 {
                     // retrieving input holding registers
                     var offset = 3;

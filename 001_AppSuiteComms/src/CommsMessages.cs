@@ -12,5 +12,5 @@ namespace AppSuiteComms
     /// </summary>
     public enum TypeConv { none,  app, group, configParameter, hash, licenseEnum, plungerControlState, plungerControlState1,
         plungerProtectionReasons, plungerFlowReasons, plungerShutInReasons, gasLiftModes, plungerArrivalTypes,
-        plungerFlowReasons01, shutdownStatus, gasLiftControlOverrideActions};
+        plungerFlowReasons01, shutdownStatus, gasLiftControlOverrideActions, gasLiftControlOverrideMethods};
 }

@@ -59,17 +59,18 @@ namespace AppSuiteComms
             object newValue = 0;
             switch (p.ValueType)
             {
-                case ConfigParameterValueTypes.cfgValueTimeOfDay:
-                case ConfigParameterValueTypes.cfgValueTimer:
-                case ConfigParameterValueTypes.cfgValueDate:
+                case ConfigParameterValueTypes.i16:
+                case ConfigParameterValueTypes.ui16:
+                case ConfigParameterValueTypes.i32:
                     {
                         oldValue = BitConverter.ToInt32(logEntryBytes, 16);
                         newValue = BitConverter.ToInt32(logEntryBytes, 20);
-                        // Time, timer and date values stay raw 32-bit integers. They jump to the
-                        // common case, which stores them and formats the line.
-                        goto case ConfigParameterValueTypes.cfgValueString;
+                        // Integer values (times, timers and dates among them) stay raw 32-bit
+                        // integers. They jump to the common case, which stores them and formats
+                        // the line.
+                        goto case ConfigParameterValueTypes.strng;
                     }
-                case ConfigParameterValueTypes.cfgValueBoolean:
+                case ConfigParameterValueTypes.boool:
                     {
                         oldValue = BitConverter.ToInt32(logEntryBytes, 16);
                         newValue = BitConverter.ToInt32(logEntryBytes, 20);
@@ -91,17 +92,17 @@ namespace AppSuiteComms
                         {
                             newValue = true;
                         }
-                        goto case ConfigParameterValueTypes.cfgValueString;
+                        goto case ConfigParameterValueTypes.strng;
                     }
-                case ConfigParameterValueTypes.cfgValueFloat:
+                case ConfigParameterValueTypes.flt:
                     {
                         oldValue = BitConverter.ToSingle(logEntryBytes, 16);
                         newValue = BitConverter.ToSingle(logEntryBytes, 20);
-                        goto case ConfigParameterValueTypes.cfgValueString;
+                        goto case ConfigParameterValueTypes.strng;
                     }
                 // String parameters do not carry their text in the entry. The values stay at 0,
                 // and only the change itself is reported.
-                case ConfigParameterValueTypes.cfgValueString:
+                case ConfigParameterValueTypes.strng:
                     {
                         this._oldValue = oldValue;
                         this._newValue = newValue;
@@ -161,7 +162,7 @@ namespace AppSuiteComms
                 this._logEntry =
                     $"{_timestamp.ToString("yyyy-MMM-dd HH:mm:ss.fff")} [INFO] Parameter {name} ({_configParameter.Name}, {_configParameter.ParameterId}), instance {_instance}, previous value {oldValueDictDescription} ({_oldValue}), new value {newValueDictDescription} ({_newValue}), source {sourceDescription}";
             }
-            else if (_configParameter.ValueType == ConfigParameterValueTypes.cfgValueString)
+            else if (_configParameter.ValueType == ConfigParameterValueTypes.strng)
             {
                 this._logEntry =
                     $"{_timestamp.ToString("yyyy-MMM-dd HH:mm:ss.fff")} [INFO] Parameter {name} ({_configParameter.Name}, {_configParameter.ParameterId}), instance {_instance}, string value changed, source {sourceDescription}";

@@ -50,7 +50,7 @@ namespace AppSuiteComms
         public ConfigurationLogInfo(byte[] message, string controllerId)
         {
             _configurationLogEntries = new List<ConfigurationLogEntry>();
-            // An app number not defined in AppNumbers becomes unknownApp instead of an
+            // An app number not defined in AppNumbers becomes none instead of an
             // out-of-range enum value.
             if (Enum.IsDefined(typeof(AppNumbers), (int)message[0]))
             {
@@ -58,7 +58,7 @@ namespace AppSuiteComms
             }
             else
             {
-                this._appNumber = AppNumbers.unknownApp;
+                this._appNumber = AppNumbers.none;
             }
             this._logVersionMajor = message[1];
             this._logVersionMinor = message[2];
@@ -126,14 +126,14 @@ namespace AppSuiteComms
 
         /// <summary>
         /// Builds one record with a numbered line per entry, in time order. Severity stays
-        /// eventLogNone unless some entry failed to decode, in which case it becomes eventLogError.
+        /// Info unless some entry failed to decode, in which case it becomes Error.
         /// </summary>
         public ApplicationLogEntry GetApplicationLogEntry()
         {
            string appDescription = AppNumberDescriptions.GetAppNumberDescription(_appNumber);
            string summary = $"Configuration Change Log: App {appDescription}, config v{_appConfigVersion}, app v{_appVersion} for Controller ID {_controllerId}";
             StringBuilder description = new StringBuilder();
-            LogSeveritys severity = LogSeveritys.eventLogNone;
+            LogSeveritys severity = LogSeveritys.Info;
             int entryNumber = 1; 
             foreach (var message in _configurationLogEntries)
             {
@@ -147,9 +147,9 @@ namespace AppSuiteComms
             {
                 description.AppendFormat($"Failed to decode {_failCount} messages");
                 description.AppendLine();
-                severity = LogSeveritys.eventLogError;
+                severity = LogSeveritys.Error;
             }
-            return new ApplicationLogEntry(LogClasses.eventLogClass, severity, summary, description.ToString());
+            return new ApplicationLogEntry(LogClasses.rtu, severity, summary, description.ToString());
         }
     }
 }

@@ -166,27 +166,27 @@ namespace AppSuiteComms
                 {
                     switch ((LicenseStates)((int) value))
                     {
-                        case LicenseStates.licFullLicense:
+                        case LicenseStates.appLicense:
                         {
                             return "licensed";
                         }
-                        case LicenseStates.licDemo:
+                        case LicenseStates.demoLicense:
                         {
                             return "demo license";
                         }
-                        case LicenseStates.licGlobal:
+                        case LicenseStates.globalLicense:
                         {
                             return "global license";
                         }
-                        case LicenseStates.licNoLicense:
+                        case LicenseStates.noLicenseLoaded:
                         {
                             return "no license loaded";
                         }
-                        case LicenseStates.licTempExpired:
+                        case LicenseStates.temporaryExpired:
                         {
                             return "temporary license expired";
                         }
-                        case LicenseStates.licTempGood:
+                        case LicenseStates.temporaryGood:
                         {
                             return "temporary license good";
                         }

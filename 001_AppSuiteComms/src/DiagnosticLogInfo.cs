@@ -54,7 +54,7 @@ namespace AppSuiteComms
             }
             else
             {
-                this._appNumber = AppNumbers.unknownApp;
+                this._appNumber = AppNumbers.none;
             }
             this._logVersionMajor = message[1];
             this._logVersionMinor = message[2];
@@ -125,7 +125,7 @@ namespace AppSuiteComms
             string summary = string.Empty;
             // A startup log has no meaningful config version, so its summary names only the suite
             // version.
-            if (_appNumber != AppNumbers.appSuiteStartupInfo)
+            if (_appNumber != AppNumbers.Base)
             {
                 summary =
                     $"Diagnostic Log: App {appDescription}, config v{_appConfigVersion}, app v{_appVersion} for Controller ID {_controllerId}";
@@ -135,7 +135,7 @@ namespace AppSuiteComms
                 summary = $"Diagnostic Log: Startup log App Suite v{_appVersion} Controller ID {_controllerId}";
             }
             StringBuilder description = new StringBuilder();
-            LogSeveritys severity = LogSeveritys.eventLogNone;
+            LogSeveritys severity = LogSeveritys.Info;
             int eventNumber = 1;
             foreach (var message in _diagnosticLogEntries)
             {
@@ -143,18 +143,18 @@ namespace AppSuiteComms
                 // is already at error skips the check.
                 switch (severity)
                 {
-                    case LogSeveritys.eventLogNone:
+                    case LogSeveritys.Info:
                     {
-                        if (message.Severity == LogSeveritys.eventLogWarning)
-                            severity = LogSeveritys.eventLogWarning;
-                        if (message.Severity == LogSeveritys.eventLogError)
-                            severity = LogSeveritys.eventLogError;
+                        if (message.Severity == LogSeveritys.Warning)
+                            severity = LogSeveritys.Warning;
+                        if (message.Severity == LogSeveritys.Error)
+                            severity = LogSeveritys.Error;
                         break;
                     }
-                    case LogSeveritys.eventLogWarning:
+                    case LogSeveritys.Warning:
                     {
-                        if (message.Severity == LogSeveritys.eventLogError)
-                            severity = LogSeveritys.eventLogError;
+                        if (message.Severity == LogSeveritys.Error)
+                            severity = LogSeveritys.Error;
                         break;
                     }
                 }
@@ -168,9 +168,9 @@ namespace AppSuiteComms
             {
                 description.AppendFormat($"Failed to decode {_failCount} messages");
                 description.AppendLine();
-                severity = LogSeveritys.eventLogError;
+                severity = LogSeveritys.Error;
             }
-            return new ApplicationLogEntry(LogClasses.eventLogClass, severity, summary, description.ToString());
+            return new ApplicationLogEntry(LogClasses.rtu, severity, summary, description.ToString());
         }
     }
 }

@@ -280,7 +280,7 @@ namespace AppSuiteComms {
 			// shown as FF.
 			_unknownEvent = new EventDescription {
 				EventNumber = 0x0, //same as logStartupLogInit
-				Severity = LogSeveritys.Severe,
+				Severity = LogSeveritys.Warning,
 				Types = new[] { typeof(int), typeof(int), typeof(int), typeof(int), typeof(int) },
 				TypeConversions = new TypeConv[5],	//None
 				FormatString = "Unknown event. Values: [0]{0:X}, [1]{1:X}, [2]{2:X}, [3]{3:X}, [4]{4:X} [{5}]",
@@ -291,7 +291,7 @@ namespace AppSuiteComms {
 			// rather than as a raw number.
 			_logStartupLogInit = new EventDescription {
 				EventNumber = 0x0,
-				Severity = LogSeveritys.Information,
+				Severity = LogSeveritys.Info,
 				Types = new[] { typeof(int), typeof(int) },
 				TypeConversions = new TypeConv[2],	//None
 				FormatString = "Initalized start up log. {0} bytes at address {1} [{2}]"
@@ -299,7 +299,7 @@ namespace AppSuiteComms {
 
 			_logStartupAppAllocateSuccess = new EventDescription {
 				EventNumber = 0x1,
-				Severity = LogSeveritys.Information,
+				Severity = LogSeveritys.Info,
 				Types = new[] { typeof(int), typeof(int), typeof(int), typeof(int) },
 				TypeConversions = new[] { TypeConv.app, TypeConv.none, TypeConv.none, TypeConv.none },
 				FormatString = "App {0} slot {1}: Successfully allocated {2} bytes at address {3} [{4}]",
@@ -307,7 +307,7 @@ namespace AppSuiteComms {
 
 			_logStartupAppAllocateFail = new EventDescription {
 				EventNumber = 0x2,
-				Severity = LogSeveritys.CriticalError,
+				Severity = LogSeveritys.Error,
 				Types = new[] { typeof(int), typeof(int) },
 				TypeConversions = new[] { TypeConv.app, TypeConv.none },
 				FormatString = "App {0} slot {1}: Critical error, failed to allocate NV RAM [{2}]",
@@ -315,7 +315,7 @@ namespace AppSuiteComms {
 
 			_logStartupAppInitSuccess = new EventDescription {
 				EventNumber = 0x3,
-				Severity = LogSeveritys.Information,
+				Severity = LogSeveritys.Info,
 				Types = new[] { typeof(int), typeof(int), typeof(int), typeof(int), typeof(int) },
 				TypeConversions = new[] { TypeConv.app, TypeConv.none, TypeConv.none, TypeConv.none, TypeConv.none },
 				FormatString = "App {0}: Successfully initialized NV RAM. Start ptr {1}, end ptr {2}, difference {3} is less than {4} bytes allocated [{5}]",
@@ -323,7 +323,7 @@ namespace AppSuiteComms {
 
 			_logStartupAppInitFail = new EventDescription {
 				EventNumber = 0x4,
-				Severity = LogSeveritys.CriticalError,
+				Severity = LogSeveritys.Error,
 				Types = new[] { typeof(int), typeof(int), typeof(int), typeof(int), typeof(int) },
 				TypeConversions = new[] { TypeConv.app, TypeConv.none, TypeConv.none, TypeConv.none, TypeConv.none },
 				FormatString = "App {0}: Failed to initialize NV RAM. Start ptr {1}, end ptr {2}, difference {3} is greater than {4} bytes allocated [{5}]",
@@ -331,7 +331,7 @@ namespace AppSuiteComms {
 
 			_logStartupAppRestart = new EventDescription {
 				EventNumber = 0x5,
-				Severity = LogSeveritys.Information,
+				Severity = LogSeveritys.Info,
 				Types = new Type[0],
 				TypeConversions = new TypeConv[0],  // None
 				FormatString = "Application restarted [{0}]",
@@ -339,7 +339,7 @@ namespace AppSuiteComms {
 
 			_logStartupAppInitComplete = new EventDescription {
 				EventNumber = 0x6,
-				Severity = LogSeveritys.Information,
+				Severity = LogSeveritys.Info,
 				Types = new Type[0],
 				TypeConversions = new TypeConv[0],  // None
 				FormatString = "Initialization complete [{0}]",
@@ -347,7 +347,7 @@ namespace AppSuiteComms {
 
 			_logStartupAppShutdown = new EventDescription {
 				EventNumber = 0x7,
-				Severity = LogSeveritys.Information,
+				Severity = LogSeveritys.Info,
 				Types = new[] { typeof(int) },
 				TypeConversions = new TypeConv[1],  // None
 				FormatString = "Application shutdown. Startup log index is {0} [{1}]",
@@ -355,7 +355,7 @@ namespace AppSuiteComms {
 
 			_logStartupAppLogInitSuccess = new EventDescription {
 				EventNumber = 0x8,
-				Severity = LogSeveritys.Information,
+				Severity = LogSeveritys.Info,
 				Types = new[] { typeof(int), typeof(int), typeof(int) },
 				TypeConversions = new[] { TypeConv.app, TypeConv.none, TypeConv.none },
 				FormatString = "App {0}: diagnostic log init success. Allocated {1} bytes at address {2} [{3}]",
@@ -363,7 +363,7 @@ namespace AppSuiteComms {
 
 			_logStartupAppLogInitFail = new EventDescription {
 				EventNumber = 0x9,
-				Severity = LogSeveritys.CriticalError,
+				Severity = LogSeveritys.Error,
 				Types = new[] { typeof(int), typeof(int) },
 				TypeConversions = new[] { TypeConv.app, TypeConv.none },
 				FormatString = "App {0}: diagnostic log init failure. Requested {1} bytes [{2}]",
@@ -371,7 +371,7 @@ namespace AppSuiteComms {
 
 			_logStartupAppConfigLogInitSuccess = new EventDescription {
 				EventNumber = 0xa,
-				Severity = LogSeveritys.Information,
+				Severity = LogSeveritys.Info,
 				Types = new[] { typeof(int), typeof(int), typeof(int) },
 				TypeConversions = new[] { TypeConv.app, TypeConv.none, TypeConv.none },
 				FormatString = "App {0}: config log init success. Requested {1} bytes at address {2} [{3}]",
@@ -379,15 +379,15 @@ namespace AppSuiteComms {
 
 			_logStartupAppConfigLogInitFail = new EventDescription {
 				EventNumber = 0xb,
-				Severity = LogSeveritys.CriticalError,
+				Severity = LogSeveritys.Error,
 				Types = new[] { typeof(int), typeof(int) },
 				TypeConversions = new[] { TypeConv.app, TypeConv.none },
-				FormatString = "App {0}: config log init failure. Requested {1} bytes at address {2} [{3}]",
+				FormatString = "App {0}: config log init failure. Requested {1} bytes [{2}]",
 			};
 
 			_logStartupAppCreateTaskSuccess = new EventDescription {
 				EventNumber = 0xc,
-				Severity = LogSeveritys.Information,
+				Severity = LogSeveritys.Info,
 				Types = new[] { typeof(int), typeof(int), typeof(int) },
 				TypeConversions = new[] { TypeConv.app, TypeConv.none, TypeConv.none },
 				FormatString = "App {0}: create task in slot {1} with task id {2} [{3}]",
@@ -395,7 +395,7 @@ namespace AppSuiteComms {
 
 			_logStartupAppCreateTaskFail = new EventDescription {
 				EventNumber = 0xd,
-				Severity = LogSeveritys.CriticalError,
+				Severity = LogSeveritys.Error,
 				Types = new[] { typeof(int), typeof(int), typeof(int), typeof(int) },
 				TypeConversions = new[] { TypeConv.app, TypeConv.none, TypeConv.none, TypeConv.none },
 				FormatString = "App {0}: failed to create task in slot {1} with task id {2} [{3}]",
@@ -403,7 +403,7 @@ namespace AppSuiteComms {
 
 			_logStartupAppCreateTimedEventFail = new EventDescription {
 				EventNumber = 0xf,
-				Severity = LogSeveritys.CriticalError,
+				Severity = LogSeveritys.Error,
 				Types = new[] { typeof(int), typeof(int), typeof(int), typeof(int) },
 				TypeConversions = new[] { TypeConv.app, TypeConv.none, TypeConv.none, TypeConv.none },
 				FormatString = "App {0}: failed to create timed event in slot {1} with task ID {2} [{3}]",
@@ -413,7 +413,7 @@ namespace AppSuiteComms {
 			// TypeConv.hash instead of being printed as a number.
 			_logAppConfigHash = new EventDescription {
 				EventNumber = 0x200,
-				Severity = LogSeveritys.Information,
+				Severity = LogSeveritys.Info,
 				Types = new[] { typeof(byte[]) },
 				TypeConversions = new[] { TypeConv.hash },
 				FormatString = "Configuration hash is {0} [{1}]",
@@ -421,7 +421,7 @@ namespace AppSuiteComms {
 
 			_logAppStartEventLoop = new EventDescription {
 				EventNumber = 0x201,
-				Severity = LogSeveritys.Information,
+				Severity = LogSeveritys.Info,
 				Types = new[] { typeof(int), typeof(int) },
 				TypeConversions = new TypeConv[2],  // None
 				FormatString = "Event loop interval {0}, event number {1} [{2}]",
@@ -429,7 +429,7 @@ namespace AppSuiteComms {
 
 			_logAppEndEventLoop = new EventDescription {
 				EventNumber = 0x202,
-				Severity = LogSeveritys.Information,
+				Severity = LogSeveritys.Info,
 				Types = new Type[0],
 				TypeConversions = new TypeConv[0],  // None
 				FormatString = "End event loop [{0}]",
@@ -437,7 +437,7 @@ namespace AppSuiteComms {
 
 			_logAppParameterDereferenceFail = new EventDescription {
 				EventNumber = 0x203,
-				Severity = LogSeveritys.CriticalError,
+				Severity = LogSeveritys.Error,
 				Types = new[] { typeof(int) },
 				TypeConversions = new TypeConv[1],  // None
 				FormatString = "Parameter {0} lookup failed. This should never happen [{1}]",
@@ -448,7 +448,7 @@ namespace AppSuiteComms {
 			// width the controller sends.
 			_logAppCycleTimes = new EventDescription {
 				EventNumber = 0x204,
-				Severity = LogSeveritys.Information,
+				Severity = LogSeveritys.Info,
 				Types = new[] { typeof(short), typeof(short), typeof(short), typeof(short), typeof(short), typeof(short) },
 				TypeConversions = new TypeConv[6],  // None
 				FormatString = "Execution times (min/max/avg) {0}/{1}/{2} ms. Callback times (max/avg) {3}/{4} ms. Cycle count {5} [{6}]",
@@ -456,7 +456,7 @@ namespace AppSuiteComms {
 
 			_logPushCommsLoadMonitoredValues = new EventDescription {
 				EventNumber = 0x400,
-				Severity = LogSeveritys.Information,
+				Severity = LogSeveritys.Info,
 				Types = new[] { typeof(int), typeof(int), typeof(int), typeof(int) },
 				TypeConversions = new TypeConv[4],  // None
 				FormatString = "Load monitored values type {0}, count {1}, reinit {2}, skip {3} [{4}]",
@@ -465,7 +465,7 @@ namespace AppSuiteComms {
 			// The counters are ushort, so each one ranges from 0 to 65535.
 			_logPushCommsStats = new EventDescription {
 				EventNumber = 0x401,
-				Severity = LogSeveritys.Information,
+				Severity = LogSeveritys.Info,
 				Types = new[] { typeof(ushort), typeof(ushort), typeof(ushort), typeof(ushort), typeof(ushort) },
 				TypeConversions = new TypeConv[5],  // None
 				FormatString = "Counters: Alarms accepted {0}, periodic reports {1}, DNS total {2}, DNS success {3}, DNS fail {4} [{5}]",
@@ -476,7 +476,7 @@ namespace AppSuiteComms {
 			// where an entry sits in the file.
 			_logSmtpStats = new EventDescription {
 				EventNumber = 0x406,
-				Severity = LogSeveritys.Information,
+				Severity = LogSeveritys.Info,
 				Types = new[] { typeof(ushort), typeof(ushort), typeof(ushort), typeof(ushort), typeof(ushort) },
 				TypeConversions = new TypeConv[5],  // None
 				FormatString = "SMTP counters: send attempts {0}, send success {1}, send fail {2}, send no recipients {3}, send rejected recipients {4} [{5}]",
@@ -484,7 +484,7 @@ namespace AppSuiteComms {
 
 			_logSslNotAvailable = new EventDescription {
 				EventNumber = 0x407,
-				Severity = LogSeveritys.CriticalError,
+				Severity = LogSeveritys.Error,
 				Types = new Type[0],
 				TypeConversions = new TypeConv[0],  // None
 				FormatString = "An SSL connection was requested but SSL is not supported by the program [{0}]",
@@ -492,7 +492,7 @@ namespace AppSuiteComms {
 
 			_logSmtpSslStats = new EventDescription {
 				EventNumber = 0x402,
-				Severity = LogSeveritys.Information,
+				Severity = LogSeveritys.Info,
 				Types = new[] { typeof(short), typeof(short), typeof(short), typeof(short), typeof(short), typeof(short), typeof(short) },
 				TypeConversions = new TypeConv[7],  // None
 				FormatString = "SMTP comm counters: TCP total {0}, TCP success {1}, TCP fail {2}, SSL total {3}, SSL success {4}, SSL fail {5}, SSL resumed {6} [{7}]",
@@ -500,7 +500,7 @@ namespace AppSuiteComms {
 
 			_logDlogStats = new EventDescription {
 				EventNumber = 0x403,
-				Severity = LogSeveritys.Information,
+				Severity = LogSeveritys.Info,
 				Types = new[] { typeof(short), typeof(short), typeof(short) },
 				TypeConversions = new TypeConv[3],  // None
 				FormatString = "Counters: Datalog write total {0}, datalog write success {1}, datalog write fail {2} [{3}]",
@@ -508,7 +508,7 @@ namespace AppSuiteComms {
 
 			_logDnsNoGateway = new EventDescription {
 				EventNumber = 0x600,
-				Severity = LogSeveritys.CriticalError,
+				Severity = LogSeveritys.Error,
 				Types = new Type[0],
 				TypeConversions = new TypeConv[0],  // None
 				FormatString = "DNS resolution failed, DNS server address is not valid [{0}]",
@@ -516,7 +516,7 @@ namespace AppSuiteComms {
 
 			_logDnsNoSocket = new EventDescription {
 				EventNumber = 0x601,
-				Severity = LogSeveritys.CriticalError,
+				Severity = LogSeveritys.Error,
 				Types = new Type[0],
 				TypeConversions = new TypeConv[0],  // None
 				FormatString = "DNS resolution failed, could not get a socket [{0}]",
@@ -524,7 +524,7 @@ namespace AppSuiteComms {
 
 			_logDnsSetTimeoutFailed = new EventDescription {
 				EventNumber = 0x602,
-				Severity = LogSeveritys.CriticalError,
+				Severity = LogSeveritys.Error,
 				Types = new Type[0],
 				TypeConversions = new TypeConv[0],  // None
 				FormatString = "DNS resolution failed, could not set socket timeout [{0}]",
@@ -532,7 +532,7 @@ namespace AppSuiteComms {
 
 			_logDnsSendFailed = new EventDescription {
 				EventNumber = 0x603,
-				Severity = LogSeveritys.CriticalError,
+				Severity = LogSeveritys.Error,
 				Types = new Type[0],
 				TypeConversions = new TypeConv[0],  // None
 				FormatString = "DNS resolution failed, could not send request [{0}]",
@@ -540,7 +540,7 @@ namespace AppSuiteComms {
 
 			_logDnsRxTooFewBytes = new EventDescription {
 				EventNumber = 0x604,
-				Severity = LogSeveritys.CriticalError,
+				Severity = LogSeveritys.Error,
 				Types = new Type[0],
 				TypeConversions = new TypeConv[0],  // None
 				FormatString = "DNS resolution failed, received too few bytes [{0}]",
@@ -548,7 +548,7 @@ namespace AppSuiteComms {
 
 			_logDnsBadFlag = new EventDescription {
 				EventNumber = 0x605,
-				Severity = LogSeveritys.CriticalError,
+				Severity = LogSeveritys.Error,
 				Types = new Type[0],
 				TypeConversions = new TypeConv[0],  // None
 				FormatString = "DNS resolution failed, response flag is bad [{0}]",
@@ -556,7 +556,7 @@ namespace AppSuiteComms {
 
 			_logDnsNoQuestion = new EventDescription {
 				EventNumber = 0x606,
-				Severity = LogSeveritys.CriticalError,
+				Severity = LogSeveritys.Error,
 				Types = new Type[0],
 				TypeConversions = new TypeConv[0],  // None
 				FormatString = "DNS resolution failed, response contains no question [{0}]",
@@ -564,7 +564,7 @@ namespace AppSuiteComms {
 
 			_logDnsIdMismatch = new EventDescription {
 				EventNumber = 0x607,
-				Severity = LogSeveritys.CriticalError,
+				Severity = LogSeveritys.Error,
 				Types = new Type[0],
 				TypeConversions = new TypeConv[0],  // None
 				FormatString = "DNS resolution failed, transaction ID mismatch [{0}]",
@@ -572,7 +572,7 @@ namespace AppSuiteComms {
 
 			_logDnsRxLabel = new EventDescription {
 				EventNumber = 0x608,
-				Severity = LogSeveritys.CriticalError,
+				Severity = LogSeveritys.Error,
 				Types = new Type[0],
 				TypeConversions = new TypeConv[0],  // None
 				FormatString = "DNS resolution failed, received a label [{0}]",
@@ -580,7 +580,7 @@ namespace AppSuiteComms {
 
 			_logDnsSuccess = new EventDescription {
 				EventNumber = 0x609,
-				Severity = LogSeveritys.Information,
+				Severity = LogSeveritys.Info,
 				Types = new Type[0],
 				TypeConversions = new TypeConv[0],  // None
 				FormatString = "DNS resolution success [{0}]",
@@ -588,7 +588,7 @@ namespace AppSuiteComms {
 
 			_logDnsFail = new EventDescription {
 				EventNumber = 0x60a,
-				Severity = LogSeveritys.CriticalError,
+				Severity = LogSeveritys.Error,
 				Types = new Type[0],
 				TypeConversions = new TypeConv[0],  // None
 				FormatString = "DNS resolution failed, unspecified failure [{0}]",
@@ -596,7 +596,7 @@ namespace AppSuiteComms {
 
 			_logSslCreateContextFailed = new EventDescription {
 				EventNumber = 0x640,
-				Severity = LogSeveritys.CriticalError,
+				Severity = LogSeveritys.Error,
 				Types = new Type[0],
 				TypeConversions = new TypeConv[0],  // None
 				FormatString = "SMTP SSL connection failed, could not create SSL context [{0}]",
@@ -604,7 +604,7 @@ namespace AppSuiteComms {
 
 			_logSslTcpConnectionFail = new EventDescription {
 				EventNumber = 0x641,
-				Severity = LogSeveritys.CriticalError,
+				Severity = LogSeveritys.Error,
 				Types = new[] { typeof(int) },
 				TypeConversions = new TypeConv[1],  // None
 				FormatString = "SMTP SSL connection failed, could not create TCP connection. Errno {0} [{1}]",
@@ -612,7 +612,7 @@ namespace AppSuiteComms {
 
 			_logSslNegotiateFail = new EventDescription {
 				EventNumber = 0x642,
-				Severity = LogSeveritys.CriticalError,
+				Severity = LogSeveritys.Error,
 				Types = new[] { typeof(int) },
 				TypeConversions = new TypeConv[1],  // None
 				FormatString = "SMTP SSL connection failed, SSL negotiation failed. Code {0} [{1}]",
@@ -621,7 +621,7 @@ namespace AppSuiteComms {
 
 			_logSslWriteFail = new EventDescription {
 				EventNumber = 0x643,
-				Severity = LogSeveritys.CriticalError,
+				Severity = LogSeveritys.Error,
 				Types = new[] { typeof(int) },
 				TypeConversions = new TypeConv[1],  // None
 				FormatString = "SMTP SSL write failed. Code {0} [{1}]",
@@ -629,7 +629,7 @@ namespace AppSuiteComms {
 
 			_logSslTcpWriteFailed = new EventDescription {
 				EventNumber = 0x644,
-				Severity = LogSeveritys.CriticalError,
+				Severity = LogSeveritys.Error,
 				Types = new[] { typeof(int), typeof(int) },
 				TypeConversions = new TypeConv[2],  // None
 				FormatString = "SMTP TCP write failed. Return value {0}, errno {1} [{2}]",
@@ -637,7 +637,7 @@ namespace AppSuiteComms {
 
 			_logSmtpDummyReadFail = new EventDescription {
 				EventNumber = 0x660,
-				Severity = LogSeveritys.CriticalError,
+				Severity = LogSeveritys.Error,
 				Types = new[] { typeof(int), typeof(int) },
 				TypeConversions = new TypeConv[2],  // None
 				FormatString = "SMTP dummy read failed. Expected code/actual code {0}/{1} [{2}]",
@@ -645,7 +645,7 @@ namespace AppSuiteComms {
 
 			_logSmtpEhloFailed = new EventDescription {
 				EventNumber = 0x661,
-				Severity = LogSeveritys.CriticalError,
+				Severity = LogSeveritys.Error,
 				Types = new[] { typeof(int), typeof(int) },
 				TypeConversions = new TypeConv[2],  // None
 				FormatString = "SMTP EHLO failed. Expected code/actual code {0}/{1} [{2}]",
@@ -653,7 +653,7 @@ namespace AppSuiteComms {
 
 			_logSmtpQuitFailed = new EventDescription {
 				EventNumber = 0x662,
-				Severity = LogSeveritys.CriticalError,
+				Severity = LogSeveritys.Error,
 				Types = new[] { typeof(int), typeof(int) },
 				TypeConversions = new TypeConv[2],  // None
 				FormatString = "SMTP QUIT failed. Expected code/actual code {0}/{1} [{2}]",
@@ -661,7 +661,7 @@ namespace AppSuiteComms {
 
 			_logSmtpAuthLoginCommandFail = new EventDescription {
 				EventNumber = 0x663,
-				Severity = LogSeveritys.CriticalError,
+				Severity = LogSeveritys.Error,
 				Types = new[] { typeof(int), typeof(int) },
 				TypeConversions = new TypeConv[2],  // None
 				FormatString = "SMTP AUTH LOGIN command failed. Expected code/actual code {0}/{1} [{2}]",
@@ -669,7 +669,7 @@ namespace AppSuiteComms {
 
 			_logSmtpUsernameFail = new EventDescription {
 				EventNumber = 0x664,
-				Severity = LogSeveritys.CriticalError,
+				Severity = LogSeveritys.Error,
 				Types = new[] { typeof(int), typeof(int) },
 				TypeConversions = new TypeConv[2],  // None
 				FormatString = "SMTP username rejected. Expected code/actual code {0}/{1} [{2}]",
@@ -677,7 +677,7 @@ namespace AppSuiteComms {
 
 			_logSmtpPasswordFail = new EventDescription {
 				EventNumber = 0x665,
-				Severity = LogSeveritys.CriticalError,
+				Severity = LogSeveritys.Error,
 				Types = new[] { typeof(int), typeof(int) },
 				TypeConversions = new TypeConv[2],  // None
 				FormatString = "SMTP password rejected. The credentials are likely bad. Expected code/actual code {0}/{1} [{2}]",
@@ -685,7 +685,7 @@ namespace AppSuiteComms {
 
 			_logSmtpMailFromFail = new EventDescription {
 				EventNumber = 0x666,
-				Severity = LogSeveritys.CriticalError,
+				Severity = LogSeveritys.Error,
 				Types = new[] { typeof(int), typeof(int) },
 				TypeConversions = new TypeConv[2],  // None
 				FormatString = "SMTP MAIL FROM failed. Expected code/actual code {0}/{1} [{2}]",
@@ -693,7 +693,7 @@ namespace AppSuiteComms {
 
 			_logSmtpRecpToFail = new EventDescription {
 				EventNumber = 0x667,
-				Severity = LogSeveritys.CriticalError,
+				Severity = LogSeveritys.Error,
 				Types = new[] { typeof(int), typeof(int) },
 				TypeConversions = new TypeConv[2],  // None
 				FormatString = "SMTP RECP TO failed. Expected code/actual code {0}/{1} [{2}]",
@@ -701,7 +701,7 @@ namespace AppSuiteComms {
 
 			_logSmtpDataFail = new EventDescription {
 				EventNumber = 0x668,
-				Severity = LogSeveritys.CriticalError,
+				Severity = LogSeveritys.Error,
 				Types = new[] { typeof(int), typeof(int) },
 				TypeConversions = new TypeConv[2],  // None
 				FormatString = "SMTP DATA failed. Expected code/actual code {0}/{1} [{2}]",
@@ -709,7 +709,7 @@ namespace AppSuiteComms {
 
 			_logSmtpBodyFail = new EventDescription {
 				EventNumber = 0x669,
-				Severity = LogSeveritys.CriticalError,
+				Severity = LogSeveritys.Error,
 				Types = new[] { typeof(int), typeof(int) },
 				TypeConversions = new TypeConv[2],  // None
 				FormatString = "SMTP BODY failed. Expected code/actual code {0}/{1} [{2}]",
@@ -717,7 +717,7 @@ namespace AppSuiteComms {
 
 			_logDlogCreateSuccess = new EventDescription {
 				EventNumber = 0x700,
-				Severity = LogSeveritys.Information,
+				Severity = LogSeveritys.Info,
 				Types = new[] { typeof(int), typeof(int), typeof(int), typeof(int) },
 				TypeConversions = new TypeConv[4],  // None
 				FormatString = "Datalog number {0} create success. Field count {1}, record count {2}, record size {3} (bytes) [{4}]",
@@ -725,7 +725,7 @@ namespace AppSuiteComms {
 
 			_logDlogCreateFail = new EventDescription {
 				EventNumber = 0x701,
-				Severity = LogSeveritys.CriticalError,
+				Severity = LogSeveritys.Error,
 				Types = new[] { typeof(int), typeof(int), typeof(int), typeof(int), typeof(int) },
 				TypeConversions = new TypeConv[5],  // None
 				FormatString = "Datalog number {0} create fail. Field count {1}, record count {2}, RTU response {3} {4} [{5}]",
@@ -733,7 +733,7 @@ namespace AppSuiteComms {
 
 			_logDlogDeleteSuccess = new EventDescription {
 				EventNumber = 0x702,
-				Severity = LogSeveritys.Information,
+				Severity = LogSeveritys.Info,
 				Types = new[] { typeof(int) },
 				TypeConversions = new[] { TypeConv.none },
 				FormatString = "Delete datalog number {0} [{1}]",
@@ -741,7 +741,7 @@ namespace AppSuiteComms {
 
 			_logDlogDeleteFailed = new EventDescription {
 				EventNumber = 0x703,
-				Severity = LogSeveritys.CriticalError,
+				Severity = LogSeveritys.Error,
 				Types = new[] { typeof(int) },
 				TypeConversions = new TypeConv[1],  // None
 				FormatString = "Failed to delete datalog number {0} [{1}]",
@@ -749,7 +749,7 @@ namespace AppSuiteComms {
 
 			_logDlogWriteFail = new EventDescription {
 				EventNumber = 0x704,
-				Severity = LogSeveritys.CriticalError,
+				Severity = LogSeveritys.Error,
 				Types = new[] { typeof(int), typeof(int) },
 				TypeConversions = new[] { TypeConv.none, TypeConv.none },
 				FormatString = "Failed to write to datalog number {0}. Field count {1} [{2}]",
@@ -759,7 +759,7 @@ namespace AppSuiteComms {
 			// connect counters. The order in Types must match the order the values arrive in.
 			_logMqttStats = new EventDescription {
 				EventNumber = 0x404,
-				Severity = LogSeveritys.Information,
+				Severity = LogSeveritys.Info,
 				Types = new[] { typeof(uint), typeof(uint), typeof(uint), typeof(ushort), typeof(ushort), typeof(ushort) },
 				TypeConversions = new[] { TypeConv.none, TypeConv.none, TypeConv.none, TypeConv.none, TypeConv.none, TypeConv.none },
 				FormatString = "MQTT counters: Publish total {0}, publish success {1}, publish fail {2}, connect total {3}, connect success {4}, connect fail {5} [{6}]",
@@ -767,7 +767,7 @@ namespace AppSuiteComms {
 
 			_logMqttSslStats = new EventDescription {
 				EventNumber = 0x405,
-				Severity = LogSeveritys.Information,
+				Severity = LogSeveritys.Info,
 				Types = new[] { typeof(ushort), typeof(ushort), typeof(ushort), typeof(ushort), typeof(ushort), typeof(ushort) },
 				TypeConversions = new[] { TypeConv.none, TypeConv.none, TypeConv.none, TypeConv.none, TypeConv.none, TypeConv.none },
 				FormatString = "MQTT comm counters: TCP total {0}, TCP success {1}, TCP fail {2}, SSL total {3}, SSL success {4}, SSL fail {5} [{6}]",
@@ -775,7 +775,7 @@ namespace AppSuiteComms {
 
 			_logSmtpTcpSocketCreateFail = new EventDescription {
 				EventNumber = 0x645,
-				Severity = LogSeveritys.CriticalError,
+				Severity = LogSeveritys.Error,
 				Types = new[] { typeof(int) },
 				TypeConversions = new[] { TypeConv.none },
 				FormatString = "SMTP TCP socket create failure, errno {0} [{1}]",
@@ -783,7 +783,7 @@ namespace AppSuiteComms {
 
 			_logMqttSslCreateContextFailed = new EventDescription {
 				EventNumber = 0x650,
-				Severity = LogSeveritys.CriticalError,
+				Severity = LogSeveritys.Error,
 				Types = new Type[0],
 				TypeConversions = new TypeConv[0],
 				FormatString = "MQTT SSL connection failed, could not create SSL context [{0}]",
@@ -791,7 +791,7 @@ namespace AppSuiteComms {
 
 			_logMqttTcpConnectFailed = new EventDescription {
 				EventNumber = 0x651,
-				Severity = LogSeveritys.CriticalError,
+				Severity = LogSeveritys.Error,
 				Types = new[] { typeof(int) },
 				TypeConversions = new[] { TypeConv.none },
 				FormatString = "MQTT TCP connection failed, errno {0} [{1}]",
@@ -799,7 +799,7 @@ namespace AppSuiteComms {
 
 			_logMqttSslNegotiationFailed = new EventDescription {
 				EventNumber = 0x652,
-				Severity = LogSeveritys.CriticalError,
+				Severity = LogSeveritys.Error,
 				Types = new[] { typeof(int) },
 				TypeConversions = new[] { TypeConv.none },
 				FormatString = "MQTT SSL connection failed, SSL negotiation failed. Code {0} [{1}]",
@@ -807,15 +807,15 @@ namespace AppSuiteComms {
 
 			_logMqttSslWriteFailed = new EventDescription {
 				EventNumber = 0x653,
-				Severity = LogSeveritys.CriticalError,
-				Types = new Type[0],
-				TypeConversions = new TypeConv[0],
+				Severity = LogSeveritys.Error,
+				Types = new[] { typeof(int) },
+				TypeConversions = new[] { TypeConv.none },
 				FormatString = "MQTT SSL write failed. Code {0} [{1}]",
 			};
 
 			_logMqttTcpWriteFailed = new EventDescription {
 				EventNumber = 0x654,
-				Severity = LogSeveritys.CriticalError,
+				Severity = LogSeveritys.Error,
 				Types = new[] { typeof(int), typeof(int) },
 				TypeConversions = new[] { TypeConv.none, TypeConv.none },
 				FormatString = "MQTT TCP write failed. Return value {0}, errno {1} [{2}]",
@@ -823,7 +823,7 @@ namespace AppSuiteComms {
 
 			_logMqttTcpSocketCreateFail = new EventDescription {
 				EventNumber = 0x655,
-				Severity = LogSeveritys.CriticalError,
+				Severity = LogSeveritys.Error,
 				Types = new[] { typeof(int) },
 				TypeConversions = new[] { TypeConv.none },
 				FormatString = "MQTT TCP socket create failure, errno {0} [{1}]",
@@ -831,7 +831,7 @@ namespace AppSuiteComms {
 
 			_logMqttSslReadFailed = new EventDescription {
 				EventNumber = 0x656,
-				Severity = LogSeveritys.CriticalError,
+				Severity = LogSeveritys.Error,
 				Types = new[] { typeof(int) },
 				TypeConversions = new[] { TypeConv.none },
 				FormatString = "MQTT SSL read failed. Code {0} [{1}]",
@@ -839,7 +839,7 @@ namespace AppSuiteComms {
 
 			_logMqttTcpReadFailed = new EventDescription {
 				EventNumber = 0x657,
-				Severity = LogSeveritys.CriticalError,
+				Severity = LogSeveritys.Error,
 				Types = new[] { typeof(int), typeof(int) },
 				TypeConversions = new[] { TypeConv.none, TypeConv.none },
 				FormatString = "MQTT TCP read failed. Return value {0}, errno {1} [{2}]",
@@ -849,7 +849,7 @@ namespace AppSuiteComms {
 			// shown as 05.
 			_logMqttConnectFail = new EventDescription {
 				EventNumber = 0x680,
-				Severity = LogSeveritys.CriticalError,
+				Severity = LogSeveritys.Error,
 				Types = new[] { typeof(int), typeof(int), typeof(int), typeof(int), typeof(int)},
 				TypeConversions = new[] { TypeConv.none, TypeConv.none, TypeConv.none, TypeConv.none, TypeConv.none },
 				FormatString = "MQTT connect failed. Read {0} bytes: {1:X02} {2:X02} {3:X02} {4:X02} [{5}]",
@@ -857,7 +857,7 @@ namespace AppSuiteComms {
 
 			_logMqttPingValidateFail = new EventDescription {
 				EventNumber = 0x681,
-				Severity = LogSeveritys.CriticalError,
+				Severity = LogSeveritys.Error,
 				Types = new[] { typeof(int), typeof(int), typeof(int) },
 				TypeConversions = new[] { TypeConv.none, TypeConv.none, TypeConv.none },
 				FormatString = "MQTT ping response failed validation. Read {0} bytes: {1:X02} {2:X02} [{3}]",
@@ -865,7 +865,7 @@ namespace AppSuiteComms {
 
 			_logMqttNotConnected = new EventDescription {
 				EventNumber = 0x682,
-				Severity = LogSeveritys.CriticalError,
+				Severity = LogSeveritys.Error,
 				Types = new Type[0],
 				TypeConversions = new TypeConv[0],
 				FormatString = "An MQTT communication attempt failed because there is no connection to the MQTT server [{0}]",
@@ -873,7 +873,7 @@ namespace AppSuiteComms {
 
 			_logMqttPubackFail = new EventDescription {
 				EventNumber = 0x683,
-				Severity = LogSeveritys.CriticalError,
+				Severity = LogSeveritys.Error,
 				Types = new[] { typeof(int), typeof(int), typeof(int) },
 				TypeConversions = new[] { TypeConv.none, TypeConv.none, TypeConv.none },
 				FormatString = "MQTT publish ack response failed validation. Read {0} bytes: {1:X02} {2:X02} [{3}]",
@@ -881,7 +881,7 @@ namespace AppSuiteComms {
 
 			_logMqttUnspecifiedFailure = new EventDescription {
 				EventNumber = 0x684,
-				Severity = LogSeveritys.CriticalError,
+				Severity = LogSeveritys.Error,
 				Types = new Type[0],
 				TypeConversions = new TypeConv[0],
 				FormatString = "MQTT communication unspecified failure [{0}]",
@@ -889,7 +889,7 @@ namespace AppSuiteComms {
 
 			_logPlungerControlValve = new EventDescription {
 				EventNumber = 0x780,
-				Severity = LogSeveritys.Information,
+				Severity = LogSeveritys.Info,
 				Types = new[] { typeof(int), typeof(int) },
 				TypeConversions = new[] { TypeConv.none, TypeConv.none },
 				FormatString = "Plunger {0}, control valve to {1} [{2}]"
@@ -897,7 +897,7 @@ namespace AppSuiteComms {
 
 			_logPlungerEnableManualOverride = new EventDescription {
 				EventNumber = 0x781,
-				Severity = LogSeveritys.Information,
+				Severity = LogSeveritys.Info,
 				Types = new[] { typeof(int) },
 				TypeConversions = new[] { TypeConv.none },
 				FormatString = "Plunger {0}, manual override enabled [{1}]"
@@ -905,7 +905,7 @@ namespace AppSuiteComms {
 
 			_logPlungerEnableTimerControl = new EventDescription {
 				EventNumber = 0x782,
-				Severity = LogSeveritys.Information,
+				Severity = LogSeveritys.Info,
 				Types = new[] { typeof(int), typeof(int) },
 				TypeConversions = new[] { TypeConv.none, TypeConv.none },
 				FormatString = "Plunger {0}, timer control enabled, current valve state {1} [{2}]"
@@ -913,7 +913,7 @@ namespace AppSuiteComms {
 
 			_logPlungerEnableFlowControl = new EventDescription {
 				EventNumber = 0x783,
-				Severity = LogSeveritys.Information,
+				Severity = LogSeveritys.Info,
 				Types = new[] { typeof(int) },
 				TypeConversions = new[] { TypeConv.none },
 				FormatString = "Plunger {0}, flow control enabled [{1}]"
@@ -921,7 +921,7 @@ namespace AppSuiteComms {
 
 			_logPlungerEnablePressureControl = new EventDescription {
 				EventNumber = 0x784,
-				Severity = LogSeveritys.Information,
+				Severity = LogSeveritys.Info,
 				Types = new[] { typeof(int) },
 				TypeConversions = new[] { TypeConv.none },
 				FormatString = "Plunger {0}, casing pressure control enabled [{1}]"
@@ -929,7 +929,7 @@ namespace AppSuiteComms {
 
 			_logPlungerEnableFlowPressureControl = new EventDescription {
 				EventNumber = 0x785,
-				Severity = LogSeveritys.Information,
+				Severity = LogSeveritys.Info,
 				Types = new[] { typeof(int) },
 				TypeConversions = new[] { TypeConv.none },
 				FormatString = "Plunger {0}, flow and casing pressure control enabled [{1}]"
@@ -939,7 +939,7 @@ namespace AppSuiteComms {
 			// is {9}. The first value is an int and the remaining eight are ushort.
 			_logPlungerArrival = new EventDescription {
 				EventNumber = 0x786,
-				Severity = LogSeveritys.Information,
+				Severity = LogSeveritys.Info,
 				Types = new[] { typeof(int), typeof(ushort), typeof(ushort), typeof(ushort), typeof(ushort), typeof(ushort), typeof(ushort), typeof(ushort), typeof(ushort) },
 				TypeConversions = new[] { TypeConv.none, TypeConv.none, TypeConv.none, TypeConv.none, TypeConv.none, TypeConv.none, TypeConv.none, TypeConv.none, TypeConv.none },
 				FormatString = "Plunger {0}, plunger arrival, total {1}, normal {2}, early {3}, late {4}, no arrival {5}, consecutive very early {6}, consecutive no arrival {7}, arrival time {8} (minutes) [{9}]",
@@ -950,7 +950,7 @@ namespace AppSuiteComms {
 			// total travel. All three must stay in the table so that each reported number decodes.
 			_logResetPlungerArrivalCounts = new EventDescription {
 				EventNumber = 0x787,
-				Severity = LogSeveritys.Information,
+				Severity = LogSeveritys.Info,
 				Types = new[] { typeof(int), typeof(ushort), typeof(ushort), typeof(ushort), typeof(ushort), typeof(ushort), typeof(ushort) },
 				TypeConversions = new[] { TypeConv.none, TypeConv.none, TypeConv.none, TypeConv.none, TypeConv.none, TypeConv.none, TypeConv.none },
 				FormatString = "Plunger {0}, reset plunger arrival counts. Before reset: total {1}, normal {2}, early {3}, late {4}, no arrival {5}, consecutive early {6} [{7}]",
@@ -958,7 +958,7 @@ namespace AppSuiteComms {
 
 			_logPlungerManualOpen = new EventDescription {
 				EventNumber = 0x78c,
-				Severity = LogSeveritys.Information,
+				Severity = LogSeveritys.Info,
 				Types = new[] { typeof(int), typeof(int), typeof(int) },
 				TypeConversions = new[] { TypeConv.none, TypeConv.none, TypeConv.none },
 				FormatString = "Plunger {0}, manual valve open, elapsed time open {1} (seconds), elapsed time closed {2} (seconds) [{3}]",
@@ -966,7 +966,7 @@ namespace AppSuiteComms {
 
 			_logPlungerManualClose = new EventDescription {
 				EventNumber = 0x78d,
-				Severity = LogSeveritys.Information,
+				Severity = LogSeveritys.Info,
 				Types = new[] { typeof(int), typeof(int), typeof(int) },
 				TypeConversions = new[] { TypeConv.none, TypeConv.none, TypeConv.none },
 				FormatString = "Plunger {0}, manual valve close, elapsed time open {1} (seconds), elapsed time closed {2} (seconds) [{3}]",
@@ -974,7 +974,7 @@ namespace AppSuiteComms {
 
 			_logPlungerTimersOpenValve = new EventDescription {
 				EventNumber = 0x78e,
-				Severity = LogSeveritys.Information,
+				Severity = LogSeveritys.Info,
 				Types = new[] { typeof(int), typeof(int), typeof(int) },
 				TypeConversions = new[] { TypeConv.none, TypeConv.none, TypeConv.none },
 				FormatString = "Plunger {0}, timers valve open, elapsed time closed {1} (seconds), closed time limit {2} (seconds) [{3}]",
@@ -982,7 +982,7 @@ namespace AppSuiteComms {
 
 			_logPlungerTimersCloseValve = new EventDescription {
 				EventNumber = 0x78f,
-				Severity = LogSeveritys.Information,
+				Severity = LogSeveritys.Info,
 				Types = new[] { typeof(int), typeof(int), typeof(int) },
 				TypeConversions = new[] { TypeConv.none, TypeConv.none, TypeConv.none },
 				FormatString = "Plunger {0}, timers valve close, elapsed time open {1} (seconds), open time limit {2} (seconds) [{3}]",
@@ -992,7 +992,7 @@ namespace AppSuiteComms {
 			// by the template.
 			_logPlungerAutoOpenValve = new EventDescription {
 				EventNumber = 0x790,
-				Severity = LogSeveritys.Information,
+				Severity = LogSeveritys.Info,
 				Types = new[] { typeof(int), typeof(float), typeof(float), typeof(int) },
 				TypeConversions = new[] { TypeConv.none, TypeConv.none, TypeConv.none, TypeConv.none },
 				FormatString = "Plunger {0}, automatic valve open, actual load ratio {1}, load threshold {2}, elapsed time closed {3} (seconds) [{4}]",
@@ -1000,7 +1000,7 @@ namespace AppSuiteComms {
 
 			_logPlungerAutoCloseValve = new EventDescription {
 				EventNumber = 0x791,
-				Severity = LogSeveritys.Information,
+				Severity = LogSeveritys.Info,
 				Types = new[] { typeof(int), typeof(float), typeof(float), typeof(float), typeof(float) },
 				TypeConversions = new[] { TypeConv.none, TypeConv.none, TypeConv.none, TypeConv.none, TypeConv.none },
 				FormatString = "Plunger {0}, automatic valve close, flow {1}, flow limit {2}, casing pressure {3}, casing pressure limit {4} [{5}]",
@@ -1008,7 +1008,7 @@ namespace AppSuiteComms {
 
 			_logPlungerAutoCloseValveMaxOpenExceeded = new EventDescription {
 				EventNumber = 0x792,
-				Severity = LogSeveritys.Information,
+				Severity = LogSeveritys.Info,
 				Types = new[] { typeof(int), typeof(int), typeof(int) },
 				TypeConversions = new[] { TypeConv.none, TypeConv.none, TypeConv.none },
 				FormatString = "Plunger {0}, maximum valve open time exceeded, limit (seconds) {1}, elapsed time open {2} [{3}]",
@@ -1016,7 +1016,7 @@ namespace AppSuiteComms {
 
 			_logLicenseBufferCreateFail = new EventDescription {
 				EventNumber = 0x010,
-				Severity = LogSeveritys.CriticalError,
+				Severity = LogSeveritys.Error,
 				Types = new Type[0],
 				TypeConversions = new TypeConv[0],
 				FormatString = "License buffer creation failed. This is a critical error [{0}]",
@@ -1024,7 +1024,7 @@ namespace AppSuiteComms {
 
 			_licenseHashMismatch = new EventDescription {
 				EventNumber = 0x040,
-				Severity = LogSeveritys.CriticalError,
+				Severity = LogSeveritys.Error,
 				Types = new Type[0],
 				TypeConversions = new TypeConv[0],
 				FormatString = "License hash mismatch. License decoding failed [{0}]",
@@ -1032,7 +1032,7 @@ namespace AppSuiteComms {
 
 			_licenseSignatureMismatch = new EventDescription {
 				EventNumber = 0x041,
-				Severity = LogSeveritys.CriticalError,
+				Severity = LogSeveritys.Error,
 				Types = new Type[0],
 				TypeConversions = new TypeConv[0],
 				FormatString = "License signature mismatch. License decoding failed [{0}]",
@@ -1040,7 +1040,7 @@ namespace AppSuiteComms {
 
 			_licenseControllerIdMismatch = new EventDescription {
 				EventNumber = 0x042,
-				Severity = LogSeveritys.CriticalError,
+				Severity = LogSeveritys.Error,
 				Types = new Type[0],
 				TypeConversions = new TypeConv[0],
 				FormatString = "License controller ID mismatch. License decoding failed [{0}]",
@@ -1048,7 +1048,7 @@ namespace AppSuiteComms {
 
 			_licenseNoLicenseLoaded = new EventDescription {
 				EventNumber = 0x043,
-				Severity = LogSeveritys.CriticalError,
+				Severity = LogSeveritys.Error,
 				Types = new Type[0],
 				TypeConversions = new TypeConv[0],
 				FormatString = "There is no license loaded. Load a license to enable full functionality [{0}]",
@@ -1056,7 +1056,7 @@ namespace AppSuiteComms {
 
 			_licenseSuccessfullyProcessed = new EventDescription {
 				EventNumber = 0x044,
-				Severity = LogSeveritys.Information,
+				Severity = LogSeveritys.Info,
 				Types = new Type[0],
 				TypeConversions = new TypeConv[0],
 				FormatString = "License was successfully processed. See app logs for app specific details [{0}]",
@@ -1066,7 +1066,7 @@ namespace AppSuiteComms {
 			// shown in converted form, not as the raw int.
 			_licenseAppNotLicensed = new EventDescription {
 				EventNumber = 0x045,
-				Severity = LogSeveritys.CriticalError,
+				Severity = LogSeveritys.Error,
 				Types = new [] {typeof(int)},
 				TypeConversions = new [] {TypeConv.licenseEnum},
 				FormatString = "App not licensed. License state is {0} [{1}]",
@@ -1074,7 +1074,7 @@ namespace AppSuiteComms {
 
 			_licenseAppFeatureNotLicensed = new EventDescription {
 				EventNumber = 0x046,
-				Severity = LogSeveritys.CriticalError,
+				Severity = LogSeveritys.Error,
 				Types = new [] {typeof(int), typeof(int)},
 				TypeConversions = new [] {TypeConv.licenseEnum, TypeConv.none},
 				FormatString = "App feature not licensed. License state is {0}, feature mask is {1} [{2}]",
@@ -1082,7 +1082,7 @@ namespace AppSuiteComms {
 
 			_plungerControlReset = new EventDescription {
 				EventNumber = 0x793,
-				Severity = LogSeveritys.Information,
+				Severity = LogSeveritys.Info,
 				Types = new[] { typeof(int) },
 				TypeConversions = new[] { TypeConv.none },
 				FormatString = "Plunger {0}, reset control [{1}]"
@@ -1090,7 +1090,7 @@ namespace AppSuiteComms {
 
 			_plungerConfigChanged = new EventDescription {
 				EventNumber = 0x794,
-				Severity = LogSeveritys.Information,
+				Severity = LogSeveritys.Info,
 				Types = new[] { typeof(int), typeof(int) },
 				TypeConversions = new[] { TypeConv.none, TypeConv.none },
 				FormatString = "Plunger {0}, configuration changed, update count {1} [{2}]"
@@ -1098,7 +1098,7 @@ namespace AppSuiteComms {
 
 			_plungerManualOverrideEnabled = new EventDescription {
 				EventNumber = 0x795,
-				Severity = LogSeveritys.Information,
+				Severity = LogSeveritys.Info,
 				Types = new[] { typeof(int) },
 				TypeConversions = new[] { TypeConv.none },
 				FormatString = "Plunger {0}, manual override enabled [{1}]"
@@ -1106,7 +1106,7 @@ namespace AppSuiteComms {
 
 			_plungerManualOverrideDisabled = new EventDescription {
 				EventNumber = 0x796,
-				Severity = LogSeveritys.Information,
+				Severity = LogSeveritys.Info,
 				Types = new[] { typeof(int) },
 				TypeConversions = new[] { TypeConv.none },
 				FormatString = "Plunger {0}, manual override disabled [{1}]"
@@ -1114,7 +1114,7 @@ namespace AppSuiteComms {
 
 			_plungerProtectionEnabled = new EventDescription {
 				EventNumber = 0x797,
-				Severity = LogSeveritys.Information,
+				Severity = LogSeveritys.Info,
 				Types = new[] { typeof(int), typeof(int) },
 				TypeConversions = new[] { TypeConv.none, TypeConv.plungerProtectionReasons },
 				FormatString = "Plunger {0}, protection enabled, protection reason {1} [{2}]"
@@ -1122,7 +1122,7 @@ namespace AppSuiteComms {
 
 			_plungerExitAfterShutInDelay = new EventDescription {
 				EventNumber = 0x798,
-				Severity = LogSeveritys.Information,
+				Severity = LogSeveritys.Info,
 				Types = new[] { typeof(int), typeof(int), typeof(int) },
 				TypeConversions = new[] { TypeConv.none, TypeConv.none, TypeConv.none },
 				FormatString = "Plunger {0}, exit 'after shut in delay' state. Time in state {1}, limit {2} (minutes) [{3}]"
@@ -1133,7 +1133,7 @@ namespace AppSuiteComms {
 			// decides which reason set is applied.
 			_plungerExitWaitForFlow = new EventDescription {
 				EventNumber = 0x799,
-				Severity = LogSeveritys.Information,
+				Severity = LogSeveritys.Info,
 				Types = new[] { typeof(int), typeof(int), typeof(int), typeof(float), typeof(float) },
 				TypeConversions = new[] { TypeConv.none, TypeConv.plungerFlowReasons, TypeConv.none, TypeConv.none, TypeConv.none },
 				FormatString = "Plunger {0}, exit 'wait for flow' state. Reason '{1}', time in state {2} (minutes). Limit {3}, actual value {4} [{5}]"
@@ -1141,7 +1141,7 @@ namespace AppSuiteComms {
 
 			_plungerExitWaitForFlow01 = new EventDescription {
 				EventNumber = 0x7a6,
-				Severity = LogSeveritys.Information,
+				Severity = LogSeveritys.Info,
 				Types = new[] { typeof(int), typeof(int), typeof(int), typeof(float), typeof(float) },
 				TypeConversions = new[] { TypeConv.none, TypeConv.plungerFlowReasons01, TypeConv.none, TypeConv.none, TypeConv.none },
 				FormatString = "Plunger {0}, exit 'wait for flow' state. Reason '{1}', time in state {2} (minutes). Limit {3}, actual value {4} [{5}]"
@@ -1149,7 +1149,7 @@ namespace AppSuiteComms {
 
 			_plungerExitAfterFlowDelay = new EventDescription {
 				EventNumber = 0x79a,
-				Severity = LogSeveritys.Information,
+				Severity = LogSeveritys.Info,
 				Types = new[] { typeof(int), typeof(int), typeof(int) },
 				TypeConversions = new[] { TypeConv.none, TypeConv.none, TypeConv.none },
 				FormatString = "Plunger {0}, exit 'after flow delay' state. Time in state {1}, limit {2} (minutes) [{3}]"
@@ -1157,7 +1157,7 @@ namespace AppSuiteComms {
 
 			_plungerExitWaitForShutIn = new EventDescription {
 				EventNumber = 0x79b,
-				Severity = LogSeveritys.Information,
+				Severity = LogSeveritys.Info,
 				Types = new[] { typeof(int), typeof(int), typeof(int), typeof(float), typeof(float) },
 				TypeConversions = new[] { TypeConv.none, TypeConv.plungerShutInReasons, TypeConv.none, TypeConv.none, TypeConv.none },
 				FormatString = "Plunger {0}, exit 'wait for shut in' state. Reason '{1}', time in state {2} (minutes). Limit {3}, actual value {4} [{5}]",
@@ -1165,7 +1165,7 @@ namespace AppSuiteComms {
 
 			_plungerControlValue = new EventDescription {
 				EventNumber = 0x79c,
-				Severity = LogSeveritys.Information,
+				Severity = LogSeveritys.Info,
 				Types = new[] { typeof(int), typeof(int), typeof(int), typeof(int) },
 				TypeConversions = new[] { TypeConv.none, TypeConv.none, TypeConv.none, TypeConv.none },
 				FormatString = "Plunger {0}, valve controlled. Old state {1}, new state {2}, reason {3} [{4}]",
@@ -1173,7 +1173,7 @@ namespace AppSuiteComms {
 
 			_wtTestNumberInvalid = new EventDescription {
 				EventNumber = 0x7fc,
-				Severity = LogSeveritys.CriticalError,
+				Severity = LogSeveritys.Error,
 				Types = new[] { typeof(int), typeof(int) },
 				TypeConversions = new[] { TypeConv.none, TypeConv.none },
 				FormatString = "Test {0}, test number {1} is not valid [{2}]"
@@ -1181,7 +1181,7 @@ namespace AppSuiteComms {
 
 			_wtDuplicateRun = new EventDescription {
 				EventNumber = 0x7fd,
-				Severity = LogSeveritys.CriticalError,
+				Severity = LogSeveritys.Error,
 				Types = new[] { typeof(int), typeof(int), typeof(int) },
 				TypeConversions = new[] { TypeConv.none, TypeConv.none, TypeConv.none },
 				FormatString = "Test {0}, other test {1} shares Realflo run {2} [{3}]"
@@ -1189,7 +1189,7 @@ namespace AppSuiteComms {
 
 			_wtStartCommand = new EventDescription {
 				EventNumber = 0x7fe,
-				Severity = LogSeveritys.Information,
+				Severity = LogSeveritys.Info,
 				Types = new[] { typeof(int), typeof(int) },
 				TypeConversions = new[] { TypeConv.none, TypeConv.none },
 				FormatString = "Test {0}, start command. Well on test {1} [{2}]"
@@ -1197,7 +1197,7 @@ namespace AppSuiteComms {
 
 			_wtStopCommand = new EventDescription {
 				EventNumber = 0x7ff,
-				Severity = LogSeveritys.Information,
+				Severity = LogSeveritys.Info,
 				Types = new[] { typeof(int), typeof(int), typeof(int), typeof(int) },
 				TypeConversions = new[] { TypeConv.none, TypeConv.none, TypeConv.none, TypeConv.none },
 				FormatString = "Test {0}, stop command. Time since start command {1} (seconds), time in state {2} (seconds), test state is {3} [{4}]"
@@ -1205,7 +1205,7 @@ namespace AppSuiteComms {
 
 			_wtConfigComplete = new EventDescription {
 				EventNumber = 0x800,
-				Severity = LogSeveritys.Information,
+				Severity = LogSeveritys.Info,
 				Types = new[] { typeof(int), typeof(int), typeof(int)},
 				TypeConversions = new[] { TypeConv.none, TypeConv.none, TypeConv.none },
 				FormatString = "Test {0}, configuration complete. Time since start {1} (seconds), time in state {2} (seconds) [{3}]"
@@ -1213,7 +1213,7 @@ namespace AppSuiteComms {
 
 			_wtGasConfigFail = new EventDescription {
 				EventNumber = 0x801,
-				Severity = LogSeveritys.CriticalError,
+				Severity = LogSeveritys.Error,
 				Types = new[] { typeof(int), typeof(int), typeof(int), typeof(int), typeof(int)},
 				TypeConversions = new[] { TypeConv.none, TypeConv.none, TypeConv.none, TypeConv.none, TypeConv.none },
 				FormatString = "Test {0}, gas configuration failed. Time since start {1} (seconds), time in state {2} (seconds), Realflo reply0 {3}, Realflo reply1 {4} [{5}]"
@@ -1221,7 +1221,7 @@ namespace AppSuiteComms {
 
 			_wtGasConfigSuccess = new EventDescription {
 				EventNumber = 0x802,
-				Severity = LogSeveritys.Information,
+				Severity = LogSeveritys.Info,
 				Types = new[] { typeof(int), typeof(int), typeof(int), typeof(int), typeof(int)},
 				TypeConversions = new[] { TypeConv.none, TypeConv.none, TypeConv.none, TypeConv.none, TypeConv.none },
 				FormatString = "Test {0}, gas configuration success. Time since start {1} (seconds), time in state {2} (seconds), Realflo reply0 {3}, Realflo reply1 {4} [{5}]"
@@ -1230,7 +1230,7 @@ namespace AppSuiteComms {
 
 			_wtStopLiquidRunFail = new EventDescription {
 				EventNumber = 0x803,
-				Severity = LogSeveritys.CriticalError,
+				Severity = LogSeveritys.Error,
 				Types = new[] { typeof(int), typeof(int), typeof(int), typeof(int), typeof(int)},
 				TypeConversions = new[] { TypeConv.none, TypeConv.none, TypeConv.none, TypeConv.none, TypeConv.none },
 				FormatString = "Test {0}, stop liquid run failed. Time since start {1} (seconds), time in state {2} (seconds), Realflo reply0 {3}, Realflo reply1 {4} [{5}]"
@@ -1238,7 +1238,7 @@ namespace AppSuiteComms {
 
 			_wtGetLiquidInputConfigFail = new EventDescription {
 				EventNumber = 0x804,
-				Severity = LogSeveritys.CriticalError,
+				Severity = LogSeveritys.Error,
 				Types = new[] { typeof(int), typeof(int), typeof(int), typeof(int), typeof(int)},
 				TypeConversions = new[] { TypeConv.none, TypeConv.none, TypeConv.none, TypeConv.none, TypeConv.none },
 				FormatString = "Test {0}, get liquid input configuration failed. Time since start {1} (seconds), time in state {2} (seconds), Realflo reply0 {3}, Realflo reply1 {4} [{5}]"
@@ -1246,7 +1246,7 @@ namespace AppSuiteComms {
 
 			_wtSetLiquidInputConfigFail = new EventDescription {
 				EventNumber = 0x805,
-				Severity = LogSeveritys.CriticalError,
+				Severity = LogSeveritys.Error,
 				Types = new[] { typeof(int), typeof(int), typeof(int), typeof(int), typeof(int)},
 				TypeConversions = new[] { TypeConv.none, TypeConv.none, TypeConv.none, TypeConv.none, TypeConv.none },
 				FormatString = "Test {0}, set liquid input configuration failed. Time since start {1} (seconds), time in state {2} (seconds), Realflo reply0 {3}, Realflo reply1 {4} [{5}]"
@@ -1254,7 +1254,7 @@ namespace AppSuiteComms {
 
 			_wtSetLiquidInputConfigSuccess = new EventDescription {
 				EventNumber = 0x806,
-				Severity = LogSeveritys.Information,
+				Severity = LogSeveritys.Info,
 				Types = new[] { typeof(int), typeof(int), typeof(int), typeof(int), typeof(int)},
 				TypeConversions = new[] { TypeConv.none, TypeConv.none, TypeConv.none, TypeConv.none, TypeConv.none },
 				FormatString = "Test {0}, set liquid input configuration success. Time since start {1} (seconds), time in state {2} (seconds), Realflo reply0 {3}, Realflo reply1 {4} [{5}]"
@@ -1262,7 +1262,7 @@ namespace AppSuiteComms {
 
 			_wtGetLiquidConfigFail = new EventDescription {
 				EventNumber = 0x807,
-				Severity = LogSeveritys.CriticalError,
+				Severity = LogSeveritys.Error,
 				Types = new[] { typeof(int), typeof(int), typeof(int), typeof(int), typeof(int)},
 				TypeConversions = new[] { TypeConv.none, TypeConv.none, TypeConv.none, TypeConv.none, TypeConv.none },
 				FormatString = "Test {0}, get liquid configuration failed. Time since start {1} (seconds), time in state {2} (seconds), Realflo reply0 {3}, Realflo reply1 {4} [{5}]",
@@ -1270,7 +1270,7 @@ namespace AppSuiteComms {
 
 			_wtSetLiquidConfigFail = new EventDescription {
 				EventNumber = 0x808,
-				Severity = LogSeveritys.CriticalError,
+				Severity = LogSeveritys.Error,
 				Types = new[] { typeof(int), typeof(int), typeof(int), typeof(int), typeof(int)},
 				TypeConversions = new[] { TypeConv.none, TypeConv.none, TypeConv.none, TypeConv.none, TypeConv.none },
 				FormatString = "Test {0}, set liquid configuration failed. Time since start {1} (seconds), time in state {2} (seconds), Realflo reply0 {3}, Realflo reply1 {4} [{5}]",
@@ -1278,7 +1278,7 @@ namespace AppSuiteComms {
 
 			_wtSetLiquidonfigSuccess = new EventDescription {
 				EventNumber = 0x809,
-				Severity = LogSeveritys.Information,
+				Severity = LogSeveritys.Info,
 				Types = new[] { typeof(int), typeof(int), typeof(int), typeof(int), typeof(int)},
 				TypeConversions = new[] { TypeConv.none, TypeConv.none, TypeConv.none, TypeConv.none, TypeConv.none },
 				FormatString = "Test {0}, set liquid configuration success. Time since start {1} (seconds), time in state {2} (seconds), Realflo reply0 {3}, Realflo reply1 {4} [{5}]",
@@ -1286,7 +1286,7 @@ namespace AppSuiteComms {
 
 			_wtStartLiquidRunFail = new EventDescription {
 				EventNumber = 0x80a,
-				Severity = LogSeveritys.CriticalError,
+				Severity = LogSeveritys.Error,
 				Types = new[] { typeof(int), typeof(int), typeof(int), typeof(int), typeof(int)},
 				TypeConversions = new[] { TypeConv.none, TypeConv.none, TypeConv.none, TypeConv.none, TypeConv.none },
 				FormatString = "Test {0}, start liquid run failed. Time since start {1} (seconds), time in state {2} (seconds), Realflo reply0 {3}, Realflo reply1 {4} [{5}]",
@@ -1294,7 +1294,7 @@ namespace AppSuiteComms {
 
 			_wtConfigurationTimeout = new EventDescription {
 				EventNumber = 0x80b,
-				Severity = LogSeveritys.CriticalError,
+				Severity = LogSeveritys.Error,
 				Types = new[] { typeof(int), typeof(int), typeof(int), typeof(int), typeof(int)},
 				TypeConversions = new[] { TypeConv.none, TypeConv.none, TypeConv.none, TypeConv.none, TypeConv.none },
 				FormatString = "Test {0}, configuration timeout. Time since start {1} (seconds), time in state {2} (seconds), config state {3}, substate {4} [{5}]",
@@ -1302,7 +1302,7 @@ namespace AppSuiteComms {
 
 			_wtpurgeComplete = new EventDescription {
 				EventNumber = 0x80c,
-				Severity = LogSeveritys.Information,
+				Severity = LogSeveritys.Info,
 				Types = new[] { typeof(int), typeof(int), typeof(float), typeof(float), typeof(float)},
 				TypeConversions = new[] { TypeConv.none, TypeConv.none, TypeConv.none, TypeConv.none, TypeConv.none },
 				FormatString = "Test {0}, purge complete. Time since start {1} (seconds), gas volume {2}, liquid volume {3}, water volume {4} [{5}]",
@@ -1310,7 +1310,7 @@ namespace AppSuiteComms {
 
 			_wtGetUnitsFailed = new EventDescription {
 				EventNumber = 0x80d,
-				Severity = LogSeveritys.CriticalError,
+				Severity = LogSeveritys.Error,
 				Types = new[] { typeof(int), typeof(int), typeof(int), typeof(int), typeof(int)},
 				TypeConversions = new[] { TypeConv.none, TypeConv.none, TypeConv.none, TypeConv.none, TypeConv.none },
 				FormatString = "Test {0}, failed to read units. Time since start {1} (seconds), time in state {2} (seconds), Realflo reply0 {3}, Realflo reply1 {4} [{5}]",
@@ -1318,7 +1318,7 @@ namespace AppSuiteComms {
 
 			_wtTestComplete = new EventDescription {
 				EventNumber = 0x80e,
-				Severity = LogSeveritys.Information,
+				Severity = LogSeveritys.Info,
 				Types = new[] { typeof(int), typeof(int), typeof(int), typeof(float)},
 				TypeConversions = new[] { TypeConv.none, TypeConv.none, TypeConv.none, TypeConv.none },
 				FormatString = "Test {0}, test complete. Time since start {1} (seconds), time in state {2} (seconds), test duration {3} (hours) [{4}]",
@@ -1326,7 +1326,7 @@ namespace AppSuiteComms {
 
 			_wtTestAccepted = new EventDescription {
 				EventNumber = 0x80f,
-				Severity = LogSeveritys.Information,
+				Severity = LogSeveritys.Info,
 				Types = new[] { typeof(int), typeof(int), typeof(int), typeof(int)},
 				TypeConversions = new[] { TypeConv.none, TypeConv.none, TypeConv.none, TypeConv.none },
 				FormatString = "Test {0}, test accepted. Time since start {1} (seconds), time in state {2} (seconds), batch identifier {3} [{4}]",
@@ -1334,7 +1334,7 @@ namespace AppSuiteComms {
 
 			_wtTestRejected = new EventDescription {
 				EventNumber = 0x810,
-				Severity = LogSeveritys.Information,
+				Severity = LogSeveritys.Info,
 				Types = new[] { typeof(int), typeof(int), typeof(int), typeof(int)},
 				TypeConversions = new[] { TypeConv.none, TypeConv.none, TypeConv.none, TypeConv.none },
 				FormatString = "Test {0}, test rejected. Time since start {1} (seconds), time in state {2} (seconds), batch identifier {3} [{4}]",
@@ -1342,7 +1342,7 @@ namespace AppSuiteComms {
 
 			_wtEventsAcknowledged = new EventDescription {
 				EventNumber = 0x811,
-				Severity = LogSeveritys.Information,
+				Severity = LogSeveritys.Info,
 				Types = new[] { typeof(int) },
 				TypeConversions = new[] { TypeConv.none },
 				FormatString = "{0} Realflo events acknowledged [{1}]",
@@ -1352,7 +1352,7 @@ namespace AppSuiteComms {
 			// below use plungerControlState1. Keep each number paired with its own conversion.
 			_plungerEnterPause = new EventDescription {
 				EventNumber = 0x79d,
-				Severity = LogSeveritys.Information,
+				Severity = LogSeveritys.Info,
 				Types = new[] { typeof(int), typeof(int) },
 				TypeConversions = new[] { TypeConv.none, TypeConv.plungerControlState },
 				FormatString = "Plunger {0}, enable pause. Previous state '{1}' [{2}]"
@@ -1360,7 +1360,7 @@ namespace AppSuiteComms {
 
 			_plungerExitPause = new EventDescription {
 				EventNumber = 0x79e,
-				Severity = LogSeveritys.Information,
+				Severity = LogSeveritys.Info,
 				Types = new[] { typeof(int), typeof(int), typeof(int) },
 				TypeConversions = new[] { TypeConv.none, TypeConv.plungerControlState, TypeConv.none },
 				FormatString = "Plunger {0}, disable pause. Return to state '{1}'. Time paused {2} (seconds) [{3}]"
@@ -1368,7 +1368,7 @@ namespace AppSuiteComms {
 
 			_plungerSetPointChanges = new EventDescription {
 				EventNumber = 0x79f,
-				Severity = LogSeveritys.Information,
+				Severity = LogSeveritys.Info,
 				Types = new[] { typeof(int), typeof(int), typeof(int) },
 				TypeConversions = new[] { TypeConv.none, TypeConv.none, TypeConv.none },
 				FormatString = "Plunger {0}, Previous 5 minutes: {1} flow condition settings changed, {2} shut in condition settings changed [{3}]"
@@ -1376,7 +1376,7 @@ namespace AppSuiteComms {
 
 			_plungerVeryEarlyArrivalShutIn = new EventDescription {
 				EventNumber = 0x7a0,
-				Severity = LogSeveritys.Information,
+				Severity = LogSeveritys.Info,
 				Types = new[] { typeof(int), typeof(int), typeof(int) },
 				TypeConversions = new[] { TypeConv.none, TypeConv.none, TypeConv.none },
 				FormatString = "Plunger {0}, Very early plunger arrival shut in. Arrival time {1}, very early arrival limit {2} (seconds) [{3}]"
@@ -1384,7 +1384,7 @@ namespace AppSuiteComms {
 
 			_plungerNoArrivalShutIn = new EventDescription {
 				EventNumber = 0x7a1,
-				Severity = LogSeveritys.Information,
+				Severity = LogSeveritys.Info,
 				Types = new[] { typeof(int), typeof(int), typeof(int) },
 				TypeConversions = new[] { TypeConv.none, TypeConv.none, TypeConv.none },
 				FormatString = "Plunger {0}, Plunger no arrival shut in. Time in state {1}, no arrival limit {2} (seconds) [{3}]"
@@ -1392,7 +1392,7 @@ namespace AppSuiteComms {
 
 			_logResetPlungerArrivalCounts1 = new EventDescription {
 				EventNumber = 0x7a2,
-				Severity = LogSeveritys.Information,
+				Severity = LogSeveritys.Info,
 				Types = new[] { typeof(int), typeof(ushort), typeof(ushort), typeof(ushort), typeof(ushort), typeof(ushort), typeof(ushort) },
 				TypeConversions = new[] { TypeConv.none, TypeConv.none, TypeConv.none, TypeConv.none, TypeConv.none, TypeConv.none, TypeConv.none },
 				FormatString = "Plunger {0}, reset plunger arrival counts. Before reset: total {1}, normal {2}, early {3}, late {4}, no arrival {5}, consecutive very early {6} [{7}]",
@@ -1400,7 +1400,7 @@ namespace AppSuiteComms {
 
 			_plungerEnterPause1 = new EventDescription {
 				EventNumber = 0x7a3,
-				Severity = LogSeveritys.Information,
+				Severity = LogSeveritys.Info,
 				Types = new[] { typeof(int), typeof(int) },
 				TypeConversions = new[] { TypeConv.none, TypeConv.plungerControlState1 },
 				FormatString = "Plunger {0}, enable pause. Previous state '{1}' [{2}]"
@@ -1408,7 +1408,7 @@ namespace AppSuiteComms {
 
 			_plungerExitPause1 = new EventDescription {
 				EventNumber = 0x7a4,
-				Severity = LogSeveritys.Information,
+				Severity = LogSeveritys.Info,
 				Types = new[] { typeof(int), typeof(int), typeof(int) },
 				TypeConversions = new[] { TypeConv.none, TypeConv.plungerControlState1, TypeConv.none },
 				FormatString = "Plunger {0}, disable pause. Return to state '{1}'. Time paused {2} (seconds) [{3}]"
@@ -1416,7 +1416,7 @@ namespace AppSuiteComms {
 
 			_logMqttSparkplugNbirthFail = new EventDescription {
 				EventNumber = 0x658,
-				Severity = LogSeveritys.CriticalError,
+				Severity = LogSeveritys.Error,
 				Types = new Type[0],
 				TypeConversions = new TypeConv[0],
 				FormatString = "MQTT Sparkplug NBIRTH publish failure [{0}]",
@@ -1424,7 +1424,7 @@ namespace AppSuiteComms {
 
 			_logMqttEnableForceDisconnect = new EventDescription {
 				EventNumber = 0x659,
-				Severity = LogSeveritys.Information,
+				Severity = LogSeveritys.Info,
 				Types = new Type[0],
 				TypeConversions = new TypeConv[0],
 				FormatString = "Force disconnect from server enabled [{0}]",
@@ -1432,7 +1432,7 @@ namespace AppSuiteComms {
 
 			_logMqttDisableForceDisconnect = new EventDescription {
 				EventNumber = 0x65a,
-				Severity = LogSeveritys.Information,
+				Severity = LogSeveritys.Info,
 				Types = new Type[0],
 				TypeConversions = new TypeConv[0],
 				FormatString = "Force disconnect from server disabled [{0}]",
@@ -1440,7 +1440,7 @@ namespace AppSuiteComms {
 
 			_logMqttSubAckValidateFail = new EventDescription {
 				EventNumber = 0x685,
-				Severity = LogSeveritys.CriticalError,
+				Severity = LogSeveritys.Error,
 				Types = new Type[] { typeof(int), typeof(int), typeof(int) },
 				TypeConversions = new TypeConv[3],
 				FormatString = "Subscribe acknowledge failure. Return value {0}, first byte {1}, second byte {2} [{3}]",
@@ -1448,7 +1448,7 @@ namespace AppSuiteComms {
 
 			_logMqttSubTooManyBytes = new EventDescription {
 				EventNumber = 0x686,
-				Severity = LogSeveritys.CriticalError,
+				Severity = LogSeveritys.Error,
 				Types = new Type[] { typeof(int), typeof(int) },
 				TypeConversions = new TypeConv[2],
 				FormatString = "Subscription message has too many bytes. Limit {0}, bytes available {1} [{2}]",
@@ -1456,7 +1456,7 @@ namespace AppSuiteComms {
 
 			_logMqttSubBadCommand = new EventDescription {
 				EventNumber = 0x687,
-				Severity = LogSeveritys.CriticalError,
+				Severity = LogSeveritys.Error,
 				Types = new Type[] { typeof(int), typeof(int) },
 				TypeConversions = new TypeConv[2],
 				FormatString = "Subscription message first byte mismatch. Expected {0}, received {1} [{2}]",
@@ -1464,7 +1464,7 @@ namespace AppSuiteComms {
 
 			_logMqttSubBadLength = new EventDescription {
 				EventNumber = 0x688,
-				Severity = LogSeveritys.CriticalError,
+				Severity = LogSeveritys.Error,
 				Types = new Type[] { typeof(int), typeof(int) },
 				TypeConversions = new TypeConv[2],
 				FormatString = "Subscription message length mismatch. Actual {0}, expected (from message) {1} [{2}]",
@@ -1472,7 +1472,7 @@ namespace AppSuiteComms {
 
 			_logMqttSubBadTopicLength = new EventDescription {
 				EventNumber = 0x689,
-				Severity = LogSeveritys.CriticalError,
+				Severity = LogSeveritys.Error,
 				Types = new Type[] { typeof(int), typeof(int) },
 				TypeConversions = new TypeConv[2],
 				FormatString = "Subscription message topic length mismatch. Actual {0}, expected (from message) {1} [{2}]",
@@ -1480,7 +1480,7 @@ namespace AppSuiteComms {
 
 			_logMqttSubBadTopic = new EventDescription {
 				EventNumber = 0x68a,
-				Severity = LogSeveritys.CriticalError,
+				Severity = LogSeveritys.Error,
 				Types = new Type[0],
 				TypeConversions = new TypeConv[0],
 				FormatString = "Subscription message topic mismatch. Topic in message does not match subscribed topic [{0}]",
@@ -1488,7 +1488,7 @@ namespace AppSuiteComms {
 
 			_logMqttSubDecodeFail = new EventDescription {
 				EventNumber = 0x68b,
-				Severity = LogSeveritys.CriticalError,
+				Severity = LogSeveritys.Error,
 				Types = new Type[] { typeof(int) },
 				TypeConversions = new TypeConv[1],
 				FormatString = "Failed to decode subscribed message. Sub code {0} [{1}]",
@@ -1496,7 +1496,7 @@ namespace AppSuiteComms {
 
 			_logMqttSubStats = new EventDescription {
 				EventNumber = 0x68c,
-				Severity = LogSeveritys.Information,
+				Severity = LogSeveritys.Info,
 				Types = new Type[] { typeof(ushort), typeof(ushort), typeof(ushort), typeof(ushort), typeof(ushort), typeof(ushort) },
 				TypeConversions = new TypeConv[6],
 				FormatString = "MQTT subscribe counters: subscribe total {0}, subscribe success {1}, subscribe fail {2}, subscribe messages total {3}, messages accepted {4}, messages rejected {5} [{6}]",
@@ -1506,7 +1506,7 @@ namespace AppSuiteComms {
 			// parameter fills both places.
 			_logMqttDatalogNotEnabled = new EventDescription {
 				EventNumber = 0x68d,
-				Severity = LogSeveritys.CriticalError,
+				Severity = LogSeveritys.Error,
 				Types = new Type[] { typeof(int) },
 				TypeConversions = new TypeConv[1],
 				FormatString = "The MQTT Application is configured to used datalog {0}, but datalog {0} is not enabled on the RTU [{1}]",
@@ -1514,7 +1514,7 @@ namespace AppSuiteComms {
 
 			_logMqttDatalogBadConfig = new EventDescription {
 				EventNumber = 0x68e,
-				Severity = LogSeveritys.CriticalError,
+				Severity = LogSeveritys.Error,
 				Types = new Type[] { typeof(int), typeof(int), typeof(int) },
 				TypeConversions = new TypeConv[3],
 				FormatString = "Datalog {0} is misconfigured. Number of fields {1}, field 0 type {2} (should be a timestamp) [{3}]",
@@ -1522,7 +1522,7 @@ namespace AppSuiteComms {
 
 			_logMqttDatalogReadStartFail = new EventDescription {
 				EventNumber = 0x68f,
-				Severity = LogSeveritys.CriticalError,
+				Severity = LogSeveritys.Error,
 				Types = new Type[] { typeof(int) },
 				TypeConversions = new TypeConv[1],
 				FormatString = "Could not start read of datalog {0} [{1}]",
@@ -1530,7 +1530,7 @@ namespace AppSuiteComms {
 
 			_logMqttDatalogChanged = new EventDescription {
 				EventNumber = 0x690,
-				Severity = LogSeveritys.CriticalError,
+				Severity = LogSeveritys.Error,
 				Types = new Type[] { typeof(int) },
 				TypeConversions = new TypeConv[1],
 				FormatString = "Configuration changed for datalog {0} [{1}]",
@@ -1538,7 +1538,7 @@ namespace AppSuiteComms {
 
 			_logMqttDatalogPublishFail = new EventDescription {
 				EventNumber = 0x691,
-				Severity = LogSeveritys.CriticalError,
+				Severity = LogSeveritys.Error,
 				Types = new Type[] { typeof(int), typeof(int) },
 				TypeConversions = new TypeConv[2],
 				FormatString = "Failed to publish record for datalog {0}, sequence number {1} [{2}]",
@@ -1546,7 +1546,7 @@ namespace AppSuiteComms {
 
 			_logMqttRebirthRequest = new EventDescription {
 				EventNumber = 0x692,
-				Severity = LogSeveritys.Information,
+				Severity = LogSeveritys.Info,
 				Types = new Type[0],
 				TypeConversions = new TypeConv[0],
 				FormatString = "Rebirth request [{0}]"
@@ -1554,7 +1554,7 @@ namespace AppSuiteComms {
 
 			_logMqttNextServerRequest = new EventDescription {
 				EventNumber = 0x693,
-				Severity = LogSeveritys.Information,
+				Severity = LogSeveritys.Info,
 				Types = new Type[]{typeof(int), typeof(int)},
 				TypeConversions = new TypeConv[2],
 				FormatString = "Next server request. Current server {0}, next server {1} [{2}]",
@@ -1562,7 +1562,7 @@ namespace AppSuiteComms {
 
 			_wtLiquidRunExecutionAlreadyStopped = new EventDescription {
 				EventNumber = 0x812,
-				Severity = LogSeveritys.Information,
+				Severity = LogSeveritys.Info,
 				Types = new[] { typeof(int), typeof(int) },
 				TypeConversions = new[] { TypeConv.none, TypeConv.none },
 				FormatString = "Test {0}, Liquid run {1} already stopped [{2}]"
@@ -1570,7 +1570,7 @@ namespace AppSuiteComms {
 
 			_wtLiquidRunExecutionAlreadyRunning = new EventDescription {
 				EventNumber = 0x813,
-				Severity = LogSeveritys.Information,
+				Severity = LogSeveritys.Info,
 				Types = new[] { typeof(int), typeof(int) },
 				TypeConversions = new[] { TypeConv.none, TypeConv.none },
 				FormatString = "Test {0}, Liquid run {1} already running [{2}]"
@@ -1578,7 +1578,7 @@ namespace AppSuiteComms {
 
 			_wtLiquidRunRequestStop = new EventDescription {
 				EventNumber = 0x814,
-				Severity = LogSeveritys.Information,
+				Severity = LogSeveritys.Info,
 				Types = new[] { typeof(int), typeof(int) },
 				TypeConversions = new[] { TypeConv.none, TypeConv.none },
 				FormatString = "Test {0}, Liquid run {1} request stop [{2}]"
@@ -1586,7 +1586,7 @@ namespace AppSuiteComms {
 
 			_wtLiquidRunRequestStart = new EventDescription {
 				EventNumber = 0x815,
-				Severity = LogSeveritys.Information,
+				Severity = LogSeveritys.Info,
 				Types = new[] { typeof(int), typeof(int) },
 				TypeConversions = new[] { TypeConv.none, TypeConv.none },
 				FormatString = "Test {0}, Liquid run {1} request start [{2}]"
@@ -1594,7 +1594,7 @@ namespace AppSuiteComms {
 
 			_wtStopLiquidRunSuccess = new EventDescription {
 				EventNumber = 0x816,
-				Severity = LogSeveritys.Information,
+				Severity = LogSeveritys.Info,
 				Types = new[] { typeof(int), typeof(int), typeof(int), typeof(int), typeof(int)},
 				TypeConversions = new[] { TypeConv.none, TypeConv.none, TypeConv.none, TypeConv.none, TypeConv.none },
 				FormatString = "Test {0}, stop liquid run success. Time since start {1} (seconds), time in state {2} (seconds), Realflo reply0 {3}, Realflo reply1 {4} [{5}]"
@@ -1602,7 +1602,7 @@ namespace AppSuiteComms {
 
 			_wtGetContractConfigSuccess = new EventDescription {
 				EventNumber = 0x817,
-				Severity = LogSeveritys.Information,
+				Severity = LogSeveritys.Info,
 				Types = new[] { typeof(int), typeof(int), typeof(int), typeof(int), typeof(int)},
 				TypeConversions = new[] { TypeConv.none, TypeConv.none, TypeConv.none, TypeConv.none, TypeConv.none },
 				FormatString = "Test {0}, get contract config success. Time since start {1} (seconds), time in state {2} (seconds), Realflo reply0 {3}, Realflo reply1 {4} [{5}]"
@@ -1610,7 +1610,7 @@ namespace AppSuiteComms {
 
 			_wtNoRunsEnabled = new EventDescription {
 				EventNumber = 0x818,
-				Severity = LogSeveritys.CriticalError,
+				Severity = LogSeveritys.Error,
 				Types = new[] { typeof(int) },
 				TypeConversions = new[] { TypeConv.none },
 				FormatString = "Test {0}, there are no runs enabled [{1}]"
@@ -1618,7 +1618,7 @@ namespace AppSuiteComms {
 
 			_wtRealfloVersion = new EventDescription {
 				EventNumber = 0x819,
-				Severity = LogSeveritys.Information,
+				Severity = LogSeveritys.Info,
 				Types = new[] { typeof(int), typeof(int), typeof(int)},
 				TypeConversions = new[] { TypeConv.none, TypeConv.none, TypeConv.none },
 				FormatString = "Test {0}, Realflo version {1}, build {2} [{3}]"
@@ -1626,7 +1626,7 @@ namespace AppSuiteComms {
 
 			_wtGetLiquidInputConfigSuccess = new EventDescription {
 				EventNumber = 0x81a,
-				Severity = LogSeveritys.Information,
+				Severity = LogSeveritys.Info,
 				Types = new[] { typeof(int), typeof(int), typeof(int), typeof(int), typeof(int)},
 				TypeConversions = new[] { TypeConv.none, TypeConv.none, TypeConv.none, TypeConv.none, TypeConv.none },
 				FormatString = "Test {0}, get liquid input configuration success. Time since start {1} (seconds), time in state {2} (seconds), Realflo reply0 {3}, Realflo reply1 {4} [{5}]",
@@ -1634,7 +1634,7 @@ namespace AppSuiteComms {
 
 			_wtGetLiquidConfigSuccess = new EventDescription {
 				EventNumber = 0x81b,
-				Severity = LogSeveritys.Information,
+				Severity = LogSeveritys.Info,
 				Types = new[] { typeof(int), typeof(int), typeof(int), typeof(int), typeof(int)},
 				TypeConversions = new[] { TypeConv.none, TypeConv.none, TypeConv.none, TypeConv.none, TypeConv.none },
 				FormatString = "Test {0}, get liquid configuration success. Time since start {1} (seconds), time in state {2} (seconds), Realflo reply0 {3}, Realflo reply1 {4} [{5}]",
@@ -1642,7 +1642,7 @@ namespace AppSuiteComms {
 
 			_wtStartLiquidRunSuccess = new EventDescription {
 				EventNumber = 0x81c,
-				Severity = LogSeveritys.Information,
+				Severity = LogSeveritys.Info,
 				Types = new[] { typeof(int), typeof(int), typeof(int), typeof(int), typeof(int)},
 				TypeConversions = new[] { TypeConv.none, TypeConv.none, TypeConv.none, TypeConv.none, TypeConv.none },
 				FormatString = "Test {0}, start liquid run success. Time since start {1} (seconds), time in state {2} (seconds), Realflo reply0 {3}, Realflo reply1 {4} [{5}]",
@@ -1650,7 +1650,7 @@ namespace AppSuiteComms {
 
 			_wtSetGasConfig = new EventDescription {
 				EventNumber = 0x81d,
-				Severity = LogSeveritys.Information,
+				Severity = LogSeveritys.Info,
 				Types = new[] { typeof(int), typeof(int), typeof(int), typeof(int)},
 				TypeConversions = new[] { TypeConv.none, TypeConv.none, TypeConv.none, TypeConv.none },
 				FormatString = "Test {0}, set gas config. Time since start {1} (seconds), time in state {2} (seconds), Realflo command {3} [{4}]",
@@ -1658,7 +1658,7 @@ namespace AppSuiteComms {
 
 			_wtGetLiquidInputConfig = new EventDescription {
 				EventNumber = 0x81e,
-				Severity = LogSeveritys.Information,
+				Severity = LogSeveritys.Info,
 				Types = new[] { typeof(int), typeof(int), typeof(int), typeof(int)},
 				TypeConversions = new[] { TypeConv.none, TypeConv.none, TypeConv.none, TypeConv.none },
 				FormatString = "Test {0}, get liquid input config. Time since start {1} (seconds), time in state {2} (seconds), Realflo command {3} [{4}]",
@@ -1666,7 +1666,7 @@ namespace AppSuiteComms {
 
 			_wtGetLiquidConfig = new EventDescription {
 				EventNumber = 0x81f,
-				Severity = LogSeveritys.Information,
+				Severity = LogSeveritys.Info,
 				Types = new[] { typeof(int), typeof(int), typeof(int), typeof(int)},
 				TypeConversions = new[] { TypeConv.none, TypeConv.none, TypeConv.none, TypeConv.none },
 				FormatString = "Test {0}, get liquid config. Time since start {1} (seconds), time in state {2} (seconds), Realflo command {3} [{4}]",
@@ -1674,7 +1674,7 @@ namespace AppSuiteComms {
 
 			_wtGetContractConfigGas = new EventDescription {
 				EventNumber = 0x820,
-				Severity = LogSeveritys.Information,
+				Severity = LogSeveritys.Info,
 				Types = new[] { typeof(int), typeof(int), typeof(int), typeof(int)},
 				TypeConversions = new[] { TypeConv.none, TypeConv.none, TypeConv.none, TypeConv.none },
 				FormatString = "Test {0}, get gas contract config. Time since start {1} (seconds), time in state {2} (seconds), Realflo command {3} [{4}]",
@@ -1682,7 +1682,7 @@ namespace AppSuiteComms {
 
 			_wtGetContractConfigLiquid = new EventDescription {
 				EventNumber = 0x821,
-				Severity = LogSeveritys.Information,
+				Severity = LogSeveritys.Info,
 				Types = new[] { typeof(int), typeof(int), typeof(int), typeof(int)},
 				TypeConversions = new[] { TypeConv.none, TypeConv.none, TypeConv.none, TypeConv.none },
 				FormatString = "Test {0}, get liquid contract config. Time since start {1} (seconds), time in state {2} (seconds), Realflo command {3} [{4}]",
@@ -1690,7 +1690,7 @@ namespace AppSuiteComms {
 
 			_wtGetContractConfigWater = new EventDescription {
 				EventNumber = 0x822,
-				Severity = LogSeveritys.Information,
+				Severity = LogSeveritys.Info,
 				Types = new[] { typeof(int), typeof(int), typeof(int), typeof(int)},
 				TypeConversions = new[] { TypeConv.none, TypeConv.none, TypeConv.none, TypeConv.none },
 				FormatString = "Test {0}, get water contract config. Time since start {1} (seconds), time in state {2} (seconds), Realflo command {3} [{4}]",
@@ -1698,7 +1698,7 @@ namespace AppSuiteComms {
 
 			_logResetPlungerArrivalCounts2 = new EventDescription {
 				EventNumber = 0x7a5,
-				Severity = LogSeveritys.Information,
+				Severity = LogSeveritys.Info,
 				Types = new[] { typeof(int), typeof(ushort), typeof(ushort), typeof(ushort), typeof(ushort), typeof(ushort), typeof(ushort), typeof(float)},
 				TypeConversions = new[] { TypeConv.none, TypeConv.none, TypeConv.none, TypeConv.none, TypeConv.none, TypeConv.none, TypeConv.none, TypeConv.none },
 				FormatString = "Plunger {0}, reset plunger arrival counts. Before reset: total {1}, normal {2}, early {3}, late {4}, no arrival {5}, consecutive very early {6}, total plunger travel {7} [{8}]",
@@ -1708,7 +1708,7 @@ namespace AppSuiteComms {
 			// Both must be mode values.
 			_logPlungerGasLiftModeChange = new EventDescription {
 				EventNumber = 0x878,
-				Severity = LogSeveritys.Information,
+				Severity = LogSeveritys.Info,
 				Types = new[] { typeof(int), typeof(int), typeof(int), typeof(int) },
 				TypeConversions = new[] { TypeConv.none, TypeConv.gasLiftModes, TypeConv.gasLiftModes, TypeConv.none },
 				FormatString = "Plunger/Gas Lift {0}, change operating mode from '{1}' to '{2}'. Time in state {3}(seconds) [{4}]",
@@ -1716,7 +1716,7 @@ namespace AppSuiteComms {
 
 			_logPlungerGasLiftClampActive = new EventDescription {
 				EventNumber = 0x879,
-				Severity = LogSeveritys.Information,
+				Severity = LogSeveritys.Info,
 				Types = new[] { typeof(int), typeof(int), typeof(float), typeof(float), typeof(int) },
 				TypeConversions = new[] { TypeConv.none, TypeConv.gasLiftModes, TypeConv.none, TypeConv.none, TypeConv.none },
 				FormatString = "Plunger/Gas Lift {0}, flow clamp active, operating mode'{1}', original set point {2}, clamped set point {3}, time in state {4}(seconds) [{5}]",
@@ -1724,7 +1724,7 @@ namespace AppSuiteComms {
 
 			_logPlungerGasLiftClampInactive = new EventDescription {
 				EventNumber = 0x87a,
-				Severity = LogSeveritys.Information,
+				Severity = LogSeveritys.Info,
 				Types = new[] { typeof(int), typeof(int), typeof(float), typeof(float), typeof(int) },
 				TypeConversions = new[] { TypeConv.none, TypeConv.gasLiftModes, TypeConv.none, TypeConv.none, TypeConv.none },
 				FormatString = "Plunger/Gas Lift {0}, flow clamp inactive, operating mode'{1}', original set point {2}, clamped set point {3}, time in state {4}(seconds) [{5}]",
@@ -1732,7 +1732,7 @@ namespace AppSuiteComms {
 
 			_logPlungerGasLiftOverrideEnabled = new EventDescription {
 				EventNumber = 0x87b,
-				Severity = LogSeveritys.Information,
+				Severity = LogSeveritys.Info,
 				Types = new[] { typeof(int), typeof(int), typeof(float), typeof(int) },
 				TypeConversions = new[] { TypeConv.none, TypeConv.gasLiftModes, TypeConv.none, TypeConv.none },
 				FormatString = "Plunger/Gas Lift {0}, override enabled, operating mode'{1}', override value {2}, time in state {3}(seconds) [{4}]",
@@ -1740,7 +1740,7 @@ namespace AppSuiteComms {
 
 			_logPlungerGasLiftOverrideDisabled = new EventDescription {
 				EventNumber = 0x87c,
-				Severity = LogSeveritys.Information,
+				Severity = LogSeveritys.Info,
 				Types = new[] { typeof(int), typeof(int), typeof(int) },
 				TypeConversions = new[] { TypeConv.none, TypeConv.gasLiftModes, TypeConv.none },
 				FormatString = "Plunger/Gas Lift {0}, override disabled, operating mode'{1}', time in state {2}(seconds) [{3}]",
@@ -1748,7 +1748,7 @@ namespace AppSuiteComms {
 
 			_logPlungerGasLiftShutInInjectionStart = new EventDescription {
 				EventNumber = 0x87d,
-				Severity = LogSeveritys.Information,
+				Severity = LogSeveritys.Info,
 				Types = new[] { typeof(int), typeof(float), typeof(float), typeof(float) },
 				TypeConversions = new[] { TypeConv.none, TypeConv.none, TypeConv.none, TypeConv.none },
 				FormatString = "Plunger/Gas Lift {0}, shut in injection start, actual casing pressure {1}, min casing pressure {2}, max casing pressure {3} [{4}]",
@@ -1756,7 +1756,7 @@ namespace AppSuiteComms {
 
 			_logPlungerGasLiftShutInInjectionStop = new EventDescription {
 				EventNumber = 0x87e,
-				Severity = LogSeveritys.Information,
+				Severity = LogSeveritys.Info,
 				Types = new[] { typeof(int), typeof(float), typeof(int), typeof(int), typeof(int) },
 				TypeConversions = new[] { TypeConv.none, TypeConv.none, TypeConv.none, TypeConv.none, TypeConv.none },
 				FormatString = "Plunger/Gas Lift {0}, shut in injection stop, actual casing pressure {1}, time in state {2}(seconds), shut in injection delay {3}(seconds), shut in injection time {4}(seconds), [{5}]",
@@ -1764,7 +1764,7 @@ namespace AppSuiteComms {
 
 			_logPlungerGasLiftPreArrivalInjectionStart = new EventDescription {
 				EventNumber = 0x87f,
-				Severity = LogSeveritys.Information,
+				Severity = LogSeveritys.Info,
 				Types = new[] { typeof(int), typeof(int) },
 				TypeConversions = new[] { TypeConv.none, TypeConv.plungerArrivalTypes },
 				FormatString = "Plunger/Gas Lift {0}, pre-arrival injection start, last arrival type '{1}' [{2}]",
@@ -1772,7 +1772,7 @@ namespace AppSuiteComms {
 
 			_logPlungerGasLiftPreArrivalInjectionStop = new EventDescription {
 				EventNumber = 0x880,
-				Severity = LogSeveritys.Information,
+				Severity = LogSeveritys.Info,
 				Types = new[] { typeof(int), typeof(int), typeof(int), typeof(int) },
 				TypeConversions = new[] { TypeConv.none, TypeConv.none, TypeConv.none, TypeConv.none },
 				FormatString = "Plunger/Gas Lift {0}, pre-arrival injection stop, total time in state {1}(seconds), delay {2}(seconds), max time {3}seconds [{4}]",
@@ -1780,7 +1780,7 @@ namespace AppSuiteComms {
 
 			_logPlungerGasLiftPostlInjectionStart = new EventDescription {
 				EventNumber = 0x881,
-				Severity = LogSeveritys.Information,
+				Severity = LogSeveritys.Info,
 				Types = new[] { typeof(int) },
 				TypeConversions = new[] { TypeConv.none },
 				FormatString = "Plunger/Gas Lift {0}, post-arrival injection start [{1}]",
@@ -1788,7 +1788,7 @@ namespace AppSuiteComms {
 
 			_logPlungerGasLiftPostArrivalInjectionStop = new EventDescription {
 				EventNumber = 0x882,
-				Severity = LogSeveritys.Information,
+				Severity = LogSeveritys.Info,
 				Types = new[] { typeof(int), typeof(int), typeof(int), typeof(int) },
 				TypeConversions = new[] { TypeConv.none, TypeConv.none, TypeConv.none, TypeConv.none },
 				FormatString = "Plunger/Gas Lift {0}, post-arrival injection stop, total time in state {1}(seconds), delay {2}(seconds), max time {3}(seconds) [{4}]",
@@ -1796,7 +1796,7 @@ namespace AppSuiteComms {
 
 			_logPlungerGasLiftPrearrivalOptAdjustmentNormal = new EventDescription {
 				EventNumber = 0x883,
-				Severity = LogSeveritys.Information,
+				Severity = LogSeveritys.Info,
 				Types = new[] { typeof(int), typeof(float), typeof(float) },
 				TypeConversions = new[] { TypeConv.none, TypeConv.none, TypeConv.none },
 				FormatString = "Plunger/Gas Lift {0}, pre-arrival injection setpoint optimization due to normal arrival, old set point {1}, new set point {2} [{3}]",
@@ -1804,7 +1804,7 @@ namespace AppSuiteComms {
 
 			_logPlungerGasLiftPrearrivalOptAdjustmentLate = new EventDescription {
 				EventNumber = 0x884,
-				Severity = LogSeveritys.Information,
+				Severity = LogSeveritys.Info,
 				Types = new[] { typeof(int), typeof(float), typeof(float) },
 				TypeConversions = new[] { TypeConv.none, TypeConv.none, TypeConv.none },
 				FormatString = "Plunger/Gas Lift {0}, pre-arrival injection setpoint optimization due to late arrival, old set point {1}, new set point {2} [{3}]",
@@ -1812,7 +1812,7 @@ namespace AppSuiteComms {
 
 			_logPlungerGasLiftPrearrivalOptAdjustmentNoArrival = new EventDescription {
 				EventNumber = 0x885,
-				Severity = LogSeveritys.Information,
+				Severity = LogSeveritys.Info,
 				Types = new[] { typeof(int), typeof(float), typeof(float) },
 				TypeConversions = new[] { TypeConv.none, TypeConv.none, TypeConv.none },
 				FormatString = "Plunger/Gas Lift {0}, pre-arrival injection setpoint optimization due to no arrival, old set point {1}, new set point {2} [{3}]",
@@ -1822,7 +1822,7 @@ namespace AppSuiteComms {
 			// 12. {1:00} is used twice, so both places show the same input number.
 			_logShutdownDigNotEnabled = new EventDescription {
 				EventNumber = 0xa00,
-				Severity = LogSeveritys.CriticalError,
+				Severity = LogSeveritys.Error,
 				Types = new[] { typeof(int), typeof(int)},
 				TypeConversions = new[] { TypeConv.none, TypeConv.none },
 				FormatString = "Shutdown {0:00} references Digital Input {1:00}, but Digital Input {1:00} is not enabled [{2}]",
@@ -1830,7 +1830,7 @@ namespace AppSuiteComms {
 
 			_logShutdownIntNotEnabled = new EventDescription {
 				EventNumber = 0xa01,
-				Severity = LogSeveritys.CriticalError,
+				Severity = LogSeveritys.Error,
 				Types = new[] { typeof(int), typeof(int)},
 				TypeConversions = new[] { TypeConv.none, TypeConv.none },
 				FormatString = "Shutdown {0:00} references Integer Input {1:00}, but Integer Input {1:00} is not enabled [{2}]",
@@ -1838,7 +1838,7 @@ namespace AppSuiteComms {
 
 			_logShutdownFltNotEnabled = new EventDescription {
 				EventNumber = 0xa02,
-				Severity = LogSeveritys.CriticalError,
+				Severity = LogSeveritys.Error,
 				Types = new[] { typeof(int), typeof(int)},
 				TypeConversions = new[] { TypeConv.none, TypeConv.none },
 				FormatString = "Shutdown {0:00} references Float Input {1:00}, but Float Input {1:00} is not enabled [{2}]",
@@ -1848,7 +1848,7 @@ namespace AppSuiteComms {
 			// TypeConv.shutdownStatus.
 			_logShutdownDigitalChange = new EventDescription {
 				EventNumber = 0xa03,
-				Severity = LogSeveritys.Information,
+				Severity = LogSeveritys.Info,
 				Types = new[] { typeof(int), typeof(int), typeof(int), typeof(int)},
 				TypeConversions = new[] { TypeConv.none, TypeConv.none, TypeConv.shutdownStatus, TypeConv.shutdownStatus },
 				FormatString = "Shutdown {0:00} with source Digital Input {1:00} state changed from '{2}' to '{3}' [{4}]",
@@ -1856,7 +1856,7 @@ namespace AppSuiteComms {
 
 			_logShutdownIntegerChange = new EventDescription {
 				EventNumber = 0xa04,
-				Severity = LogSeveritys.Information,
+				Severity = LogSeveritys.Info,
 				Types = new[] { typeof(int), typeof(int), typeof(int), typeof(int)},
 				TypeConversions = new[] { TypeConv.none, TypeConv.none, TypeConv.shutdownStatus, TypeConv.shutdownStatus },
 				FormatString = "Shutdown {0:00} with source Integer Input {1:00} state changed from '{2}' to '{3}'  [{4}]",
@@ -1864,7 +1864,7 @@ namespace AppSuiteComms {
 
 			_logShutdownFloatChange = new EventDescription {
 				EventNumber = 0xa05,
-				Severity = LogSeveritys.Information,
+				Severity = LogSeveritys.Info,
 				Types = new[] { typeof(int), typeof(int), typeof(int), typeof(int)},
 				TypeConversions = new[] { TypeConv.none, TypeConv.none, TypeConv.shutdownStatus, TypeConv.shutdownStatus },
 				FormatString = "Shutdown {0:00} with source Float Input {1:00} state changed from '{2}' to '{3}'  [{4}]",
@@ -1872,7 +1872,7 @@ namespace AppSuiteComms {
 			
 			_logShutdownOverrideEnable = new EventDescription {
 				EventNumber = 0xa06,
-				Severity = LogSeveritys.Information,
+				Severity = LogSeveritys.Info,
 				Types = new[] { typeof(int), typeof(int) },
 				TypeConversions = new[] { TypeConv.none, TypeConv.none },
 				FormatString = "Output {0} override enabled, max override time {1} (minutes) [{2}]"
@@ -1880,7 +1880,7 @@ namespace AppSuiteComms {
 
 			_logShutdownOverrideDisable = new EventDescription {
 				EventNumber = 0xa07,
-				Severity = LogSeveritys.Information,
+				Severity = LogSeveritys.Info,
 				Types = new[] { typeof(int), typeof(int), typeof(int) },
 				TypeConversions = new[] { TypeConv.none, TypeConv.none, TypeConv.none },
 				FormatString = "Output {0} override disabled, elapsed time {1}, max override time {2} (minutes) [{3}]"
@@ -1888,7 +1888,7 @@ namespace AppSuiteComms {
 
 			_logShutdownSupressStart = new EventDescription {
 				EventNumber = 0xa08,
-				Severity = LogSeveritys.Information,
+				Severity = LogSeveritys.Info,
 				Types = new[] { typeof(int) },
 				TypeConversions = new[] { TypeConv.none },
 				FormatString = "Output {0} is supressed after receiving a Reset command  [{1}]"
@@ -1896,7 +1896,7 @@ namespace AppSuiteComms {
 
 			_logShutdownSupressEnd = new EventDescription {
 				EventNumber = 0xa09,
-				Severity = LogSeveritys.Information,
+				Severity = LogSeveritys.Info,
 				Types = new[] { typeof(int), typeof(int), typeof(int) },
 				TypeConversions = new[] { TypeConv.none, TypeConv.none, TypeConv.none },
 				FormatString = "Output {0} supress end, elapsed time {1} (seconds), configured time {2} (seconds)  [{3}]"
@@ -1904,7 +1904,7 @@ namespace AppSuiteComms {
 			
 			_logShutdownResetCommand = new EventDescription {
 				EventNumber = 0xa0a,
-				Severity = LogSeveritys.Information,
+				Severity = LogSeveritys.Info,
 				Types = new[] { typeof(int) },
 				TypeConversions = new[] { TypeConv.none },
 				FormatString = "Output {0} Reset command received  [{1}]"
@@ -1912,7 +1912,7 @@ namespace AppSuiteComms {
 
 			_logShutdownOutputEnable = new EventDescription {
 				EventNumber = 0xa0b,
-				Severity = LogSeveritys.Information,
+				Severity = LogSeveritys.Info,
 				Types = new[] { typeof(int) },
 				TypeConversions = new[] { TypeConv.none },
 				FormatString = "Output {0} enabled  [{1}]"
@@ -1920,7 +1920,7 @@ namespace AppSuiteComms {
 
 			_logShutdownOutputDisable = new EventDescription {
 				EventNumber = 0xa0c,
-				Severity = LogSeveritys.Information,
+				Severity = LogSeveritys.Info,
 				Types = new[] { typeof(int) },
 				TypeConversions = new[] { TypeConv.none },
 				FormatString = "Output {0} disabled [{1}]"
@@ -1928,7 +1928,7 @@ namespace AppSuiteComms {
 
 			_logShutdownOutputActive = new EventDescription {
 				EventNumber = 0xa0d,
-				Severity = LogSeveritys.Information,
+				Severity = LogSeveritys.Info,
 				Types = new[] { typeof(int), typeof(int), typeof(int), typeof(int)  },
 				TypeConversions = new[] { TypeConv.none, TypeConv.none, TypeConv.none, TypeConv.none  },
 				FormatString = "Output {0} active, triggered by Shutdown {1:00}, configured delay time {2} (seconds), actual delay time {3} (seconds)  [{4}]"
@@ -1936,7 +1936,7 @@ namespace AppSuiteComms {
 
 			_logShutdownOutputInactive = new EventDescription {
 				EventNumber = 0xa0e,
-				Severity = LogSeveritys.Information,
+				Severity = LogSeveritys.Info,
 				Types = new[] { typeof(int) },
 				TypeConversions = new[] { TypeConv.none },
 				FormatString = "Output {0} inactive  [{1}]"
@@ -1946,7 +1946,7 @@ namespace AppSuiteComms {
 			// action and the third is a gas lift mode.
 			_gasLiftControlOverrideEnable = new EventDescription {
 				EventNumber = 0x886,
-				Severity = LogSeveritys.Information,
+				Severity = LogSeveritys.Info,
 				Types = new[] { typeof(int), typeof(int), typeof(int) },
 				TypeConversions = new[] { TypeConv.none, TypeConv.gasLiftControlOverrideActions, TypeConv.gasLiftModes },
 				FormatString = "Plunger/Gas Lift {0}, gas lift control override enabled, action '{1}', current mode '{2}' [{3}]"
@@ -1954,7 +1954,7 @@ namespace AppSuiteComms {
 
 			_gasLiftControlOverrideDisable = new EventDescription {
 				EventNumber = 0x887,
-				Severity = LogSeveritys.Information,
+				Severity = LogSeveritys.Info,
 				Types = new[] { typeof(int), typeof(int) },
 				TypeConversions = new[] { TypeConv.none, TypeConv.gasLiftModes  },
 				FormatString = "Plunger/Gas Lift {0}, gas lift control override disabled, return to mode '{1}' [{2}]"
@@ -1962,7 +1962,7 @@ namespace AppSuiteComms {
 
 			_tankVolumeStartTankLoadTransaction = new EventDescription {
 				EventNumber = 0xc00,
-				Severity = LogSeveritys.Information,
+				Severity = LogSeveritys.Info,
 				Types = new[] { typeof(int), typeof(float), typeof(float), typeof(float) },
 				TypeConversions = new[] { TypeConv.none, TypeConv.none, TypeConv.none, TypeConv.none },
 				FormatString = "Tank {0}, start load transaction, volume change last min {1}, threshold {2}, current tank volume {3} [{4}]",
@@ -1970,7 +1970,7 @@ namespace AppSuiteComms {
 
 			_tankVolumeEndTankLoadTransaction = new EventDescription {
 				EventNumber = 0xc01,
-				Severity = LogSeveritys.Information,
+				Severity = LogSeveritys.Info,
 				Types = new[] { typeof(int), typeof(float), typeof(float), typeof(float), typeof(float) },
 				TypeConversions = new[] { TypeConv.none, TypeConv.none, TypeConv.none, TypeConv.none, TypeConv.none },
 				FormatString = "Tank {0}, end load transaction, volume change last min {1}, threshold {2}, end tank volume {3}, transaction volume {4} [{5}]",
@@ -1978,7 +1978,7 @@ namespace AppSuiteComms {
 
 			_tankVolumeStartTankUnloadTransaction = new EventDescription {
 				EventNumber = 0xc02,
-				Severity = LogSeveritys.Information,
+				Severity = LogSeveritys.Info,
 				Types = new[] { typeof(int), typeof(float), typeof(float), typeof(float) },
 				TypeConversions = new[] { TypeConv.none, TypeConv.none, TypeConv.none, TypeConv.none },
 				FormatString = "Tank {0}, start unload transaction, volume change last min {1}, threshold {2}, current tank volume {3} [{4}]",
@@ -1986,7 +1986,7 @@ namespace AppSuiteComms {
 
 			_tankVolumeEndTankUnloadTransaction = new EventDescription {
 				EventNumber = 0xc03,
-				Severity = LogSeveritys.Information,
+				Severity = LogSeveritys.Info,
 				Types = new[] { typeof(int), typeof(float), typeof(float), typeof(float), typeof(float) },
 				TypeConversions = new[] { TypeConv.none, TypeConv.none, TypeConv.none, TypeConv.none, TypeConv.none },
 				FormatString = "Tank {0}, end unload transaction, volume change last min {1}, threshold {2}, end tank volume {3}, transaction volume {4} [{5}]",
@@ -1994,7 +1994,7 @@ namespace AppSuiteComms {
 
 			_tankVolumeStartTankManualTransaction = new EventDescription {
 				EventNumber = 0xc04,
-				Severity = LogSeveritys.Information,
+				Severity = LogSeveritys.Info,
 				Types = new[] { typeof(int), typeof(float), typeof(float), typeof(float) },
 				TypeConversions = new[] { TypeConv.none, TypeConv.none, TypeConv.none, TypeConv.none },
 				FormatString = "Tank {0}, start manual transaction, volume change last min {1}, threshold {2}, current tank volume {3} [{4}]",
@@ -2002,7 +2002,7 @@ namespace AppSuiteComms {
 
 			_tankVolumeEndTankManualTransaction = new EventDescription {
 				EventNumber = 0xc05,
-				Severity = LogSeveritys.Information,
+				Severity = LogSeveritys.Info,
 				Types = new[] { typeof(int), typeof(float), typeof(float), typeof(float), typeof(float) },
 				TypeConversions = new[] { TypeConv.none, TypeConv.none, TypeConv.none, TypeConv.none, TypeConv.none },
 				FormatString = "Tank {0}, end manual transaction, volume change last min {1}, threshold {2}, end tank volume {3}, transaction volume {4} [{5}]",
@@ -2010,7 +2010,7 @@ namespace AppSuiteComms {
 
 			_tankVolumeStartMeterManualTransaction = new EventDescription {
 				EventNumber = 0xc06,
-				Severity = LogSeveritys.Information,
+				Severity = LogSeveritys.Info,
 				Types = new[] { typeof(int), typeof(float), typeof(float) },
 				TypeConversions = new[] { TypeConv.none, TypeConv.none, TypeConv.none },
 				FormatString = "Meter {0}, start manual transaction, flow rate {1}, threshold {2} [{3}]",
@@ -2018,7 +2018,7 @@ namespace AppSuiteComms {
 
 			_tankVolumeEndMeterManualTransaction = new EventDescription {
 				EventNumber = 0xc07,
-				Severity = LogSeveritys.Information,
+				Severity = LogSeveritys.Info,
 				Types = new[] { typeof(int), typeof(float), typeof(float) },
 				TypeConversions = new[] { TypeConv.none, TypeConv.none, TypeConv.none },
 				FormatString = "Meter {0}, end manual transaction, accumulated volume {1}, duration {2} (minutes) [{3}]",
@@ -2026,7 +2026,7 @@ namespace AppSuiteComms {
 
 			_tankVolumeStartMeterFlowTransaction = new EventDescription {
 				EventNumber = 0xc08,
-				Severity = LogSeveritys.Information,
+				Severity = LogSeveritys.Info,
 				Types = new[] { typeof(int), typeof(float), typeof(float) },
 				TypeConversions = new[] { TypeConv.none, TypeConv.none, TypeConv.none },
 				FormatString = "Meter {0}, start flow transaction, flow rate {1}, threshold {2} [{3}]",
@@ -2034,7 +2034,7 @@ namespace AppSuiteComms {
 
 			_tankVolumeEndMeterFlowTransaction = new EventDescription {
 				EventNumber = 0xc09,
-				Severity = LogSeveritys.Information,
+				Severity = LogSeveritys.Info,
 				Types = new[] { typeof(int), typeof(float), typeof(float), typeof(float), typeof(float) },
 				TypeConversions = new[] { TypeConv.none, TypeConv.none, TypeConv.none, TypeConv.none, TypeConv.none },
 				FormatString = "Meter {0}, end manual transaction, accumulated volume {1}, duration {2} (minutes), flow rate {3}, threshold {4} [{5}]",
@@ -2042,7 +2042,7 @@ namespace AppSuiteComms {
 
 			_plungerLiftAdvanceShutIn = new EventDescription {
 				EventNumber = 0x7a7,
-				Severity = LogSeveritys.Information,
+				Severity = LogSeveritys.Info,
 				Types = new[] { typeof(int), typeof(int) },
 				TypeConversions = new[] { TypeConv.none, TypeConv.plungerControlState1 },
 				FormatString = "Plunger {0}, advance to 'after shut in delay', previous state '{1}' [{2}]",
@@ -2050,7 +2050,7 @@ namespace AppSuiteComms {
 
 			_plungerLiftAdvanceFlow = new EventDescription {
 				EventNumber = 0x7a8,
-				Severity = LogSeveritys.Information,
+				Severity = LogSeveritys.Info,
 				Types = new[] { typeof(int), typeof(int) },
 				TypeConversions = new[] { TypeConv.none, TypeConv.plungerControlState1 },
 				FormatString = "Plunger {0}, advance to 'after flow delay', previous state '{1}' [{2}]",
@@ -2058,7 +2058,7 @@ namespace AppSuiteComms {
 
 			_plungerEnterRecoveryMode = new EventDescription {
 				EventNumber = 0x7a9,
-				Severity = LogSeveritys.Information,
+				Severity = LogSeveritys.Info,
 				Types = new[] { typeof(int), typeof(int), typeof(int), typeof(int), typeof(int) },
 				TypeConversions = new[] { TypeConv.none, TypeConv.none, TypeConv.none, TypeConv.none, TypeConv.none },
 				FormatString = "Plunger {0}, enter recovery mode, consecutive no arrival count {1}, limit {2}, current min off time {3}, new min off time {4} (minutes) [{5}]",
@@ -2066,7 +2066,7 @@ namespace AppSuiteComms {
 
 			_plungerExitRecoveryMode = new EventDescription {
 				EventNumber = 0x7aa,
-				Severity = LogSeveritys.Information,
+				Severity = LogSeveritys.Info,
 				Types = new[] { typeof(int), typeof(int), typeof(int), typeof(int), typeof(int) },
 				TypeConversions = new[] { TypeConv.none, TypeConv.none, TypeConv.none, TypeConv.none, TypeConv.none },
 				FormatString = "Plunger {0}, exit recovery mode, consecutive no arrival count {1}, limit {2}, new min off time {3}, current min off time {4} (minutes) [{5}]",
@@ -2075,7 +2075,7 @@ namespace AppSuiteComms {
 			// Both the from state and the to state are converted with plungerControlState1.
 			_plungerLiftAdvanceFlow1 = new EventDescription {
 				EventNumber = 0x7ab,
-				Severity = LogSeveritys.Information,
+				Severity = LogSeveritys.Info,
 				Types = new[] { typeof(int), typeof(int), typeof(int) },
 				TypeConversions = new[] { TypeConv.none, TypeConv.plungerControlState1, TypeConv.plungerControlState1 },
 				FormatString = "Plunger {0}, advance from state '{1}', to state '{2}' [{3}]",
@@ -2083,7 +2083,7 @@ namespace AppSuiteComms {
 
 			_wellTestCreateCsvFail = new EventDescription {
 				EventNumber = 0x823,
-				Severity = LogSeveritys.CriticalError,
+				Severity = LogSeveritys.Error,
 				Types = new Type[0],
 				TypeConversions = new TypeConv[0],
 				FormatString = "Failed to create CSV file [{0}]",
@@ -2091,7 +2091,7 @@ namespace AppSuiteComms {
 
 			_wellTestCreateCsvSuccess = new EventDescription {
 				EventNumber = 0x824,
-				Severity = LogSeveritys.Information,
+				Severity = LogSeveritys.Info,
 				Types = new Type[0],
 				TypeConversions = new TypeConv[0],
 				FormatString = "Successfully created CSV file [{0}]",
@@ -2099,7 +2099,7 @@ namespace AppSuiteComms {
 
 			_wellTestWriteCsvFail = new EventDescription {
 				EventNumber = 0x825,
-				Severity = LogSeveritys.CriticalError,
+				Severity = LogSeveritys.Error,
 				Types = new Type[0],
 				TypeConversions = new TypeConv[0],
 				FormatString = "Failed to open CSV file. Results could not be written [{0}]",
@@ -2107,7 +2107,7 @@ namespace AppSuiteComms {
 
 			_wellTestWriteCsvSuccess = new EventDescription {
 				EventNumber = 0x826,
-				Severity = LogSeveritys.Information,
+				Severity = LogSeveritys.Info,
 				Types = new[] { typeof(int), typeof(int) },
 				TypeConversions = new TypeConv[2],
 				FormatString = "Realflo run {0}, wrote {1} characters to CSV file [{2}]",
@@ -2115,7 +2115,7 @@ namespace AppSuiteComms {
 
 			_wellTestCsvRenameFail = new EventDescription {
 				EventNumber = 0x827,
-				Severity = LogSeveritys.CriticalError,
+				Severity = LogSeveritys.Error,
 				Types = new Type[]{ typeof(int) },
 				TypeConversions = new[]{ TypeConv.none },
 				FormatString = "Failed to rename CSV file, errno {0}. Results could not be written [{1}]",
@@ -2123,7 +2123,7 @@ namespace AppSuiteComms {
 
 			_wellTestOldCsvFileOpenFail = new EventDescription {
 				EventNumber = 0x828,
-				Severity = LogSeveritys.CriticalError,
+				Severity = LogSeveritys.Error,
 				Types = new Type[0],
 				TypeConversions = new TypeConv[0],
 				FormatString = "Failed to open old CSV results file. Results could not be written [{0}]",
@@ -2131,7 +2131,7 @@ namespace AppSuiteComms {
 
 			_wellTestNewCsvFileOpenFail = new EventDescription {
 				EventNumber = 0x829,
-				Severity = LogSeveritys.CriticalError,
+				Severity = LogSeveritys.Error,
 				Types = new Type[0],
 				TypeConversions = new TypeConv[0],
 				FormatString = "Failed to open new CSV results file. Results could not be written [{0}]",
@@ -2139,7 +2139,7 @@ namespace AppSuiteComms {
 
 			_wellTestCsvCleanUpSuccess = new EventDescription {
 				EventNumber = 0x82a,
-				Severity = LogSeveritys.Information,
+				Severity = LogSeveritys.Info,
 				Types = new[] { typeof(int), typeof(int) },
 				TypeConversions = new TypeConv[2],
 				FormatString = "Clean up CSV file success. {0} lines discarded, {1} lines written [{2}]",
@@ -2147,7 +2147,7 @@ namespace AppSuiteComms {
 
 			_wellTestWriteLineTooLong = new EventDescription {
 				EventNumber = 0x82b,
-				Severity = LogSeveritys.CriticalError,
+				Severity = LogSeveritys.Error,
 				Types = new[] { typeof(int), typeof(int) },
 				TypeConversions = new TypeConv[2],
 				FormatString = "CSV file clean up failed. Line too long. {0} bytes read, {1} lines written [{2}]",
@@ -2155,7 +2155,7 @@ namespace AppSuiteComms {
 
 			_wellTestLineReadFail = new EventDescription {
 				EventNumber = 0x82c,
-				Severity = LogSeveritys.CriticalError,
+				Severity = LogSeveritys.Error,
 				Types = new Type[0],
 				TypeConversions = new TypeConv[0],
 				FormatString = "Failed to read line while cleaning up CSV file [{0}]",
@@ -2163,7 +2163,7 @@ namespace AppSuiteComms {
 
 			_wellTestReadLineTooLong = new EventDescription {
 				EventNumber = 0x82d,
-				Severity = LogSeveritys.CriticalError,
+				Severity = LogSeveritys.Error,
 				Types = new[] { typeof(int), typeof(int) },
 				TypeConversions = new TypeConv[2],
 				FormatString = "CSV file clean up failed. Line too long. {0} bytes read, {1} lines discarded [{2}]",
