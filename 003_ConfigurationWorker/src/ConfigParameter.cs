@@ -36,8 +36,8 @@ namespace ConfigurationWorker
         public ContainsModbusTypes ContainsModbusType { get; set; }
 
         /// <summary>
-        /// Fills every instance with DefaultValue. The unboxing casts require DefaultValue to be a
-        /// boxed int, float or string that matches ValueType exactly.
+        /// Fills every instance with DefaultValue, which must be a boxed number for the integer types
+        /// and a boxed float or string that matches ValueType exactly otherwise.
         /// </summary>
         public void PopulateDefaultValues(int valueCount)
         {
@@ -53,7 +53,7 @@ namespace ConfigurationWorker
                 {
                     // Integer and bool defaults are all kept as boxed int, which the other methods
                     // rely on when they unbox with (int).
-                    valuesInt[i] = (int)DefaultValue;
+                    valuesInt[i] = Convert.ToInt32(DefaultValue);
                 }
 
                 Values = valuesInt;
@@ -554,14 +554,12 @@ namespace ConfigurationWorker
             {
                 int value = Convert.ToInt32(newValue);
 
-                // MinValue and MaxValue must be boxed ints here; a boxed value of another numeric
-                // type makes the unbox throw.
-                if (value < (int)this.MinValue)
+                if (value < Convert.ToInt32(this.MinValue))
                 {
                     throw new ArgumentException("Value must be greater than " + this.MinValue);
                 }
 
-                if ( value > (int) this.MaxValue )
+                if ( value > Convert.ToInt32(this.MaxValue) )
                 {
                     throw new ArgumentException("Value must be less than " + this.MaxValue);
                 }

@@ -3521,7 +3521,7 @@ namespace ConfigurationWorker
 			// and 128..132 need to stay stable, because they identify the groups.
 			this._modbusSettings = new ConfigGroup()
 			{
-			  GroupId = 0U,
+			  GroupId = 0,
 			  GroupName = "modbusSettings",
 			  DisplayName = "Modbus Settings",
 			  Description = "Modbus settings",
@@ -3533,7 +3533,7 @@ namespace ConfigurationWorker
 			};
 			this._mqttSettings = new ConfigGroup()
 			{
-			  GroupId = 128U,
+			  GroupId = 128,
 			  GroupName = "mqttSettings",
 			  DisplayName = "MQTT Server Settings",
 			  Description = "MQTT server settings",
@@ -3546,7 +3546,7 @@ namespace ConfigurationWorker
 			// Count 32 sets the range that the digital report references index into (0..31).
 			this._digitalValues = new ConfigGroup()
 			{
-			  GroupId = 129U,
+			  GroupId = 129,
 			  GroupName = "digitalValues",
 			  DisplayName = "Digital Values to Monitor",
 			  Description = "Digital values to monitor",
@@ -3558,7 +3558,7 @@ namespace ConfigurationWorker
 			};
 			this._integerValues = new ConfigGroup()
 			{
-			  GroupId = 130U,
+			  GroupId = 130,
 			  GroupName = "integerValues",
 			  DisplayName = "Integer Values to Monitor",
 			  Description = "Integer values to monitor",
@@ -3570,7 +3570,7 @@ namespace ConfigurationWorker
 			};
 			this._floatValues = new ConfigGroup()
 			{
-			  GroupId = 131U,
+			  GroupId = 131,
 			  GroupName = "floatValues",
 			  DisplayName = "Float Values to Monitor",
 			  Description = "Floating point values to monitor",
@@ -3584,7 +3584,7 @@ namespace ConfigurationWorker
 			// full reportValue logical group, giving 16 × 16 report slots in total.
 			this._reportGroup = new ConfigGroup()
 			{
-			  GroupId = 132U,
+			  GroupId = 132,
 			  GroupName = "reportGroup",
 			  DisplayName = "Reporting Group",
 			  Description = "A set of values to report periodically",

@@ -1,3 +1,5 @@
+using System.Collections.Generic;
+
 namespace ConfigurationWorker
 {
   partial class PlungerLift_v0_2_60 : App
@@ -10,46 +12,46 @@ namespace ConfigurationWorker
     /// Each Dict maps an integer code to the text label shown for it. The keys have to match the
     /// codes the controller reports or accepts, so a code missing here has no label.
     /// </summary>
-    private Dict _manualOverride = new Dict()
+    private Dict _manualOverride = new Dict() { Dictionary = new SortedDictionary<int, string>()
     {
       { 0, "Automatic operation" },
       { 1, "Manual control" }
-    };
+    } };
 
-    private Dict _manualPosition = new Dict()
+    private Dict _manualPosition = new Dict() { Dictionary = new SortedDictionary<int, string>()
     {
       { 0, "Close plunger" },
       { 1, "Open plunger" }
-    };
+    } };
 
-    private Dict _resetControl = new Dict()
+    private Dict _resetControl = new Dict() { Dictionary = new SortedDictionary<int, string>()
     {
       { 0, "No operation" },
       { 1, "Reset control" }
-    };
+    } };
 
-    private Dict _resetStats = new Dict()
+    private Dict _resetStats = new Dict() { Dictionary = new SortedDictionary<int, string>()
     {
       { 0, "No operation" },
       { 1, "Reset statistics" }
-    };
+    } };
 
     /// <summary>
     /// Calculation-type codes go up in hundreds (100, 200), not from zero like the on/off
     /// dictionaries above. A value stored for this setting has to be one of these keys.
     /// </summary>
-    private Dict _calcTypeDict = new Dict()
+    private Dict _calcTypeDict = new Dict() { Dictionary = new SortedDictionary<int, string>()
     {
       { 100, "Evolving during flow" },
       { 200, "Averaging during flow" }
-    };
+    } };
 
     /// <summary>
     /// The first digit groups the flow codes: 100 alone means every condition is met, the 2xx codes
     /// are one group of blocking reasons and the 3xx codes another. Keep a new reason inside its
     /// group so the code still sorts with its kind.
     /// </summary>
-    private Dict _flowConditionsDict = new Dict()
+    private Dict _flowConditionsDict = new Dict() { Dictionary = new SortedDictionary<int, string>()
     {
       { 100, "Meets all flow conditions" },
       { 200, "Process variable below setpoint" },
@@ -65,7 +67,7 @@ namespace ConfigurationWorker
       { 320, "Flow rate below minimum" },
       { 330, "Casing pressure rise exceeded" },
       { 340, "Calculated critical flow too high" }
-    };
+    } };
 
     /// <summary>
     /// Shut-in codes use the same layout as the flow codes (100 means all met, then 2xx and 3xx),
@@ -73,7 +75,7 @@ namespace ConfigurationWorker
     /// this table and load ratio in the flow table, so always read a status code with the
     /// dictionary for its own field.
     /// </summary>
-    private Dict _shutInConditionsDict = new Dict()
+    private Dict _shutInConditionsDict = new Dict() { Dictionary = new SortedDictionary<int, string>()
     {
       { 100, "Meets all shut-in conditions" },
       { 200, "Process variable below setpoint" },
@@ -85,13 +87,13 @@ namespace ConfigurationWorker
       { 300, "Process variable not above setpoint" },
       { 310, "Minimum off-time not exceeded" },
       { 320, "Estimated plunger location not at the surface" }
-    };
+    } };
 
     /// <summary>
     /// Control-state codes mostly go up in steps of 50, which leaves gaps for new states between
     /// existing ones. A report of 1400 resolves only through this table.
     /// </summary>
-    private Dict _controlStates = new Dict()
+    private Dict _controlStates = new Dict() { Dictionary = new SortedDictionary<int, string>()
     {
       { 100, "Automatic control enabled" },
       { 200, "Manual overrride" },
@@ -115,39 +117,39 @@ namespace ConfigurationWorker
       { 1300, "Late arrival threshold warning" },
       { 1350, "Tubing open alarm" },
       { 1400, "Tubing pressure disagrees with plunger position" }
-    };
+    } };
 
     /// <summary>
     /// Protection-reason codes have no entry for 400. A reported 400 has no label.
     /// </summary>
-    private Dict _protectionReasons = new Dict()
+    private Dict _protectionReasons = new Dict() { Dictionary = new SortedDictionary<int, string>()
     {
       { 100, "The plunger motion is not as expected" },
       { 200, "The tubing or the sensor may be frozen" },
       { 300, "The casing or the sensor may be frozen" },
       { 500, "The plunger has not arrived in the time expected" },
       { 600, "The plunger arrived too soon" }
-    };
+    } };
 
     /// <summary>
     /// Arrival-type codes are a separate set from the arrival entries in the control-state table
     /// (450/500/550). Match each value with the table for its own field.
     /// </summary>
-    private Dict _plungerArrivalTypes = new Dict()
+    private Dict _plungerArrivalTypes = new Dict() { Dictionary = new SortedDictionary<int, string>()
     {
       { 100, "No shut in state change detected" },
       { 200, "Early arrival detected" },
       { 300, "Normal arrival detected" },
       { 400, "Late arrival detected" },
       { 500, "Arrival not detected" }
-    };
+    } };
 
     /// <summary>
     /// Units run from 100 to 300 for the standard cubic feet labels and from 400 to 600 for the
     /// scmd labels, each step up a prefix. The chosen code sets the unit in which the critical-flow
     /// status is expressed.
     /// </summary>
-    private Dict _critUnits = new Dict()
+    private Dict _critUnits = new Dict() { Dictionary = new SortedDictionary<int, string>()
     {
       { 100, "Scf/Day" },
       { 200, "MScf/Day" },
@@ -155,7 +157,7 @@ namespace ConfigurationWorker
       { 400, "scmd" },
       { 500, "kscmd" },
       { 600, "Mscmd" }
-    };
+    } };
 
     /// <summary>
     /// Configuration groups, each holding the ConfigParameter fields below it by subject: register

@@ -826,5 +826,10 @@ namespace ConfigurationWorker
     private StatusParameter _varInjAvgCritFlow3;
     private StatusParameter _varInjAvgWellFlow3;
     private StatusParameter _varInjPidExecCount3;
+
+    public override App GetNewInstance()
+    {
+      return new PlungerLift_v1_4_2();
+    }
   }
 }

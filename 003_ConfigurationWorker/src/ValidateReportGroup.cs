@@ -31,15 +31,15 @@ namespace ConfigurationWorker
                     // "reportDigital03"; First throws if a name is absent, which the catch turns
                     // into a failed result.
                     reportDigitalName = string.Format("reportDigital{0:00}", i);
-                    isReportDigital = Convert.ToBoolean(configGroup.LogicalGroups[0].ConfigParameters.First(f => f.Name == reportDigitalName).Values[instance]);
+                    isReportDigital = Convert.ToBoolean(configGroup.LogicalGroups[0].ConfigParameters.First(f => f.Name == reportDigitalName).GetValue(instance));
 
                     wasPreviousReportInteger = isReportInteger;
                     reportIntegerName = string.Format("reportInteger{0:00}", i);
-                    isReportInteger = Convert.ToBoolean(configGroup.LogicalGroups[0].ConfigParameters.First(f => f.Name == reportIntegerName).Values[instance]);
+                    isReportInteger = Convert.ToBoolean(configGroup.LogicalGroups[0].ConfigParameters.First(f => f.Name == reportIntegerName).GetValue(instance));
 
                     wasPreviousReportFloat = isReportFloat;
                     reportFloatName = string.Format("reportFloat{0:00}", i);
-                    isReportFloat = Convert.ToBoolean(configGroup.LogicalGroups[0].ConfigParameters.First(f => f.Name == reportFloatName).Values[instance]);
+                    isReportFloat = Convert.ToBoolean(configGroup.LogicalGroups[0].ConfigParameters.First(f => f.Name == reportFloatName).GetValue(instance));
 
                     if (isReportDigital || isReportInteger || isReportFloat)
                     {
@@ -70,7 +70,7 @@ namespace ConfigurationWorker
                 }
                 #endregion
 
-                bool enableReportGroup = Convert.ToBoolean(configGroup.ConfigParameters.First(f => f.Name == "enableReportGroup").Values[instance]);
+                bool enableReportGroup = Convert.ToBoolean(configGroup.ConfigParameters.First(f => f.Name == "enableReportGroup").GetValue(instance));
                 // With the group switched off, having no values enabled still passes.
                 if (!hasAtLeastOneReportValueBeenEnabled && enableReportGroup)
                 {
