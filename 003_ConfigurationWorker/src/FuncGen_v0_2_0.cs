@@ -683,5 +683,45 @@ namespace ConfigurationWorker
       {
          return new FuncGen_v0_2_0();
       }
+
+      /// <summary>
+      /// Ids as in v0_1_4: (AppNumber &lt;&lt; 24) | (group &lt;&lt; 14) | index, where group 0 is Modbus,
+      /// 128 to 130 the generators, 127 the control and 126 the statuses.
+      /// </summary>
+      private enum ParameterIds
+      {
+         modbusConfigEnabled = 0x06000000,
+         coilsAddress = 0x06000001,
+         contactsAddress = 0x06000002,
+         inputsAddress = 0x06000003,
+         holdingAddress = 0x06000004,
+         sineEnable = 0x06200000,
+         sinePeriod = 0x06200001,
+         scaleFactor = 0x06200002,
+         offset = 0x06200003,
+         addNoise = 0x06200004,
+         targetRegisterFlt = 0x06200005,
+         outputInt16 = 0x06200006,
+         targetRegisterInt = 0x06200007,
+         sawtoothEnable = 0x06204000,
+         sawtoothPeriod = 0x06204001,
+         sawtoothScaleFactor = 0x06204002,
+         sawtoothOffset = 0x06204003,
+         sawtoothAddNoise = 0x06204004,
+         sawtoothTargetRegisterFlt = 0x06204005,
+         sawtoothOutputInt16 = 0x06204006,
+         sawtoothTargetRegisterInt = 0x06204007,
+         squareWaveEnable = 0x06208000,
+         squareWavePeriod = 0x06208001,
+         squareWaveDutyCycle = 0x06208002,
+         squareWaveTargetRegister = 0x06208003,
+         publishStats = 0x061FC000,
+         cycleCount = 0x061F8000,
+         execTimeMax = 0x061F8001,
+         execTimeMin = 0x061F8002,
+         execTimeAvg = 0x061F8003,
+         returnedToExecMax = 0x061F8004,
+         returnedToExecAvg = 0x061F8005
+      }
    }
 }

@@ -763,5 +763,39 @@ namespace ConfigurationWorker {
         private StatusParameter _arrivalContact3;
         
         private StatusParameter _shutInContact3;
+
+        /// <summary>
+        /// The pseudo groups that number the control and status parameters.
+        /// </summary>
+        private enum Outputs { CONTROL = 127 }
+
+        private enum Inputs { STATUS = 126 }
+
+        /// <summary>
+        /// Ids are (AppNumber &lt;&lt; 24) | (group &lt;&lt; 14) | index, e.g. group 128 index 0 gives
+        /// 52428800.
+        /// </summary>
+        private static int GoPointParameterId(int group, int index)
+        {
+            return ((int)AppNumbers.PlungerLift << 24) | (group << 14) | index;
+        }
+
+        private static uint GoPointParameterId(Outputs group, int index)
+        {
+            return (uint)GoPointParameterId((int)group, index);
+        }
+
+        private static uint GoPointParameterId(Inputs group, int index)
+        {
+            return (uint)GoPointParameterId((int)group, index);
+        }
+
+        /// <summary>
+        /// A config group's id is its group number.
+        /// </summary>
+        private static int GoPointConfigGroupId(int group)
+        {
+            return group;
+        }
     }
 }

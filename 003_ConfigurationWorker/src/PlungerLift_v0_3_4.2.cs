@@ -72,15 +72,15 @@ namespace ConfigurationWorker
 					{ (int)ShutInCondition.ProgramStarted, "Program Started" } }
 			};
 
-			// Key 0 is "Not Enabled" and is not taken from ControlStates, so the enum values must
+			// Key 0 is "Not Enabled" and is not taken from ControlState, so the enum values must
 			// stay non-zero for this map to build.
 			_controlStates = new Dict {
 				Name = "controlStates",
 				DisplayName = "Control States",
-				Dictionary = new SortedDictionary<int, string>(){ { 0, "Not Enabled" }, { (int)ControlStates.WaitingForFlow, "Waiting for Flow" },
-					{ (int)ControlStates.AfterFlowDelay, "After Flow Delay" }, { (int)ControlStates.WaitingToShutIn, "Waiting to Shut In" },
-					{ (int)ControlStates.AfterShutInDelay, "After Shut In Delay" }, { (int)ControlStates.ManualOverride, "Manual Override" },
-					{ (int)ControlStates.ProtectionEnabled, "Protection Enabled" } }
+				Dictionary = new SortedDictionary<int, string>(){ { 0, "Not Enabled" }, { (int)ControlState.WaitingForFlow, "Waiting for Flow" },
+					{ (int)ControlState.AfterFlowDelay, "After Flow Delay" }, { (int)ControlState.WaitingToShutIn, "Waiting to Shut In" },
+					{ (int)ControlState.AfterShutInDelay, "After Shut In Delay" }, { (int)ControlState.ManualOverride, "Manual Override" },
+					{ (int)ControlState.ProtectionEnabled, "Protection Enabled" } }
 			};
 
 			// Key 0 means no protection is active; the ProtectionReason values must avoid 0 or Add
@@ -114,7 +114,7 @@ namespace ConfigurationWorker
 			// user enables it.
 			_modbusConfigEnabled = new ConfigParameter
 			{
-				ParameterId = (uint)ConfigParameters.ModbusConfigEnabled,
+				ParameterId = (int)ConfigParameters.ModbusConfigEnabled,
 				Name = "modbusConfigEnabled",
 				DisplayName = "Enable Modbus Config",
 				Description = "Whether to enable the configuration of this application via Modbus",
@@ -132,7 +132,7 @@ namespace ConfigurationWorker
 			// 10001, input registers from 30001 and holding registers from 40001.
 			_coilsAddress = new ConfigParameter
 			{
-				ParameterId = (uint)ConfigParameters.CoilsAddress,
+				ParameterId = (int)ConfigParameters.CoilsAddress,
 				Name = "coilsAddress",
 				DisplayName = "Coils Base Address",
 				Description = "The base address for coils used by this app",
@@ -150,7 +150,7 @@ namespace ConfigurationWorker
 			// hold 4096 addresses.
 			_contactsAddress = new ConfigParameter
 			{
-				ParameterId = (uint)ConfigParameters.ContactsAddress,
+				ParameterId = (int)ConfigParameters.ContactsAddress,
 				Name = "contactsAddress",
 				DisplayName = "Contacts Base Address",
 				Description = "The base address for contacts used by this app",
@@ -168,7 +168,7 @@ namespace ConfigurationWorker
 			// 32767.
 			_inputsAddress = new ConfigParameter
 			{
-				ParameterId = (uint)ConfigParameters.InputsAddress,
+				ParameterId = (int)ConfigParameters.InputsAddress,
 				Name = "inputsAddress",
 				DisplayName = "Inputs Base Address",
 				Description = "The base address for input registers used by this app",
@@ -186,7 +186,7 @@ namespace ConfigurationWorker
 			// MinValue and MaxValue.
 			_holdingAddress = new ConfigParameter
 			{
-				ParameterId = (uint)ConfigParameters.HoldingAddress,
+				ParameterId = (int)ConfigParameters.HoldingAddress,
 				Name = "holdingAddress",
 				DisplayName = "Holding Base Address",
 				Description = "The base address for holding registers used by this app",
@@ -207,7 +207,7 @@ namespace ConfigurationWorker
 			// 30055 for line, 30057 for temperature and 30059 for flow.
 			_casingPressureRegister = new ConfigParameter
 			{
-				ParameterId = (uint)ConfigParameters.CasingPressureRegister,
+				ParameterId = (int)ConfigParameters.CasingPressureRegister,
 				Name = "casingPressureRegister",
 				DisplayName = "Casing Pressure Register",
 				Description = "The modbus register that holds the well's casing pressure as a floating point value. The next register will also be read",
@@ -225,7 +225,7 @@ namespace ConfigurationWorker
 			// occupies 30051 and 30052.
 			_tubingPressureRegister = new ConfigParameter
 			{
-				ParameterId = (uint)ConfigParameters.TubingPressureRegister,
+				ParameterId = (int)ConfigParameters.TubingPressureRegister,
 				Name = "tubingPressureRegister",
 				DisplayName = "Tubing Pressure Register",
 				Description = "The modbus register that holds the well's tubing pressure as a floating point value. The next register will also be read",
@@ -242,7 +242,7 @@ namespace ConfigurationWorker
 			// The default 30055 follows the tubing float at 30053 and 30054.
 			_linePressureRegister = new ConfigParameter
 			{
-				ParameterId = (uint)ConfigParameters.LinePressureRegister,
+				ParameterId = (int)ConfigParameters.LinePressureRegister,
 				Name = "linePressureRegister",
 				DisplayName = "Line Pressure Register",
 				Description = "The modbus register that holds the well's line pressure as a floating point value. The next register will also be read",
@@ -259,7 +259,7 @@ namespace ConfigurationWorker
 			// The default 30057 follows the line pressure float at 30055 and 30056.
 			_temperatureRegister = new ConfigParameter
 			{
-				ParameterId = (uint)ConfigParameters.TemperatureRegister,
+				ParameterId = (int)ConfigParameters.TemperatureRegister,
 				Name = "temperatureRegister",
 				DisplayName = "Temperature Register",
 				Description = "The modbus register that holds the temperature as a floating point value in degrees C. The next register will also be read. This value is optional and only required for the critical flow rate calculation ",
@@ -277,7 +277,7 @@ namespace ConfigurationWorker
 			// is 30059 and 30060.
 			_flowRegister = new ConfigParameter
 			{
-				ParameterId = (uint)ConfigParameters.FlowRegister,
+				ParameterId = (int)ConfigParameters.FlowRegister,
 				Name = "flowRegister",
 				DisplayName = "Flow Register",
 				Description = "The modbus register that holds the well's flow rate as a floating point value. The next register will also be read. Flow measurement is not always required depending on the configured control method",
@@ -295,7 +295,7 @@ namespace ConfigurationWorker
 			// after the flow float pair 30059 and 30060.
 			_plungerArrival = new ConfigParameter
 			{
-				ParameterId = (uint)ConfigParameters.PlungerArrival,
+				ParameterId = (int)ConfigParameters.PlungerArrival,
 				Name = "plungerArrival",
 				DisplayName = "Plunger Arrival Register",
 				Description = "The modbus register that holds the plunger arrival count. This value in this register should increment every time plunger arrival is detected",
@@ -313,7 +313,7 @@ namespace ConfigurationWorker
 			// output may be given by either numbering.
 			_valveControlRegister = new ConfigParameter
 			{
-				ParameterId = (uint)ConfigParameters.ValveControlRegister,
+				ParameterId = (int)ConfigParameters.ValveControlRegister,
 				Name = "valveControlRegister",
 				DisplayName = "Valve Control Register",
 				Description = "The modbus register that is used to control the valve",
@@ -329,7 +329,7 @@ namespace ConfigurationWorker
 
 			_enableDataLogCoil = new ConfigParameter
 			{
-				ParameterId = (uint)ConfigParameters.EnableDataLogCoil,
+				ParameterId = (int)ConfigParameters.EnableDataLogCoil,
 				Name = "enableDataLogCoil",
 				DisplayName = "Enable Datalog Coil",
 				Description = "Whether to enable writing to the Datalog Coil Registers. When disabled the Datalog Coil Register will not be used",
@@ -347,7 +347,7 @@ namespace ConfigurationWorker
 			// which may also reach into the contacts.
 			_datalogCoilRegister = new ConfigParameter
 			{
-				ParameterId = (uint)ConfigParameters.DatalogCoilRegister,
+				ParameterId = (int)ConfigParameters.DatalogCoilRegister,
 				Name = "datalogCoilRegister",
 				DisplayName = "Datalog Coil Register",
 				Description = "A coil that is used to trigger datalogging using the Datalog App. The coil is set when flow and shut in conditions are met and on plunger arrival. The coil will be cleared by the Datalog App. ",
@@ -365,7 +365,7 @@ namespace ConfigurationWorker
 			#region "Protection Settings"
 			_enableHighEnergyDisable = new ConfigParameter
 			{
-				ParameterId = (uint)ConfigParameters.EnableHighEnergyDisable,
+				ParameterId = (int)ConfigParameters.EnableHighEnergyDisable,
 				Name = "enableHighEnergyDisable",
 				DisplayName = "Enable High Energy Disable",
 				Description = "Whether to not shut the well in if the load ratio is less than the High Energy Threshold. When enabled the well will not be allowed to flow if the load ratio is below the High Energy Limit",
@@ -383,7 +383,7 @@ namespace ConfigurationWorker
 			// Load Ratio.
 			_highEnergyLimit = new ConfigParameter
 			{
-				ParameterId = (uint)ConfigParameters.HighEnergyLimit,
+				ParameterId = (int)ConfigParameters.HighEnergyLimit,
 				Name = "highEnergyLimit",
 				DisplayName = "High Energy Threshold",
 				Description = "When the load ratio is less than this value a high energy condition exists",
@@ -401,7 +401,7 @@ namespace ConfigurationWorker
 			// control logic.
 			_enableLowLinePressureDisable = new ConfigParameter
 			{
-				ParameterId = (uint)ConfigParameters.EnableLowLinePressureDisable,
+				ParameterId = (int)ConfigParameters.EnableLowLinePressureDisable,
 				Name = "enableLowLinePressureDisable",
 				DisplayName = "Enable Low Line Pressure Disable",
 				Description = "Whether to disable valve control and shut the well in if the line pressure is less than the Low Line Pressure Limit. Includes a 30 second delay",
@@ -417,7 +417,7 @@ namespace ConfigurationWorker
 
 			_lowLinePressureLimit = new ConfigParameter
 			{
-				ParameterId = (uint)ConfigParameters.LowLinePressureLimit,
+				ParameterId = (int)ConfigParameters.LowLinePressureLimit,
 				Name = "lowLinePressureLimit",
 				DisplayName = "Low Line Pressure Limit",
 				Description = "Used when Low Line Pressure protection is enabled",
@@ -433,7 +433,7 @@ namespace ConfigurationWorker
 
 			_enableHighLinePressureDisable = new ConfigParameter
 			{
-				ParameterId = (uint)ConfigParameters.EnableHighLinePressureDisable,
+				ParameterId = (int)ConfigParameters.EnableHighLinePressureDisable,
 				Name = "enableHighLinePressureDisable",
 				DisplayName = "Enable High Line Pressure Disable",
 				Description = "Whether to disable valve control and shut the well in if the line pressure is greater than the High Line Pressure Limit. Includes a 30 second delay",
@@ -451,7 +451,7 @@ namespace ConfigurationWorker
 			// trips on a fresh configuration until both limits are set.
 			_highLinePressureLimit = new ConfigParameter
 			{
-				ParameterId = (uint)ConfigParameters.HighLinePressureLimit,
+				ParameterId = (int)ConfigParameters.HighLinePressureLimit,
 				Name = "highLinePressureLimit",
 				DisplayName = "High Line Pressure Limit",
 				Description = "Used when High Line Pressure protection is enabled",
@@ -472,7 +472,7 @@ namespace ConfigurationWorker
 			// switch.
 			_calcUnits = new ConfigParameter
 			{
-				ParameterId = (uint)ConfigParameters.CalcUnits,
+				ParameterId = (int)ConfigParameters.CalcUnits,
 				Name = "calcUnits",
 				DisplayName = "Critical Flow Units",
 				Description = "The units set used for the critical flow calculation. When Metric is selected tubing pressure must be in kPa and flow will be calculated in e3m3/d. When Standard is selected tubing pressure must be in PSI and flow will be calculated in Mscf/d",
@@ -490,7 +490,7 @@ namespace ConfigurationWorker
 			// Index 0 is Turner and index 1 is Coleman, matching the keys in _calcTypeDict.
 			_calcType = new ConfigParameter
 			{
-				ParameterId = (uint)ConfigParameters.CalcType,
+				ParameterId = (int)ConfigParameters.CalcType,
 				Name = "calcType",
 				DisplayName = "Calculation Type",
 				Description = "The critical velocity calculation type. The Turner equation is typically used where the surface pressure is much greater than 7000 kPa. The Coleman equation is used where the surface pressure is less than 7000 kPa.",
@@ -509,7 +509,7 @@ namespace ConfigurationWorker
 			// without a temperature register.
 			_useFixedTemperature = new ConfigParameter
 			{
-				ParameterId = (uint)ConfigParameters.UseFixedTemperature,
+				ParameterId = (int)ConfigParameters.UseFixedTemperature,
 				Name = "useFixedTemperature",
 				DisplayName = "Use Fixed Temperature",
 				Description = "Whether to read the temperature from the Input Registers or use the Fixed Temperature value. The Input Register set is configured on the Plunger Control settings",
@@ -527,7 +527,7 @@ namespace ConfigurationWorker
 			// under Standard.
 			_fixedTemperatureValue = new ConfigParameter
 			{
-				ParameterId = (uint)ConfigParameters.FixedTemperatureValue,
+				ParameterId = (int)ConfigParameters.FixedTemperatureValue,
 				Name = "fixedTemperatureValue",
 				DisplayName = "Fixed Temperature",
 				Description = "The fixed temperature value",
@@ -544,7 +544,7 @@ namespace ConfigurationWorker
 			// Worked example: the default 0.72 × 1.225 kg/m3 gives about 0.882 kg/m3.
 			_gasDensity = new ConfigParameter
 			{
-				ParameterId = (uint)ConfigParameters.GasDensity,
+				ParameterId = (int)ConfigParameters.GasDensity,
 				Name = "gasDensity",
 				DisplayName = "Gas Relative Density",
 				Description = "The density of the gas phase relative to air (1.0 = 1.225kg/m3 or 0.0765 lb/ft3)",
@@ -561,7 +561,7 @@ namespace ConfigurationWorker
 			// Worked example: 1.0 × 1000 kg/m3 gives 1000 kg/m3, which is water.
 			_liquidDensity = new ConfigParameter
 			{
-				ParameterId = (uint)ConfigParameters.LiquidDensity,
+				ParameterId = (int)ConfigParameters.LiquidDensity,
 				Name = "liquidDensity",
 				DisplayName = "Liquid Relative Density",
 				Description = "The density of the liquid phase relative to water (1.0 = 1000kg/m3 or 62.4 lb/ft3)",
@@ -577,7 +577,7 @@ namespace ConfigurationWorker
 
 			_surfaceTension = new ConfigParameter
 			{
-				ParameterId = (uint)ConfigParameters.SurfaceTension,
+				ParameterId = (int)ConfigParameters.SurfaceTension,
 				Name = "surfaceTension",
 				DisplayName = "Surface Tension",
 				Description = "The combined surface tension of water and condensate",
@@ -595,7 +595,7 @@ namespace ConfigurationWorker
 			// under Standard.
 			_tubingDiameter = new ConfigParameter
 			{
-				ParameterId = (uint)ConfigParameters.TubingDiameter,
+				ParameterId = (int)ConfigParameters.TubingDiameter,
 				Name = "tubingDiameter",
 				DisplayName = "Tubing Inner Diameter",
 				Description = "The inner diameter of the well tubing ",
@@ -613,7 +613,7 @@ namespace ConfigurationWorker
 			// 20 with a multiplier of 1.5 gives 30.
 			_flowMultiplier = new ConfigParameter
 			{
-				ParameterId = (uint)ConfigParameters.FlowMultiplier,
+				ParameterId = (int)ConfigParameters.FlowMultiplier,
 				Name = "flowMultiplier",
 				DisplayName = "Fixed Flow Multiplier",
 				Description = "The value to multiply the calculated critical flow value by. Use this to correct for units and so on. It's a catch-all fudge factor. Set to 1.0 to disable",
@@ -633,7 +633,7 @@ namespace ConfigurationWorker
 			// go below zero. High ranges allow up to 1000 percent.
 			_minimumOffTimeRangeLow = new ConfigParameter
 			{
-				ParameterId = (uint)ConfigParameters.MinimumOffTimeRangeLow,
+				ParameterId = (int)ConfigParameters.MinimumOffTimeRangeLow,
 				Name = "minimumOffTimeRangeLow",
 				DisplayName = "Minimum Off Time Low Range",
 				Description = "The allowable range on the low side of the configured Minimum Off Time when optimization is enabled",
@@ -649,7 +649,7 @@ namespace ConfigurationWorker
 
 			_minimumOffTimeRangeHigh = new ConfigParameter
 			{
-				ParameterId = (uint)ConfigParameters.MinimumOffTimeRangeHigh,
+				ParameterId = (int)ConfigParameters.MinimumOffTimeRangeHigh,
 				Name = "minimumOffTimeRangeHigh",
 				DisplayName = "Minimum Off Time High Range",
 				Description = "The allowable range on the high side of the configured Minimum Off Time when optimization is enabled",
@@ -665,7 +665,7 @@ namespace ConfigurationWorker
 
 			_loadRatioRangeLow = new ConfigParameter
 			{
-				ParameterId = (uint)ConfigParameters.LoadRatioRangeLow,
+				ParameterId = (int)ConfigParameters.LoadRatioRangeLow,
 				Name = "loadRatioRangeLow",
 				DisplayName = "Load Ratio Low Range",
 				Description = "The allowable range on the low side of the configured Maximum Load Ratio when optimization is enabled",
@@ -681,7 +681,7 @@ namespace ConfigurationWorker
 
 			_loadRatioRangeHigh = new ConfigParameter
 			{
-				ParameterId = (uint)ConfigParameters.LoadRatioRangeHigh,
+				ParameterId = (int)ConfigParameters.LoadRatioRangeHigh,
 				Name = "loadRatioRangeHigh",
 				DisplayName = "Load Ratio High Range",
 				Description = "The allowable range on the high side of the configured Maximum Load Ratio when optimization is enabled",
@@ -697,7 +697,7 @@ namespace ConfigurationWorker
 
 			_tubingPressureRangeLow = new ConfigParameter
 			{
-				ParameterId = (uint)ConfigParameters.TubingPressureRangeLow,
+				ParameterId = (int)ConfigParameters.TubingPressureRangeLow,
 				Name = "tubingPressureRangeLow",
 				DisplayName = "Tubing Pressure Low Range",
 				Description = "The allowable range on the low side of the configured Minimum Tubing Pressure when optimization is enabled",
@@ -713,7 +713,7 @@ namespace ConfigurationWorker
 
 			_tubingPressureRangeHigh = new ConfigParameter
 			{
-				ParameterId = (uint)ConfigParameters.TubingPressureRangeHigh,
+				ParameterId = (int)ConfigParameters.TubingPressureRangeHigh,
 				Name = "tubingPressureRangeHigh",
 				DisplayName = "Tubing Pressure High Range",
 				Description = "The allowable range on the high side of the configured Minimum Tubing Pressure when optimization is enabled",
@@ -729,7 +729,7 @@ namespace ConfigurationWorker
 
 			_casingPressureRangeLow = new ConfigParameter
 			{
-				ParameterId = (uint)ConfigParameters.CasingPressureRangeLow,
+				ParameterId = (int)ConfigParameters.CasingPressureRangeLow,
 				Name = "casingPressureRangeLow",
 				DisplayName = "Casing Pressure Low Range",
 				Description = "The allowable range on the low side of the configured Minimum Casing Pressure when optimization is enabled",
@@ -745,7 +745,7 @@ namespace ConfigurationWorker
 
 			_casingPressureRangeHigh = new ConfigParameter
 			{
-				ParameterId = (uint)ConfigParameters.CasingPressureRangeHigh,
+				ParameterId = (int)ConfigParameters.CasingPressureRangeHigh,
 				Name = "casingPressureRangeHigh",
 				DisplayName = "Casing Pressure High Range",
 				Description = "The allowable range on the high side of the configured Minimum Casing Pressure when optimization is enabled",
@@ -761,7 +761,7 @@ namespace ConfigurationWorker
 
 			_linePressureRangeLow = new ConfigParameter
 			{
-				ParameterId = (uint)ConfigParameters.LinePressureRangeLow,
+				ParameterId = (int)ConfigParameters.LinePressureRangeLow,
 				Name = "linePressureRangeLow",
 				DisplayName = "Line Pressure Low Range",
 				Description = "The allowable range on the low side of the configured Minimum Line Pressure when optimization is enabled",
@@ -777,7 +777,7 @@ namespace ConfigurationWorker
 
 			_linePressureRangeHigh = new ConfigParameter
 			{
-				ParameterId = (uint)ConfigParameters.LinePressureRangeHigh,
+				ParameterId = (int)ConfigParameters.LinePressureRangeHigh,
 				Name = "linePressureRangeHigh",
 				DisplayName = "Line Pressure High Range",
 				Description = "The allowable range on the high side of the configured Minimum Line Pressure when optimization is enabled",
@@ -793,7 +793,7 @@ namespace ConfigurationWorker
 
 			_tubingLinePressureRangeLow = new ConfigParameter
 			{
-				ParameterId = (uint)ConfigParameters.TubingLinePressureRangeLow,
+				ParameterId = (int)ConfigParameters.TubingLinePressureRangeLow,
 				Name = "tubingLinePressureRangeLow",
 				DisplayName = "Tubing/Line Pressure Low Range",
 				Description = "The allowable range on the low side of the configured Minimum Tubing/Line Pressure Difference when optimization is enabled",
@@ -809,7 +809,7 @@ namespace ConfigurationWorker
 
 			_tubingLinePressureRangeHigh = new ConfigParameter
 			{
-				ParameterId = (uint)ConfigParameters.TubingLinePressureRangeHigh,
+				ParameterId = (int)ConfigParameters.TubingLinePressureRangeHigh,
 				Name = "tubingLinePressureRangeHigh",
 				DisplayName = "Tubing/Line Pressure High Range",
 				Description = "The allowable range on the high side of the configured Minimum Tubing/Line Pressure Difference when optimization is enabled",
@@ -825,7 +825,7 @@ namespace ConfigurationWorker
 
 			_casingLinePressureRangeLow = new ConfigParameter
 			{
-				ParameterId = (uint)ConfigParameters.CasingLinePressureRangeLow,
+				ParameterId = (int)ConfigParameters.CasingLinePressureRangeLow,
 				Name = "casingLinePressureRangeLow",
 				DisplayName = "Casing/Line Pressure Low Range",
 				Description = "The allowable range on the low side of the configured Minimum Casing/Line Pressure Difference when optimization is enabled",
@@ -841,7 +841,7 @@ namespace ConfigurationWorker
 
 			_casingLinePressureRangeHigh = new ConfigParameter
 			{
-				ParameterId = (uint)ConfigParameters.CasingLinePressureRangeHigh,
+				ParameterId = (int)ConfigParameters.CasingLinePressureRangeHigh,
 				Name = "casingLinePressureRangeHigh",
 				DisplayName = "Casing/Line Pressure High Range",
 				Description = "The allowable range on the high side of the configured Minimum Casing/Line Pressure Difference when optimization is enabled",
@@ -860,7 +860,7 @@ namespace ConfigurationWorker
 			// Stored as i16 minutes. The maximum of 1440 minutes is 24 hours.
 			_afterShutInDelay = new ConfigParameter
 			{
-				ParameterId = (uint)ConfigParameters.AfterShutInDelay,
+				ParameterId = (int)ConfigParameters.AfterShutInDelay,
 				Name = "afterShutInDelay",
 				DisplayName = "After Shut In Delay",
 				Description = "The delay between shut in conditions being met and flow conditions being evaluted. After shut in conditions are met flow conditions will not be evaluated until this much time has elapsed. This allows values to stabilize",
@@ -876,7 +876,7 @@ namespace ConfigurationWorker
 
 			_enableMinimumOffTime = new ConfigParameter
 			{
-				ParameterId = (uint)ConfigParameters.EnableMinimumOffTime,
+				ParameterId = (int)ConfigParameters.EnableMinimumOffTime,
 				Name = "enableMinimumOffTime",
 				DisplayName = "Enable Minimum Off Time",
 				Description = "Whether to enable the Minimum Off Time condition",
@@ -892,7 +892,7 @@ namespace ConfigurationWorker
 
 			_minimumOffTime = new ConfigParameter
 			{
-				ParameterId = (uint)ConfigParameters.MinimumOffTime,
+				ParameterId = (int)ConfigParameters.MinimumOffTime,
 				Name = "minimumOffTime",
 				DisplayName = "Minimum Off Time",
 				Description = "The minimum amount of time to wait after the well is shut-in before allowing the well to flow",
@@ -908,7 +908,7 @@ namespace ConfigurationWorker
 
 			_enableLoadRatio = new ConfigParameter
 			{
-				ParameterId = (uint)ConfigParameters.EnableLoadRatio,
+				ParameterId = (int)ConfigParameters.EnableLoadRatio,
 				Name = "enableLoadRatio",
 				DisplayName = "Enable Load Ratio",
 				Description = "Whether to enable the Maximum Load Ratio condition",
@@ -925,7 +925,7 @@ namespace ConfigurationWorker
 			// The range 0.1 to 20 percent is the same scale used by highEnergyLimit.
 			_maximumLoadRatio = new ConfigParameter
 			{
-				ParameterId = (uint)ConfigParameters.MaximumLoadRatio,
+				ParameterId = (int)ConfigParameters.MaximumLoadRatio,
 				Name = "maximumLoadRatio",
 				DisplayName = "Maximum Load Ratio",
 				Description = "The load ratio must be below this value before the well can flow",
@@ -943,7 +943,7 @@ namespace ConfigurationWorker
 			// not fit in i16, whose maximum is 32767.
 			_maximumLoadRatioDelay = new ConfigParameter
 			{
-				ParameterId = (uint)ConfigParameters.MaximumLoadRatioDelay,
+				ParameterId = (int)ConfigParameters.MaximumLoadRatioDelay,
 				Name = "maximumLoadRatioDelay",
 				DisplayName = "Maximum Load Ratio Delay",
 				Description = "The delay in between the Maximum Load Ratio condition being met and being accepted. This delay is useful to overcome temporary upsets in the system",
@@ -959,7 +959,7 @@ namespace ConfigurationWorker
 
 			_enableMinimumTubingPressure = new ConfigParameter
 			{
-				ParameterId = (uint)ConfigParameters.EnableMinimumTubingPressure,
+				ParameterId = (int)ConfigParameters.EnableMinimumTubingPressure,
 				Name = "enableMinimumTubingPressure",
 				DisplayName = "Enable Minimum Tubing Pressure",
 				Description = "Whether to enable the Minimum Tubing Pressure condition",
@@ -975,7 +975,7 @@ namespace ConfigurationWorker
 
 			_minimumTubingPressure = new ConfigParameter
 			{
-				ParameterId = (uint)ConfigParameters.MinimumTubingPressure,
+				ParameterId = (int)ConfigParameters.MinimumTubingPressure,
 				Name = "minimumTubingPressure",
 				DisplayName = "Minimum Tubing Pressure",
 				Description = "The tubing pressure must be greater than this value before the well can flow",
@@ -991,7 +991,7 @@ namespace ConfigurationWorker
 
 			_minimumTubingPressureDelay = new ConfigParameter
 			{
-				ParameterId = (uint)ConfigParameters.MinimumTubingPressureDelay,
+				ParameterId = (int)ConfigParameters.MinimumTubingPressureDelay,
 				Name = "minimumTubingPressureDelay",
 				DisplayName = "Minimum Tubing Pressure Delay",
 				Description = "The delay in between the Minimum Tubing Pressure condition being met and being accepted. This delay is useful to overcome temporary upsets in the system",
@@ -1007,7 +1007,7 @@ namespace ConfigurationWorker
 
 			_enableMinimumCasingPressure = new ConfigParameter
 			{
-				ParameterId = (uint)ConfigParameters.EnableMinimumCasingPressure,
+				ParameterId = (int)ConfigParameters.EnableMinimumCasingPressure,
 				Name = "enableMinimumCasingPressure",
 				DisplayName = "Enable Minimum Casing Pressure",
 				Description = "Whether to enable the Minimum Casing Pressure condition",
@@ -1023,7 +1023,7 @@ namespace ConfigurationWorker
 
 			_minimumCasingPressure = new ConfigParameter
 			{
-				ParameterId = (uint)ConfigParameters.MinimumCasingPressure,
+				ParameterId = (int)ConfigParameters.MinimumCasingPressure,
 				Name = "minimumCasingPressure",
 				DisplayName = "Minimum Casing Pressure",
 				Description = "The casing pressure must be greater than this value before the well can flow",
@@ -1039,7 +1039,7 @@ namespace ConfigurationWorker
 
 			_minimumCasingPressureDelay = new ConfigParameter
 			{
-				ParameterId = (uint)ConfigParameters.MinimumCasingPressureDelay,
+				ParameterId = (int)ConfigParameters.MinimumCasingPressureDelay,
 				Name = "minimumCasingPressureDelay",
 				DisplayName = "Minimum Casing Pressure Delay",
 				Description = "The delay in between the Minimum Casing Pressure condition being met and being accepted. This delay is useful to overcome temporary upsets in the system",
@@ -1055,7 +1055,7 @@ namespace ConfigurationWorker
 
 			_enableMinimumLinePressure = new ConfigParameter
 			{
-				ParameterId = (uint)ConfigParameters.EnableMinimumLinePressure,
+				ParameterId = (int)ConfigParameters.EnableMinimumLinePressure,
 				Name = "enableMinimumLinePressure",
 				DisplayName = "Enable Minimum Line Pressure",
 				Description = "Whether to enable the Minimum Line Pressure condition",
@@ -1071,7 +1071,7 @@ namespace ConfigurationWorker
 
 			_minimumLinePressure = new ConfigParameter
 			{
-				ParameterId = (uint)ConfigParameters.MinimumLinePressure,
+				ParameterId = (int)ConfigParameters.MinimumLinePressure,
 				Name = "minimumLinePressure",
 				DisplayName = "Minimum Line Pressure",
 				Description = "The line pressure must be greater than this value before the well can flow",
@@ -1087,7 +1087,7 @@ namespace ConfigurationWorker
 
 			_minimumLinePressureDelay = new ConfigParameter
 			{
-				ParameterId = (uint)ConfigParameters.MinimumLinePressureDelay,
+				ParameterId = (int)ConfigParameters.MinimumLinePressureDelay,
 				Name = "minimumLinePressureDelay",
 				DisplayName = "Minimum Line Pressure Delay",
 				Description = "The delay in between the Minimum Line Pressure condition being met and being accepted. This delay is useful to overcome temporary upsets in the system",
@@ -1103,7 +1103,7 @@ namespace ConfigurationWorker
 
 			_tubingLineDiffPressureEnable = new ConfigParameter
 			{
-				ParameterId = (uint)ConfigParameters.TubingLineDiffPressureEnable,
+				ParameterId = (int)ConfigParameters.TubingLineDiffPressureEnable,
 				Name = "tubingLineDiffPressureEnable",
 				DisplayName = "Enable Tubing/Line Pressure Difference",
 				Description = "Whether to enable the Tubing/Line Pressure Difference condition",
@@ -1121,7 +1121,7 @@ namespace ConfigurationWorker
 			// conversion is applied to these thresholds.
 			_minimumTubingLinePressureDiff = new ConfigParameter
 			{
-				ParameterId = (uint)ConfigParameters.MinimumTubingLinePressureDiff,
+				ParameterId = (int)ConfigParameters.MinimumTubingLinePressureDiff,
 				Name = "minimumTubingLinePressureDiff",
 				DisplayName = "Minimum Tubing/Line Pressure Difference",
 				Description = "The tubing  pressure minus the line pressure must be greater than this value before the well can flow",
@@ -1137,7 +1137,7 @@ namespace ConfigurationWorker
 
 			_minimumTubingLinePressureDiffDelay = new ConfigParameter
 			{
-				ParameterId = (uint)ConfigParameters.MinimumTubingLinePressureDiffDelay,
+				ParameterId = (int)ConfigParameters.MinimumTubingLinePressureDiffDelay,
 				Name = "minimumTubingLinePressureDiffDelay",
 				DisplayName = "Minimum Tubing/Line Pressure Difference Delay",
 				Description = "The delay in between the Minimum Tubing/Line Pressure Difference condition being met and being accepted. This delay is useful to overcome temporary upsets in the system",
@@ -1153,7 +1153,7 @@ namespace ConfigurationWorker
 
 			_casingLineDiffPressureEnable = new ConfigParameter
 			{
-				ParameterId = (uint)ConfigParameters.CasingLineDiffPressureEnable,
+				ParameterId = (int)ConfigParameters.CasingLineDiffPressureEnable,
 				Name = "casingLineDiffPressureEnable",
 				DisplayName = "Enable Casing/Line Pressure Difference",
 				Description = "Whether to enable the Casing/Line Pressure Difference condition",
@@ -1169,7 +1169,7 @@ namespace ConfigurationWorker
 
 			_minimumCasingLinePressureDiff = new ConfigParameter
 			{
-				ParameterId = (uint)ConfigParameters.MinimumCasingLinePressureDiff,
+				ParameterId = (int)ConfigParameters.MinimumCasingLinePressureDiff,
 				Name = "minimumCasingLinePressureDiff",
 				DisplayName = "Minimum Casing/Line Pressure Difference",
 				Description = "The casing pressure minus the line pressure must be greater than this value before the well can flow",
@@ -1185,7 +1185,7 @@ namespace ConfigurationWorker
 
 			_minimumCasingLinePressureDiffDelay = new ConfigParameter
 			{
-				ParameterId = (uint)ConfigParameters.MinimumCasingLinePressureDiffDelay,
+				ParameterId = (int)ConfigParameters.MinimumCasingLinePressureDiffDelay,
 				Name = "minimumCasingLinePressureDiffDelay",
 				DisplayName = "Minimum Casing/Line Pressure Difference Delay",
 				Description = "The delay in between the Minimum Casing/Line Pressure Difference condition being met and being accepted. This delay is useful to overcome temporary upsets in the system",
@@ -1203,7 +1203,7 @@ namespace ConfigurationWorker
 			// group named in RefGroupName.
 			_flowOptimizationSet = new ConfigParameter
 			{
-				ParameterId = (uint)ConfigParameters.FlowOptimizationSet,
+				ParameterId = (int)ConfigParameters.FlowOptimizationSet,
 				Name = "flowOptimizationSet",
 				DisplayName = "Flow Optimization Limits",
 				Description = "Allowable optimization ranges for the settings in this group. Only used if optimization is enabled on a plunger control loop that references this set of flow conditions. This setting can be ignored if optimization is not enabled on the plunger control loop",
@@ -1222,7 +1222,7 @@ namespace ConfigurationWorker
 			#region "Shut In Optimization Limits"
 			_maximumOnTimeRangeLow = new ConfigParameter
 			{
-				ParameterId = (uint)ConfigParameters.MaximumOnTimeRangeLow,
+				ParameterId = (int)ConfigParameters.MaximumOnTimeRangeLow,
 				Name = "maximumOnTimeRangeLow",
 				DisplayName = "Maximum On Time Low Range",
 				Description = "The allowable range on the low side of the configured Minimum On Time when optimization is enabled",
@@ -1238,7 +1238,7 @@ namespace ConfigurationWorker
 
 			_maximumOnTimeRangeHigh = new ConfigParameter
 			{
-				ParameterId = (uint)ConfigParameters.MaximumOnTimeRangeHigh,
+				ParameterId = (int)ConfigParameters.MaximumOnTimeRangeHigh,
 				Name = "maximumOnTimeRangeHigh",
 				DisplayName = "Maximum On Time High Range",
 				Description = "The allowable range on the high side of the configured Minimum On Time when optimization is enabled",
@@ -1254,7 +1254,7 @@ namespace ConfigurationWorker
 
 			_minimumFlowRangeLow = new ConfigParameter
 			{
-				ParameterId = (uint)ConfigParameters.MinimumFlowRangeLow,
+				ParameterId = (int)ConfigParameters.MinimumFlowRangeLow,
 				Name = "minimumFlowRangeLow",
 				DisplayName = "Minimum Flow Low Range",
 				Description = "The allowable range on the low side of the configured Minimum Flow when optimization is enabled",
@@ -1270,7 +1270,7 @@ namespace ConfigurationWorker
 
 			_minimumFlowRangeHigh = new ConfigParameter
 			{
-				ParameterId = (uint)ConfigParameters.MinimumFlowRangeHigh,
+				ParameterId = (int)ConfigParameters.MinimumFlowRangeHigh,
 				Name = "minimumFlowRangeHigh",
 				DisplayName = "Minimum Flow High Range",
 				Description = "The allowable range on the high side of the configured Minimum Flow when optimization is enabled",
@@ -1286,7 +1286,7 @@ namespace ConfigurationWorker
 
 			_casingPressureRiseRangeLow = new ConfigParameter
 			{
-				ParameterId = (uint)ConfigParameters.CasingPressureRiseRangeLow,
+				ParameterId = (int)ConfigParameters.CasingPressureRiseRangeLow,
 				Name = "casingPressureRiseRangeLow",
 				DisplayName = "Casing Pressure Rise Low Range",
 				Description = "The allowable range on the low side of the configured Casing Pressure Rise when optimization is enabled",
@@ -1302,7 +1302,7 @@ namespace ConfigurationWorker
 
 			_casingPressureRiseRangeHigh = new ConfigParameter
 			{
-				ParameterId = (uint)ConfigParameters.CasingPressureRiseRangeHigh,
+				ParameterId = (int)ConfigParameters.CasingPressureRiseRangeHigh,
 				Name = "casingPressureRiseRangeHigh",
 				DisplayName = "Casing Pressure Rise High Range",
 				Description = "The allowable range on the high side of the configured Casing Pressure Rise when optimization is enabled",
@@ -1318,7 +1318,7 @@ namespace ConfigurationWorker
 
 			_criticalFlowMultiplierRangeLow = new ConfigParameter
 			{
-				ParameterId = (uint)ConfigParameters.CriticalFlowMultiplierRangeLow,
+				ParameterId = (int)ConfigParameters.CriticalFlowMultiplierRangeLow,
 				Name = "criticalFlowMultiplierRangeLow",
 				DisplayName = "Critical Flow Multiplier Low Range",
 				Description = "The allowable range on the low side of the configured Critical Flow Rate Multiplier when optimization is enabled",
@@ -1334,7 +1334,7 @@ namespace ConfigurationWorker
 
 			_criticalFlowMultiplierRangeHigh = new ConfigParameter
 			{
-				ParameterId = (uint)ConfigParameters.CriticalFlowMultiplierRangeHigh,
+				ParameterId = (int)ConfigParameters.CriticalFlowMultiplierRangeHigh,
 				Name = "criticalFlowMultiplierRangeHigh",
 				DisplayName = "Critical Flow Multiplier High Range",
 				Description = "The allowable range on the high side of the calculated Critical Flow Rate Multiplier when optimization is enabled",
@@ -1352,7 +1352,7 @@ namespace ConfigurationWorker
 			#region "Shut In Conditions"
 			_afterFlowDelay = new ConfigParameter
 			{
-				ParameterId = (uint)ConfigParameters.AfterFlowDelay,
+				ParameterId = (int)ConfigParameters.AfterFlowDelay,
 				Name = "afterFlowDelay",
 				DisplayName = "After Flow Delay",
 				Description = "The delay between flow conditions being met and shut in conditions being evaluted. After flow conditions are met shut in conditions will not be evaluated until this much time has elapsed.  This allows values to stabalize",
@@ -1368,7 +1368,7 @@ namespace ConfigurationWorker
 
 			_enableMaximumOnTime = new ConfigParameter
 			{
-				ParameterId = (uint)ConfigParameters.EnableMaximumOnTime,
+				ParameterId = (int)ConfigParameters.EnableMaximumOnTime,
 				Name = "enableMaximumOnTime",
 				DisplayName = "Enable Maximum On Time",
 				Description = "Whether to enable the Maximum On Time condition",
@@ -1384,7 +1384,7 @@ namespace ConfigurationWorker
 
 			_maximumOnTime = new ConfigParameter
 			{
-				ParameterId = (uint)ConfigParameters.MaximumOnTime,
+				ParameterId = (int)ConfigParameters.MaximumOnTime,
 				Name = "maximumOnTime",
 				DisplayName = "Maximum On Time",
 				Description = "The maximum amount of time to wait after the well is allowed to flow before shutting it in",
@@ -1400,7 +1400,7 @@ namespace ConfigurationWorker
 
 			_enableMinimumFlow = new ConfigParameter
 			{
-				ParameterId = (uint)ConfigParameters.EnableMinimumFlow,
+				ParameterId = (int)ConfigParameters.EnableMinimumFlow,
 				Name = "enableMinimumFlow",
 				DisplayName = "Enable Minimum Flow",
 				Description = "Whether to enable the Minimum Flow Rate condition",
@@ -1416,7 +1416,7 @@ namespace ConfigurationWorker
 
 			_minimumFlow = new ConfigParameter
 			{
-				ParameterId = (uint)ConfigParameters.MinimumFlow,
+				ParameterId = (int)ConfigParameters.MinimumFlow,
 				Name = "minimumFlow",
 				DisplayName = "Minimum Flow",
 				Description = "The minimum allowed flow rate before shutting the well in",
@@ -1432,7 +1432,7 @@ namespace ConfigurationWorker
 
 			_minimumFlowDelay = new ConfigParameter
 			{
-				ParameterId = (uint)ConfigParameters.MinimumFlowDelay,
+				ParameterId = (int)ConfigParameters.MinimumFlowDelay,
 				Name = "minimumFlowDelay",
 				DisplayName = "Minimum Flow Delay",
 				Description = "The delay in between the Minimum Flow condition being met and being accepted. This delay is useful to overcome temporary upsets in the system",
@@ -1448,7 +1448,7 @@ namespace ConfigurationWorker
 
 			_enableCasingPressureRise = new ConfigParameter
 			{
-				ParameterId = (uint)ConfigParameters.EnableCasingPressureRise,
+				ParameterId = (int)ConfigParameters.EnableCasingPressureRise,
 				Name = "enableCasingPressureRise",
 				DisplayName = "Enable Casing Pressure Rise",
 				Description = "Whether to enable the Casing Pressure Rise condition",
@@ -1466,7 +1466,7 @@ namespace ConfigurationWorker
 			// shut-in triggers above 440.
 			_casingPressureRise = new ConfigParameter
 			{
-				ParameterId = (uint)ConfigParameters.CasingPressureRise,
+				ParameterId = (int)ConfigParameters.CasingPressureRise,
 				Name = "casingPressureRise",
 				DisplayName = "Casing Pressure Rise",
 				Description = "The allowable rise above the minimum measured casing pressure before the well is shut in",
@@ -1482,7 +1482,7 @@ namespace ConfigurationWorker
 
 			_casingPressureRiseDelay = new ConfigParameter
 			{
-				ParameterId = (uint)ConfigParameters.CasingPressureRiseDelay,
+				ParameterId = (int)ConfigParameters.CasingPressureRiseDelay,
 				Name = "casingPressureRiseDelay",
 				DisplayName = "Casing Pressure Rise Delay",
 				Description = "The delay in between the Casing Pressure Rise condition being met and being accepted. This delay is useful to overcome temporary upsets in the system",
@@ -1498,7 +1498,7 @@ namespace ConfigurationWorker
 
 			_enableCriticalFlow = new ConfigParameter
 			{
-				ParameterId = (uint)ConfigParameters.EnableCriticalFlow,
+				ParameterId = (int)ConfigParameters.EnableCriticalFlow,
 				Name = "enableCriticalFlow",
 				DisplayName = "Enable Critical Flow ",
 				Description = "Whether to shut the well in when the measured flow falls below the calculated critical flow value multiplied by the Critical Flow Rate Multiplier. The critical flow value can be configured on the settings for the plunger control loop",
@@ -1516,7 +1516,7 @@ namespace ConfigurationWorker
 			// measured flow falls below 120.
 			_criticalFlowMultiplier = new ConfigParameter
 			{
-				ParameterId = (uint)ConfigParameters.CriticalFlowMultiplier,
+				ParameterId = (int)ConfigParameters.CriticalFlowMultiplier,
 				Name = "criticalFlowMultiplier",
 				DisplayName = "Critical Flow Multiplier",
 				Description = "A multiplier for the critical flow value. The critical flow value can be configured on the settings for the plunger control loop",
@@ -1532,7 +1532,7 @@ namespace ConfigurationWorker
 
 			_criticalFlowDelay = new ConfigParameter
 			{
-				ParameterId = (uint)ConfigParameters.CriticalFlowDelay,
+				ParameterId = (int)ConfigParameters.CriticalFlowDelay,
 				Name = "criticalFlowDelay",
 				DisplayName = "Critical Flow Delay",
 				Description = "The delay in between the Critical Flow condition being met and being accepted. This delay is useful to overcome temporary upsets in the system",
@@ -1549,7 +1549,7 @@ namespace ConfigurationWorker
 			// MaxValue 7 must stay one less than the Count of shutInOptimizationLimits.
 			_shutInOptimizationSet = new ConfigParameter
 			{
-				ParameterId = (uint)ConfigParameters.ShutInOptimizationSet,
+				ParameterId = (int)ConfigParameters.ShutInOptimizationSet,
 				Name = "shutInOptimizationSet",
 				DisplayName = "Shut In Optimization Limits",
 				Description = "Allowable optimization ranges for the settings in this group. Only used if optimization is enabled on a plunger control loop that references this set of shut in conditions. This setting can be ignored if optimization is not enabled on the plunger control loop",
@@ -1568,7 +1568,7 @@ namespace ConfigurationWorker
 			#region "Plunger Control Settings"
 			_plungerControlEnabled = new ConfigParameter
 			{
-				ParameterId = (uint)ConfigParameters.PlungerControlEnabled,
+				ParameterId = (int)ConfigParameters.PlungerControlEnabled,
 				Name = "plungerControlEnabled",
 				DisplayName = "Enable Control Loop",
 				Description = "Whether to enable control for this plunger. All settings will be ignored when disabled",
@@ -1584,7 +1584,7 @@ namespace ConfigurationWorker
 
 			_plungerExists = new ConfigParameter
 			{
-				ParameterId = (uint)ConfigParameters.PlungerExists,
+				ParameterId = (int)ConfigParameters.PlungerExists,
 				Name = "plungerExists",
 				DisplayName = "Plunger Exists",
 				Description = "Whether the well has a plunger installed",
@@ -1602,7 +1602,7 @@ namespace ConfigurationWorker
 			// the early, normal and late bands to make sense.
 			_earlyArrivalLimit = new ConfigParameter
 			{
-				ParameterId = (uint)ConfigParameters.EarlyArrivalLimit,
+				ParameterId = (int)ConfigParameters.EarlyArrivalLimit,
 				Name = "earlyArrivalLimit",
 				DisplayName = "Early Arrival Time",
 				Description = "Early arrival occurs if the plunger arrives before this time has elapsed after the flow conditions are met",
@@ -1618,7 +1618,7 @@ namespace ConfigurationWorker
 
 			_lateArrivalLimit = new ConfigParameter
 			{
-				ParameterId = (uint)ConfigParameters.LateArrivalLimit,
+				ParameterId = (int)ConfigParameters.LateArrivalLimit,
 				Name = "lateArrivalLimit",
 				DisplayName = "Late Arrival Time",
 				Description = "Late arrival occurs if the plunger has not arrived before this time has elapsed after the flow conditions are met",
@@ -1636,7 +1636,7 @@ namespace ConfigurationWorker
 			// one without the other allows an index with no matching instance.
 			_registerSet = new ConfigParameter
 			{
-				ParameterId = (uint)ConfigParameters.RegisterSet,
+				ParameterId = (int)ConfigParameters.RegisterSet,
 				Name = "registerSet",
 				DisplayName = "Modbus Register Set",
 				Description = "The set of Modbus input and output registers for this plunger control loop",
@@ -1653,7 +1653,7 @@ namespace ConfigurationWorker
 
 			_protectionSet = new ConfigParameter
 			{
-				ParameterId = (uint)ConfigParameters.ProtectionSet,
+				ParameterId = (int)ConfigParameters.ProtectionSet,
 				Name = "protectionSet",
 				DisplayName = "Protection Settings",
 				Description = "The set of protection and monitoring limits for this plunger control loop",
@@ -1670,7 +1670,7 @@ namespace ConfigurationWorker
 
 			_flowSet = new ConfigParameter
 			{
-				ParameterId = (uint)ConfigParameters.FlowSet,
+				ParameterId = (int)ConfigParameters.FlowSet,
 				Name = "flowSet",
 				DisplayName = "Flow Conditions",
 				Description = "The set of conditions to allow the well to flow",
@@ -1687,7 +1687,7 @@ namespace ConfigurationWorker
 
 			_shutInSet = new ConfigParameter
 			{
-				ParameterId = (uint)ConfigParameters.ShutInSet,
+				ParameterId = (int)ConfigParameters.ShutInSet,
 				Name = "shutInSet",
 				DisplayName = "Shut In Conditions",
 				Description = "The set of conditions to shut the well in",
@@ -1704,7 +1704,7 @@ namespace ConfigurationWorker
 
 			_criticalFlowSet = new ConfigParameter
 			{
-				ParameterId = (uint)ConfigParameters.CriticalFlowSet,
+				ParameterId = (int)ConfigParameters.CriticalFlowSet,
 				Name = "criticalFlowSet",
 				DisplayName = "Critical Flow Calculation",
 				Description = "Settings for the Critical Flow Calculation. These settings are optional and are only required if the Critical Flow shut in condition is enabled",
@@ -1721,7 +1721,7 @@ namespace ConfigurationWorker
 
 			_enableOptimization = new ConfigParameter
 			{
-				ParameterId = (uint)ConfigParameters.EnableOptimization,
+				ParameterId = (int)ConfigParameters.EnableOptimization,
 				Name = "enableOptimization",
 				DisplayName = "Enable Optimization",
 				Description = "Whether to enable automatic optimization for this plunger control loop",
@@ -1740,7 +1740,7 @@ namespace ConfigurationWorker
 			// Simulation instance n pairs with Plunger Control n, so both groups keep Count = 4.
 			_simulationEnabled = new ConfigParameter
 			{
-				ParameterId = (uint)ConfigParameters.SimulationEnabled,
+				ParameterId = (int)ConfigParameters.SimulationEnabled,
 				Name = "simulationEnabled",
 				DisplayName = "Enable Plunger Simulation",
 				Description = "Whether to enable simulation. USE THIS FEATURE WITH CAUTION. Real values could be overwritten by simulated values. Simulation 00 works with Plunger Control 00 and so on",
@@ -1758,7 +1758,7 @@ namespace ConfigurationWorker
 			// maximum of 60000 s still fits ui16.
 			_simulatedArrivalTime = new ConfigParameter
 			{
-				ParameterId = (uint)ConfigParameters.SimulatedArrivalTime,
+				ParameterId = (int)ConfigParameters.SimulatedArrivalTime,
 				Name = "simulatedArrivalTime",
 				DisplayName = "Arrival Time",
 				Description = "The simulated plunger arrival time. The plunger arrival counts will be incremented after flow conditions are met and this time has elapsed",
@@ -1774,7 +1774,7 @@ namespace ConfigurationWorker
 
 			_simulatedArrivalJitter = new ConfigParameter
 			{
-				ParameterId = (uint)ConfigParameters.SimulatedArrivalJitter,
+				ParameterId = (int)ConfigParameters.SimulatedArrivalJitter,
 				Name = "simulatedArrivalJitter",
 				DisplayName = "Arrival Time Jitter",
 				Description = "The amount of random noise to add to the Simulated Arrival Time as a percentage of the value. For example if the Arrival time is 300s and the Arrival Time Jitter is 10% the actual arrival time will be between 270s and 300s",
@@ -1790,7 +1790,7 @@ namespace ConfigurationWorker
 
 			_simulatedTemperature = new ConfigParameter
 			{
-				ParameterId = (uint)ConfigParameters.SimulatedTemperature,
+				ParameterId = (int)ConfigParameters.SimulatedTemperature,
 				Name = "simulatedTemperature",
 				DisplayName = "Temperature",
 				Description = "The simulated temperature",
@@ -1806,7 +1806,7 @@ namespace ConfigurationWorker
 
 			_simulatedTemperatureNoise = new ConfigParameter
 			{
-				ParameterId = (uint)ConfigParameters.SimulatedTemperatureNoise,
+				ParameterId = (int)ConfigParameters.SimulatedTemperatureNoise,
 				Name = "simulatedTemperatureNoise",
 				DisplayName = "Temperature Noise",
 				Description = "The amount of random noise to add to the Temperature as a percentage of the value",
@@ -1822,7 +1822,7 @@ namespace ConfigurationWorker
 
 			_simulatedCasingPressure = new ConfigParameter
 			{
-				ParameterId = (uint)ConfigParameters.SimulatedCasingPressure,
+				ParameterId = (int)ConfigParameters.SimulatedCasingPressure,
 				Name = "simulatedCasingPressure",
 				DisplayName = "Casing Pressure",
 				Description = "The simulated casing pressure",
@@ -1838,7 +1838,7 @@ namespace ConfigurationWorker
 
 			_simulatedCasingPressureNoise = new ConfigParameter
 			{
-				ParameterId = (uint)ConfigParameters.SimulatedCasingPressureNoise,
+				ParameterId = (int)ConfigParameters.SimulatedCasingPressureNoise,
 				Name = "simulatedCasingPressureNoise",
 				DisplayName = "Casing Pressure Noise",
 				Description = "The amount of random noise to add to the Casing Pressure as a percentage of the value",
@@ -1854,7 +1854,7 @@ namespace ConfigurationWorker
 
 			_simulatedCasingPressureDeltaOpen = new ConfigParameter
 			{
-				ParameterId = (uint)ConfigParameters.SimulatedCasingPressureDeltaOpen,
+				ParameterId = (int)ConfigParameters.SimulatedCasingPressureDeltaOpen,
 				Name = "simulatedCasingPressureDeltaOpen",
 				DisplayName = "Casing Pressure Delta Open",
 				Description = "The rate of decline in the Casing Pressure when the valve is open",
@@ -1870,7 +1870,7 @@ namespace ConfigurationWorker
 
 			_simulatedCasingPressureDeltaClosed = new ConfigParameter
 			{
-				ParameterId = (uint)ConfigParameters.SimulatedCasingPressureDeltaClosed,
+				ParameterId = (int)ConfigParameters.SimulatedCasingPressureDeltaClosed,
 				Name = "simulatedCasingPressureDeltaClosed",
 				DisplayName = "Casing Pressure Delta Closed",
 				Description = "The rate of increase in the Casing Pressure when the valve is closed",
@@ -1886,7 +1886,7 @@ namespace ConfigurationWorker
 
 			_simulatedTubingPressure = new ConfigParameter
 			{
-				ParameterId = (uint)ConfigParameters.SimulatedTubingPressure,
+				ParameterId = (int)ConfigParameters.SimulatedTubingPressure,
 				Name = "simulatedTubingPressure",
 				DisplayName = "Tubing Pressure",
 				Description = "The simulated tubing pressure",
@@ -1902,7 +1902,7 @@ namespace ConfigurationWorker
 
 			_simulatedTubingPressureNoise = new ConfigParameter
 			{
-				ParameterId = (uint)ConfigParameters.SimulatedTubingPressureNoise,
+				ParameterId = (int)ConfigParameters.SimulatedTubingPressureNoise,
 				Name = "simulatedTubingPressureNoise",
 				DisplayName = "Tubing Pressure Noise",
 				Description = "The amount of random noise to add to the Tubing Pressure as a percentage of the value",
@@ -1918,7 +1918,7 @@ namespace ConfigurationWorker
 
 			_simulatedTubingPressureDeltaOpen = new ConfigParameter
 			{
-				ParameterId = (uint)ConfigParameters.SimulatedTubingPressureDeltaOpen,
+				ParameterId = (int)ConfigParameters.SimulatedTubingPressureDeltaOpen,
 				Name = "simulatedTubingPressureDeltaOpen",
 				DisplayName = "Tubing Pressure Delta Open",
 				Description = "The rate of decline in the Tubing Pressure when the valve is open",
@@ -1934,7 +1934,7 @@ namespace ConfigurationWorker
 
 			_simulatedTubingPressureDeltaClosed = new ConfigParameter
 			{
-				ParameterId = (uint)ConfigParameters.SimulatedTubingPressureDeltaClosed,
+				ParameterId = (int)ConfigParameters.SimulatedTubingPressureDeltaClosed,
 				Name = "simulatedTubingPressureDeltaClosed",
 				DisplayName = "Tubing Pressure Delta Closed",
 				Description = "The rate of increase in the Tubing Pressure when the valve is closed",
@@ -1950,7 +1950,7 @@ namespace ConfigurationWorker
 
 			_simulatedLinePressure = new ConfigParameter
 			{
-				ParameterId = (uint)ConfigParameters.SimulatedLinePressure,
+				ParameterId = (int)ConfigParameters.SimulatedLinePressure,
 				Name = "simulatedLinePressure",
 				DisplayName = "Line Pressure",
 				Description = "The simulated Line pressure",
@@ -1966,7 +1966,7 @@ namespace ConfigurationWorker
 
 			_simulatedLinePressureNoise = new ConfigParameter
 			{
-				ParameterId = (uint)ConfigParameters.SimulatedLinePressureNoise,
+				ParameterId = (int)ConfigParameters.SimulatedLinePressureNoise,
 				Name = "simulatedLinePressureNoise",
 				DisplayName = "Line Pressure Noise",
 				Description = "The amount of random noise to add to the Line Pressure as a percentage of the value",
@@ -1982,7 +1982,7 @@ namespace ConfigurationWorker
 
 			_simulatedFlow = new ConfigParameter
 			{
-				ParameterId = (uint)ConfigParameters.SimulatedFlow,
+				ParameterId = (int)ConfigParameters.SimulatedFlow,
 				Name = "simulatedFlow",
 				DisplayName = "Flow",
 				Description = "The simulated flow when the valve is open. 0 when the valve is closed",
@@ -1998,7 +1998,7 @@ namespace ConfigurationWorker
 
 			_simulatedFlowNoise = new ConfigParameter
 			{
-				ParameterId = (uint)ConfigParameters.SimulatedFlowNoise,
+				ParameterId = (int)ConfigParameters.SimulatedFlowNoise,
 				Name = "simulatedFlowNoise",
 				DisplayName = "Flow Noise",
 				Description = "The amount of random noise to add to the Flow as a percentage of the value",
@@ -2014,7 +2014,7 @@ namespace ConfigurationWorker
 
 			_simulatedFlowDelta = new ConfigParameter
 			{
-				ParameterId = (uint)ConfigParameters.SimulatedFlowDelta,
+				ParameterId = (int)ConfigParameters.SimulatedFlowDelta,
 				Name = "simulatedFlowDelta",
 				DisplayName = "Flow Delta",
 				Description = "The decline in the Flow when the valve is open",
@@ -2034,7 +2034,7 @@ namespace ConfigurationWorker
 			// which are i16 0/1 values backed by Dicts.
 			_publishStats = new ControlParameter
 			{
-				ParameterId = (uint)ControlParameters.PublishStats,
+				ParameterId = (uint)ControlParameterIds.PublishStats,
 				Name = "publishStats",
 				DisplayName = "Publish Statistics",
 				Description = "Publish the runtime statistics to the diagnotic log",
@@ -2052,7 +2052,7 @@ namespace ConfigurationWorker
 			// the labels for every loop.
 			_manualOverride0 = new ControlParameter
 			{
-				ParameterId = (uint)ControlParameters.ManualOverride0,
+				ParameterId = (uint)ControlParameterIds.ManualOverride0,
 				Name = "manualOverride0",
 				DisplayName = "Enable Manual Override 0",
 				Description = "Enable manual override for plunger control loop 0",
@@ -2069,7 +2069,7 @@ namespace ConfigurationWorker
 
 			_manualStatePlunger0 = new ControlParameter
 			{
-				ParameterId = (uint)ControlParameters.ManualStatePlunger0,
+				ParameterId = (uint)ControlParameterIds.ManualStatePlunger0,
 				Name = "manualStatePlunger0",
 				DisplayName = "Manual Control 0",
 				Description = "Manual control state for plunger 0. No effect if manual override is not enabled",
@@ -2086,7 +2086,7 @@ namespace ConfigurationWorker
 
 			_resetControl0 = new ControlParameter
 			{
-				ParameterId = (uint)ControlParameters.ResetControl0,
+				ParameterId = (uint)ControlParameterIds.ResetControl0,
 				Name = "resetControl0",
 				DisplayName = "Reset Control Plunger 0",
 				Description = "Reset the control algorithm for plunger 0",
@@ -2103,7 +2103,7 @@ namespace ConfigurationWorker
 
 			_resetStats0 = new ControlParameter
 			{
-				ParameterId = (uint)ControlParameters.ResetStats0,
+				ParameterId = (uint)ControlParameterIds.ResetStats0,
 				Name = "resetStats0",
 				DisplayName = "Reset Stats 0 ",
 				Description = "Reset all statistics for plunger 0",
@@ -2120,7 +2120,7 @@ namespace ConfigurationWorker
 
 			_manualOverride1 = new ControlParameter
 			{
-				ParameterId = (uint)ControlParameters.ManualOverride1,
+				ParameterId = (uint)ControlParameterIds.ManualOverride1,
 				Name = "manualOverride1",
 				DisplayName = "Enable Manual Override 1",
 				Description = "Enable manual override for plunger control loop 1",
@@ -2137,7 +2137,7 @@ namespace ConfigurationWorker
 
 			_manualStatePlunger1 = new ControlParameter
 			{
-				ParameterId = (uint)ControlParameters.ManualStatePlunger1,
+				ParameterId = (uint)ControlParameterIds.ManualStatePlunger1,
 				Name = "manualStatePlunger1",
 				DisplayName = "Manual Control1",
 				Description = "Manual control state for plunger 1. No effect if manual override is not enabled",
@@ -2154,7 +2154,7 @@ namespace ConfigurationWorker
 
 			_resetControl1 = new ControlParameter
 			{
-				ParameterId = (uint)ControlParameters.ResetControl1,
+				ParameterId = (uint)ControlParameterIds.ResetControl1,
 				Name = "resetControl1",
 				DisplayName = "Reset Control Plunger 1",
 				Description = "Reset the control algorithm for plunger 1",
@@ -2171,7 +2171,7 @@ namespace ConfigurationWorker
 
 			_resetStats1 = new ControlParameter
 			{
-				ParameterId = (uint)ControlParameters.ResetStats1,
+				ParameterId = (uint)ControlParameterIds.ResetStats1,
 				Name = "resetStats1",
 				DisplayName = "Reset Stats 1 ",
 				Description = "Reset all statistics for plunger 1",
@@ -2188,7 +2188,7 @@ namespace ConfigurationWorker
 
 			_manualOverride2 = new ControlParameter
 			{
-				ParameterId = (uint)ControlParameters.ManualOverride2,
+				ParameterId = (uint)ControlParameterIds.ManualOverride2,
 				Name = "manualOverride2",
 				DisplayName = "Enable Manual Override 2",
 				Description = "Enable manual override for plunger control loop 2",
@@ -2205,7 +2205,7 @@ namespace ConfigurationWorker
 
 			_manualStatePlunger2 = new ControlParameter
 			{
-				ParameterId = (uint)ControlParameters.ManualStatePlunger2,
+				ParameterId = (uint)ControlParameterIds.ManualStatePlunger2,
 				Name = "manualStatePlunger2",
 				DisplayName = "Manual Control 2",
 				Description = "Manual control state for plunger 2. No effect if manual override is not enabled",
@@ -2222,7 +2222,7 @@ namespace ConfigurationWorker
 
 			_resetControl2 = new ControlParameter
 			{
-				ParameterId = (uint)ControlParameters.ResetControl2,
+				ParameterId = (uint)ControlParameterIds.ResetControl2,
 				Name = "resetControl2",
 				DisplayName = "Reset Control Plunger 2",
 				Description = "Reset the control algorithm for plunger 2",
@@ -2239,7 +2239,7 @@ namespace ConfigurationWorker
 
 			_resetStats2 = new ControlParameter
 			{
-				ParameterId = (uint)ControlParameters.ResetStats2,
+				ParameterId = (uint)ControlParameterIds.ResetStats2,
 				Name = "resetStats2",
 				DisplayName = "Reset Stats 2",
 				Description = "Reset all statistics for plunger 2",
@@ -2256,7 +2256,7 @@ namespace ConfigurationWorker
 
 			_manualOverride3 = new ControlParameter
 			{
-				ParameterId = (uint)ControlParameters.ManualOverride3,
+				ParameterId = (uint)ControlParameterIds.ManualOverride3,
 				Name = "manualOverride3",
 				DisplayName = "Enable Manual Override 3",
 				Description = "Enable manual override for plunger control loop 3",
@@ -2273,7 +2273,7 @@ namespace ConfigurationWorker
 
 			_manualStatePlunger3 = new ControlParameter
 			{
-				ParameterId = (uint)ControlParameters.ManualStatePlunger3,
+				ParameterId = (uint)ControlParameterIds.ManualStatePlunger3,
 				Name = "manualStatePlunger3",
 				DisplayName = "Manual Control 3",
 				Description = "Manual control state for plunger 3. No effect if manual override is not enabled",
@@ -2290,7 +2290,7 @@ namespace ConfigurationWorker
 
 			_resetControl3 = new ControlParameter
 			{
-				ParameterId = (uint)ControlParameters.ResetControl3,
+				ParameterId = (uint)ControlParameterIds.ResetControl3,
 				Name = "resetControl3",
 				DisplayName = "Reset Control Plunger 3",
 				Description = "Reset the control algorithm for plunger 3",
@@ -2307,7 +2307,7 @@ namespace ConfigurationWorker
 
 			_resetStats3 = new ControlParameter
 			{
-				ParameterId = (uint)ControlParameters.ResetStats3,
+				ParameterId = (uint)ControlParameterIds.ResetStats3,
 				Name = "resetStats3",
 				DisplayName = "Reset Stats 3 ",
 				Description = "Reset all statistics for plunger 3",
@@ -2328,7 +2328,7 @@ namespace ConfigurationWorker
 			// field.
 			_cycleCount = new StatusParameter
 			{
-				ParameterId = (uint)StatusParameters.CycleCount,
+				ParameterId = (uint)StatusParameterIds.CycleCount,
 				Name = "cycleCount",
 				DisplayName = "Cycle Count",
 				Description = "The number of times the app's run loop has been executed",
@@ -2342,7 +2342,7 @@ namespace ConfigurationWorker
 
 			_executionMax = new StatusParameter
 			{
-				ParameterId = (uint)StatusParameters.ExecutionMax,
+				ParameterId = (uint)StatusParameterIds.ExecutionMax,
 				Name = "executionMax",
 				DisplayName = "Cycle Max Time",
 				Description = "The maximum time to execute the app's loop",
@@ -2356,7 +2356,7 @@ namespace ConfigurationWorker
 
 			_executionMin = new StatusParameter
 			{
-				ParameterId = (uint)StatusParameters.ExecutionMin,
+				ParameterId = (uint)StatusParameterIds.ExecutionMin,
 				Name = "executionMin",
 				DisplayName = "Cycle Min Time",
 				Description = "The minimum time to execute the app's loop",
@@ -2370,7 +2370,7 @@ namespace ConfigurationWorker
 
 			_executionAvg = new StatusParameter
 			{
-				ParameterId = (uint)StatusParameters.ExecutionAvg,
+				ParameterId = (uint)StatusParameterIds.ExecutionAvg,
 				Name = "executionAvg",
 				DisplayName = "Cycle Avg Time",
 				Description = "The average time to execute the app's loop",
@@ -2384,7 +2384,7 @@ namespace ConfigurationWorker
 
 			_callbackMax = new StatusParameter
 			{
-				ParameterId = (uint)StatusParameters.CallbackMax,
+				ParameterId = (uint)StatusParameterIds.CallbackMax,
 				Name = "callbackMax",
 				DisplayName = "Callback Max Time",
 				Description = "The maximum time in between consecutive loop executions",
@@ -2398,7 +2398,7 @@ namespace ConfigurationWorker
 
 			_callbackAvg = new StatusParameter
 			{
-				ParameterId = (uint)StatusParameters.CallbackAvg,
+				ParameterId = (uint)StatusParameterIds.CallbackAvg,
 				Name = "callbackAvg",
 				DisplayName = "Callback Avg Time",
 				Description = "The average time in between consecutive loop executions",
@@ -2414,7 +2414,7 @@ namespace ConfigurationWorker
 			// order for loops 0 to 3. Keep the four blocks in step when adding a field.
 			_controlState0 = new StatusParameter
 			{
-				ParameterId = (uint)StatusParameters.ControlState0,
+				ParameterId = (uint)StatusParameterIds.ControlState0,
 				Name = "controlState0",
 				DisplayName = "Control State 0",
 				Description = "The status of the control loop for plunger 0",
@@ -2429,7 +2429,7 @@ namespace ConfigurationWorker
 
 			_protectionReason0 = new StatusParameter
 			{
-				ParameterId = (uint)StatusParameters.ProtectionReason0,
+				ParameterId = (uint)StatusParameterIds.ProtectionReason0,
 				Name = "protectionReason0",
 				DisplayName = "Protection Reason 0",
 				Description = "The protection setting that was violated if the Control State is Protected for control loop 0",
@@ -2444,7 +2444,7 @@ namespace ConfigurationWorker
 
 			_loadRatio0 = new StatusParameter
 			{
-				ParameterId = (uint)StatusParameters.LoadRatio0,
+				ParameterId = (uint)StatusParameterIds.LoadRatio0,
 				Name = "loadRatio0",
 				DisplayName = "Load Ratio 0",
 				Description = "The calculated load ratio for plunger control loop 0",
@@ -2458,7 +2458,7 @@ namespace ConfigurationWorker
 
 			_criticalFlow0 = new StatusParameter
 			{
-				ParameterId = (uint)StatusParameters.CriticalFlow0,
+				ParameterId = (uint)StatusParameterIds.CriticalFlow0,
 				Name = "criticalFlow0",
 				DisplayName = "Critical Flow 0",
 				Description = "The calculated critical flow rate for plunger control loop 0. Only available if the Critical Flow shut in condition is enabled",
@@ -2472,7 +2472,7 @@ namespace ConfigurationWorker
 
 			_plungerArrived0 = new StatusParameter
 			{
-				ParameterId = (uint)StatusParameters.PlungerArrived0,
+				ParameterId = (uint)StatusParameterIds.PlungerArrived0,
 				Name = "plungerArrived0",
 				DisplayName = "Plunger Arrived 0",
 				Description = "Whether the plunger has arrived for control loop 0 for the current cycle",
@@ -2486,7 +2486,7 @@ namespace ConfigurationWorker
 
 			_totalPlungerArrivalCount0 = new StatusParameter
 			{
-				ParameterId = (uint)StatusParameters.TotalPlungerArrivalCount0,
+				ParameterId = (uint)StatusParameterIds.TotalPlungerArrivalCount0,
 				Name = "totalPlungerArrivalCount0",
 				DisplayName = "Total Plunger Arrival Count 0",
 				Description = "The total number of plunger arrivals for plunger control loop 0",
@@ -2500,7 +2500,7 @@ namespace ConfigurationWorker
 
 			_normalPlungerArrivalCount0 = new StatusParameter
 			{
-				ParameterId = (uint)StatusParameters.NormalPlungerArrivalCount0,
+				ParameterId = (uint)StatusParameterIds.NormalPlungerArrivalCount0,
 				Name = "normalPlungerArrivalCount0",
 				DisplayName = "Normal Plunger Arrival Count 0",
 				Description = "The number of normal plunger arrivals for plunger control loop 0",
@@ -2514,7 +2514,7 @@ namespace ConfigurationWorker
 
 			_earlyPlungerArrivalCount0 = new StatusParameter
 			{
-				ParameterId = (uint)StatusParameters.EarlyPlungerArrivalCount0,
+				ParameterId = (uint)StatusParameterIds.EarlyPlungerArrivalCount0,
 				Name = "earlyPlungerArrivalCount0",
 				DisplayName = "Early Plunger Arrival Count 0",
 				Description = "The number of early plunger arrivals for plunger control loop 0",
@@ -2528,7 +2528,7 @@ namespace ConfigurationWorker
 
 			_latePlungerArrivalCount0 = new StatusParameter
 			{
-				ParameterId = (uint)StatusParameters.LatePlungerArrivalCount0,
+				ParameterId = (uint)StatusParameterIds.LatePlungerArrivalCount0,
 				Name = "latePlungerArrivalCount0",
 				DisplayName = "Late Plunger Arrival Count 0",
 				Description = "The number of late plunger arrivals for plunger control loop 0",
@@ -2542,7 +2542,7 @@ namespace ConfigurationWorker
 
 			_noArrivalCount0 = new StatusParameter
 			{
-				ParameterId = (uint)StatusParameters.NoArrivalCount0,
+				ParameterId = (uint)StatusParameterIds.NoArrivalCount0,
 				Name = "noArrivalCount0",
 				DisplayName = "No Arrival Count 0",
 				Description = "The number of control cycles with no plunger arrival for plunger control loop 0",
@@ -2556,7 +2556,7 @@ namespace ConfigurationWorker
 
 			_flowCondition0 = new StatusParameter
 			{
-				ParameterId = (uint)StatusParameters.FlowCondition0,
+				ParameterId = (uint)StatusParameterIds.FlowCondition0,
 				Name = "flowCondition0",
 				DisplayName = "Flow Reason 0",
 				Description = "The flow condition that was met for plunger control loop 0 for the current cycle",
@@ -2571,7 +2571,7 @@ namespace ConfigurationWorker
 
 			_shutInCondition0 = new StatusParameter
 			{
-				ParameterId = (uint)StatusParameters.ShutInCondition0,
+				ParameterId = (uint)StatusParameterIds.ShutInCondition0,
 				Name = "shutInCondition0",
 				DisplayName = "Shut In Reason 0",
 				Description = "The shut in condition that was met for plunger control loop 0 for the current cycle",
@@ -2586,7 +2586,7 @@ namespace ConfigurationWorker
 
 			_arrivalType0 = new StatusParameter
 			{
-				ParameterId = (uint)StatusParameters.ArrivalType0,
+				ParameterId = (uint)StatusParameterIds.ArrivalType0,
 				Name = "arrivalType0",
 				DisplayName = "Arrival Type 0",
 				Description = "The plunger arrival type for plunger control loop 0 for the current cycle",
@@ -2601,7 +2601,7 @@ namespace ConfigurationWorker
 
 			_elapsedTimeFlow0 = new StatusParameter
 			{
-				ParameterId = (uint)StatusParameters.ElapsedTimeFlow0,
+				ParameterId = (uint)StatusParameterIds.ElapsedTimeFlow0,
 				Name = "elapsedTimeFlow0",
 				DisplayName = "Elapsed Time Flow 0",
 				Description = "The time elapsed since flow conditions were met for plunger control loop 0 for the current cycle",
@@ -2615,7 +2615,7 @@ namespace ConfigurationWorker
 
 			_elapsedTimeShutIn0 = new StatusParameter
 			{
-				ParameterId = (uint)StatusParameters.ElapsedTimeShutIn0,
+				ParameterId = (uint)StatusParameterIds.ElapsedTimeShutIn0,
 				Name = "elapsedTimeShutIn0",
 				DisplayName = "Elapsed Time Shut In 0",
 				Description = "The time elapsed since a shut in condition was met for plunger control loop 0 for the current cycle",
@@ -2629,7 +2629,7 @@ namespace ConfigurationWorker
 
 			_arrivalTime0 = new StatusParameter
 			{
-				ParameterId = (uint)StatusParameters.ArrivalTime0,
+				ParameterId = (uint)StatusParameterIds.ArrivalTime0,
 				Name = "arrivalTime0",
 				DisplayName = "Arrival Time 0",
 				Description = "The elapsed time between the flow conditions being met and plunger arrival for control loop 0 for the current cycle",
@@ -2643,7 +2643,7 @@ namespace ConfigurationWorker
 
 			_afterFlowTime0 = new StatusParameter
 			{
-				ParameterId = (uint)StatusParameters.AfterFlowTime0,
+				ParameterId = (uint)StatusParameterIds.AfterFlowTime0,
 				Name = "afterFlowTime0",
 				DisplayName = "After Flow Time 0",
 				Description = "The elapsed time between plunger arrival and a shut in condition being met for control loop 0 for the current cycle",
@@ -2659,7 +2659,7 @@ namespace ConfigurationWorker
 			// alongside the current-cycle fields.
 			_n1flowCondition0 = new StatusParameter
 			{
-				ParameterId = (uint)StatusParameters.N1FlowCondition0,
+				ParameterId = (uint)StatusParameterIds.N1FlowCondition0,
 				Name = "n1flowCondition0",
 				DisplayName = "Last Flow Reason 0",
 				Description = "The flow condition that was met for plunger control loop 0 for the last cycle",
@@ -2674,7 +2674,7 @@ namespace ConfigurationWorker
 
 			_n1shutInCondition0 = new StatusParameter
 			{
-				ParameterId = (uint)StatusParameters.N1ShutInCondition0,
+				ParameterId = (uint)StatusParameterIds.N1ShutInCondition0,
 				Name = "n1shutInCondition0",
 				DisplayName = "Last Shut In Reason 0",
 				Description = "The shut in condition that was met for plunger control loop 0 for the last cycle",
@@ -2689,7 +2689,7 @@ namespace ConfigurationWorker
 
 			_n1arrivalType0 = new StatusParameter
 			{
-				ParameterId = (uint)StatusParameters.N1ArrivalType0,
+				ParameterId = (uint)StatusParameterIds.N1ArrivalType0,
 				Name = "n1arrivalType0",
 				DisplayName = "Last Arrival Type 0",
 				Description = "The plunger arrival type for plunger control loop 0 for the last cycle",
@@ -2704,7 +2704,7 @@ namespace ConfigurationWorker
 
 			_n1elapsedTimeFlow0 = new StatusParameter
 			{
-				ParameterId = (uint)StatusParameters.N1ElapsedTimeFlow0,
+				ParameterId = (uint)StatusParameterIds.N1ElapsedTimeFlow0,
 				Name = "n1elapsedTimeFlow0",
 				DisplayName = "Last Elapsed Time Flow 0",
 				Description = "The time elapsed since flow conditions were met for plunger control loop 0 for the last cycle",
@@ -2718,7 +2718,7 @@ namespace ConfigurationWorker
 
 			_n1elapsedTimeShutIn0 = new StatusParameter
 			{
-				ParameterId = (uint)StatusParameters.N1ElapsedTimeShutIn0,
+				ParameterId = (uint)StatusParameterIds.N1ElapsedTimeShutIn0,
 				Name = "n1elapsedTimeShutIn0",
 				DisplayName = "Last Elapsed Time Shut In 0",
 				Description = "The time elapsed since a shut in condition was met for plunger control loop 0 for the last cycle",
@@ -2732,7 +2732,7 @@ namespace ConfigurationWorker
 
 			_n1arrivalTime0 = new StatusParameter
 			{
-				ParameterId = (uint)StatusParameters.N1ArrivalTime0,
+				ParameterId = (uint)StatusParameterIds.N1ArrivalTime0,
 				Name = "n1arrivalTime0",
 				DisplayName = "Last Arrival Time 0",
 				Description = "The elapsed time between the flow conditions being met and plunger arrival for control loop 0 for the last cycle",
@@ -2746,7 +2746,7 @@ namespace ConfigurationWorker
 
 			_n1afterFlowTime0 = new StatusParameter
 			{
-				ParameterId = (uint)StatusParameters.N1AfterFlowTime0,
+				ParameterId = (uint)StatusParameterIds.N1AfterFlowTime0,
 				Name = "n1afterFlowTime0",
 				DisplayName = "Last After Flow Time 0",
 				Description = "The elapsed time between plunger arrival and a shut in condition being met for control loop 0 for the last cycle",
@@ -2760,7 +2760,7 @@ namespace ConfigurationWorker
 
 			_n2flowCondition0 = new StatusParameter
 			{
-				ParameterId = (uint)StatusParameters.N2FlowCondition0,
+				ParameterId = (uint)StatusParameterIds.N2FlowCondition0,
 				Name = "n2flowCondition0",
 				DisplayName = "2nd Flow Reason 0",
 				Description = "The flow condition that was met for plunger control loop 0 for the second to last cycle",
@@ -2775,7 +2775,7 @@ namespace ConfigurationWorker
 
 			_n2shutInCondition0 = new StatusParameter
 			{
-				ParameterId = (uint)StatusParameters.N2ShutInCondition0,
+				ParameterId = (uint)StatusParameterIds.N2ShutInCondition0,
 				Name = "n2shutInCondition0",
 				DisplayName = "2nd Shut In Reason 0",
 				Description = "The shut in condition that was met for plunger control loop 0 for the second to last cycle",
@@ -2790,7 +2790,7 @@ namespace ConfigurationWorker
 
 			_n2arrivalType0 = new StatusParameter
 			{
-				ParameterId = (uint)StatusParameters.N2ArrivalType0,
+				ParameterId = (uint)StatusParameterIds.N2ArrivalType0,
 				Name = "n2arrivalType0",
 				DisplayName = "2nd Arrival Type 0",
 				Description = "The plunger arrival type for plunger control loop 0 for the second to last cycle",
@@ -2805,7 +2805,7 @@ namespace ConfigurationWorker
 
 			_n2elapsedTimeFlow0 = new StatusParameter
 			{
-				ParameterId = (uint)StatusParameters.N2ElapsedTimeFlow0,
+				ParameterId = (uint)StatusParameterIds.N2ElapsedTimeFlow0,
 				Name = "n2elapsedTimeFlow0",
 				DisplayName = "2nd Elapsed Time Flow 0",
 				Description = "The time elapsed since flow conditions were met for plunger control loop 0 for the second to last cycle",
@@ -2819,7 +2819,7 @@ namespace ConfigurationWorker
 
 			_n2elapsedTimeShutIn0 = new StatusParameter
 			{
-				ParameterId = (uint)StatusParameters.N2ElapsedTimeShutIn0,
+				ParameterId = (uint)StatusParameterIds.N2ElapsedTimeShutIn0,
 				Name = "n2elapsedTimeShutIn0",
 				DisplayName = "2nd Elapsed Time Shut In 0",
 				Description = "The time elapsed since a shut in condition was met for plunger control loop 0 for the second to last cycle",
@@ -2833,7 +2833,7 @@ namespace ConfigurationWorker
 
 			_n2arrivalTime0 = new StatusParameter
 			{
-				ParameterId = (uint)StatusParameters.N2ArrivalTime0,
+				ParameterId = (uint)StatusParameterIds.N2ArrivalTime0,
 				Name = "n2arrivalTime0",
 				DisplayName = "2nd Arrival Time 0",
 				Description = "The elapsed time between the flow conditions being met and plunger arrival for control loop 0 for the second to last cycle",
@@ -2847,7 +2847,7 @@ namespace ConfigurationWorker
 
 			_n2afterFlowTime0 = new StatusParameter
 			{
-				ParameterId = (uint)StatusParameters.N2AfterFlowTime0,
+				ParameterId = (uint)StatusParameterIds.N2AfterFlowTime0,
 				Name = "n2afterFlowTime0",
 				DisplayName = "2nd After Flow Time 0",
 				Description = "The elapsed time between plunger arrival and a shut in condition being met for control loop 0 for the second to last cycle",
@@ -2861,7 +2861,7 @@ namespace ConfigurationWorker
 
 			_minimumOffTimeOpt0 = new StatusParameter
 			{
-				ParameterId = (uint)StatusParameters.MinimumOffTimeOpt0,
+				ParameterId = (uint)StatusParameterIds.MinimumOffTimeOpt0,
 				Name = "minimumOffTimeOpt0",
 				DisplayName = "Minimum Off Time Opt 0",
 				Description = "The optimized value of the Minimum Off Time flow condition for control loop 0",
@@ -2875,7 +2875,7 @@ namespace ConfigurationWorker
 
 			_maximumLoadRatioOpt0 = new StatusParameter
 			{
-				ParameterId = (uint)StatusParameters.MaximumLoadRatioOpt0,
+				ParameterId = (uint)StatusParameterIds.MaximumLoadRatioOpt0,
 				Name = "maximumLoadRatioOpt0",
 				DisplayName = "Maximum Load Ratio Opt 0",
 				Description = "The optimized value of the Maximum Load Ratio flow condition for control loop 0",
@@ -2889,7 +2889,7 @@ namespace ConfigurationWorker
 
 			_minimumTubingPressureOpt0 = new StatusParameter
 			{
-				ParameterId = (uint)StatusParameters.MinimumTubingPressureOpt0,
+				ParameterId = (uint)StatusParameterIds.MinimumTubingPressureOpt0,
 				Name = "minimumTubingPressureOpt0",
 				DisplayName = "Minimum Tubing Pressure Opt 0",
 				Description = "The optimized value of the Minimum Tubing Pressure flow condition for control loop 0",
@@ -2903,7 +2903,7 @@ namespace ConfigurationWorker
 
 			_minimumCasingPressureOpt0 = new StatusParameter
 			{
-				ParameterId = (uint)StatusParameters.MinimumCasingPressureOpt0,
+				ParameterId = (uint)StatusParameterIds.MinimumCasingPressureOpt0,
 				Name = "minimumCasingPressureOpt0",
 				DisplayName = "Minimum Casing Pressure Opt 0",
 				Description = "The optimized value of the Minimum Casing Pressure flow condition for control loop 0",
@@ -2917,7 +2917,7 @@ namespace ConfigurationWorker
 
 			_minimumLinePressureOpt0 = new StatusParameter
 			{
-				ParameterId = (uint)StatusParameters.MinimumLinePressureOpt0,
+				ParameterId = (uint)StatusParameterIds.MinimumLinePressureOpt0,
 				Name = "minimumLinePressureOpt0",
 				DisplayName = "Minimum Line Pressure Opt 0",
 				Description = "The optimized value of the Minimum Line Pressure flow condition for control loop 0",
@@ -2931,7 +2931,7 @@ namespace ConfigurationWorker
 
 			_minimumTubingLinePressureOpt0 = new StatusParameter
 			{
-				ParameterId = (uint)StatusParameters.MinimumTubingLinePressureOpt0,
+				ParameterId = (uint)StatusParameterIds.MinimumTubingLinePressureOpt0,
 				Name = "minimumTubingLinePressureOpt0",
 				DisplayName = "Minimum Tubing/Line Pressure Diff Opt 0",
 				Description = "The optimized value of the Minimum Tubing/Line Pressure Difference flow condition for control loop 0",
@@ -2945,7 +2945,7 @@ namespace ConfigurationWorker
 
 			_minimumCasingLinePressureOpt0 = new StatusParameter
 			{
-				ParameterId = (uint)StatusParameters.MinimumCasingLinePressureOpt0,
+				ParameterId = (uint)StatusParameterIds.MinimumCasingLinePressureOpt0,
 				Name = "minimumCasingLinePressureOpt0",
 				DisplayName = "Minimum Casing/Line Pressure Diff Opt 0",
 				Description = "The optimized value of the Minimum Casing/Line Pressure Difference flow condition for control loop 0",
@@ -2959,7 +2959,7 @@ namespace ConfigurationWorker
 
 			_maximumOnTimeOpt0 = new StatusParameter
 			{
-				ParameterId = (uint)StatusParameters.MaximumOnTimeOpt0,
+				ParameterId = (uint)StatusParameterIds.MaximumOnTimeOpt0,
 				Name = "maximumOnTimeOpt0",
 				DisplayName = "Maximum On Time Opt 0",
 				Description = "The optimized value of the Maximum On Time shut in condition for control loop 0",
@@ -2973,7 +2973,7 @@ namespace ConfigurationWorker
 
 			_minimumFlowOpt0 = new StatusParameter
 			{
-				ParameterId = (uint)StatusParameters.MinimumFlowOpt0,
+				ParameterId = (uint)StatusParameterIds.MinimumFlowOpt0,
 				Name = "minimumFlowOpt0",
 				DisplayName = "Minimum Flow Opt 0",
 				Description = "The optimized value of the Minimum Flow shut in condition for control loop 0",
@@ -2987,7 +2987,7 @@ namespace ConfigurationWorker
 
 			_casingPressureRiseOpt0 = new StatusParameter
 			{
-				ParameterId = (uint)StatusParameters.CasingPressureRiseOpt0,
+				ParameterId = (uint)StatusParameterIds.CasingPressureRiseOpt0,
 				Name = "casingPressureRiseOpt0",
 				DisplayName = "Casing Pressure Rise Opt 0",
 				Description = "The optimized value of the Casing Pressure Rise shut in condition for control loop 0",
@@ -3001,7 +3001,7 @@ namespace ConfigurationWorker
 
 			_criticalFlowRateMultiplierOpt0 = new StatusParameter
 			{
-				ParameterId = (uint)StatusParameters.CriticalFlowRateMultiplierOpt0,
+				ParameterId = (uint)StatusParameterIds.CriticalFlowRateMultiplierOpt0,
 				Name = "criticalFlowRateMultiplierOpt0",
 				DisplayName = "Critical Flow Rate Multiplier Opt 0",
 				Description = "The optimized value of the Critical Flow Rate Multiplier shut in condition for control loop 0",
@@ -3015,7 +3015,7 @@ namespace ConfigurationWorker
 
 			_flowContact0 = new StatusParameter
 			{
-				ParameterId = (uint)StatusParameters.FlowContact0,
+				ParameterId = (uint)StatusParameterIds.FlowContact0,
 				Name = "flowContact0",
 				DisplayName = "Flow Contact 0",
 				Description = "Set when flow conditions are met for control loop 0. Stays high for 5s then cleared. Use this to trigger user logic",
@@ -3029,7 +3029,7 @@ namespace ConfigurationWorker
 
 			_arrivalContact0 = new StatusParameter
 			{
-				ParameterId = (uint)StatusParameters.ArrivalContact0,
+				ParameterId = (uint)StatusParameterIds.ArrivalContact0,
 				Name = "arrivalContact0",
 				DisplayName = "Arrival Contact 0",
 				Description = "Set when plunger arrival is detected for control loop 0. Stays high for 5s then cleared. Use this to trigger user logic",
@@ -3043,7 +3043,7 @@ namespace ConfigurationWorker
 
 			_shutInContact0 = new StatusParameter
 			{
-				ParameterId = (uint)StatusParameters.ShutInContact0,
+				ParameterId = (uint)StatusParameterIds.ShutInContact0,
 				Name = "shutInContact0",
 				DisplayName = "Shut In Contact 0",
 				Description = "Set when shut in conditions are met for control loop 0. Stays high for 5s then cleared. Use this to trigger user logic",
@@ -3057,7 +3057,7 @@ namespace ConfigurationWorker
 
 			_controlState1 = new StatusParameter
 			{
-				ParameterId = (uint)StatusParameters.ControlState1,
+				ParameterId = (uint)StatusParameterIds.ControlState1,
 				Name = "controlState1",
 				DisplayName = "Control State 1",
 				Description = "The status of the control loop for plunger 1",
@@ -3072,7 +3072,7 @@ namespace ConfigurationWorker
 
 			_protectionReason1 = new StatusParameter
 			{
-				ParameterId = (uint)StatusParameters.ProtectionReason1,
+				ParameterId = (uint)StatusParameterIds.ProtectionReason1,
 				Name = "protectionReason1",
 				DisplayName = "Protection Reason 1",
 				Description = "The protection setting that was violated if the Control State is Protected for control loop 1",
@@ -3087,7 +3087,7 @@ namespace ConfigurationWorker
 
 			_loadRatio1 = new StatusParameter
 			{
-				ParameterId = (uint)StatusParameters.LoadRatio1,
+				ParameterId = (uint)StatusParameterIds.LoadRatio1,
 				Name = "loadRatio1",
 				DisplayName = "Load Ratio 1",
 				Description = "The calculated load ratio for plunger control loop 1",
@@ -3101,7 +3101,7 @@ namespace ConfigurationWorker
 
 			_criticalFlow1 = new StatusParameter
 			{
-				ParameterId = (uint)StatusParameters.CriticalFlow1,
+				ParameterId = (uint)StatusParameterIds.CriticalFlow1,
 				Name = "criticalFlow1",
 				DisplayName = "Critical Flow 1",
 				Description = "The calculated critical flow rate for plunger control loop 1. Only available if the Critical Flow shut in condition is enabled",
@@ -3115,7 +3115,7 @@ namespace ConfigurationWorker
 
 			_plungerArrived1 = new StatusParameter
 			{
-				ParameterId = (uint)StatusParameters.PlungerArrived1,
+				ParameterId = (uint)StatusParameterIds.PlungerArrived1,
 				Name = "plungerArrived1",
 				DisplayName = "Plunger Arrived 1",
 				Description = "Whether the plunger has arrived for control loop 1 for the current cycle",
@@ -3129,7 +3129,7 @@ namespace ConfigurationWorker
 
 			_totalPlungerArrivalCount1 = new StatusParameter
 			{
-				ParameterId = (uint)StatusParameters.TotalPlungerArrivalCount1,
+				ParameterId = (uint)StatusParameterIds.TotalPlungerArrivalCount1,
 				Name = "totalPlungerArrivalCount1",
 				DisplayName = "Total Plunger Arrival Count 1",
 				Description = "The total number of plunger arrivals for plunger control loop 1",
@@ -3143,7 +3143,7 @@ namespace ConfigurationWorker
 
 			_normalPlungerArrivalCount1 = new StatusParameter
 			{
-				ParameterId = (uint)StatusParameters.NormalPlungerArrivalCount1,
+				ParameterId = (uint)StatusParameterIds.NormalPlungerArrivalCount1,
 				Name = "normalPlungerArrivalCount1",
 				DisplayName = "Normal Plunger Arrival Count 1",
 				Description = "The number of normal plunger arrivals for plunger control loop 1",
@@ -3157,7 +3157,7 @@ namespace ConfigurationWorker
 
 			_earlyPlungerArrivalCount1 = new StatusParameter
 			{
-				ParameterId = (uint)StatusParameters.EarlyPlungerArrivalCount1,
+				ParameterId = (uint)StatusParameterIds.EarlyPlungerArrivalCount1,
 				Name = "earlyPlungerArrivalCount1",
 				DisplayName = "Early Plunger Arrival Count 1",
 				Description = "The number of early plunger arrivals for plunger control loop 1",
@@ -3171,7 +3171,7 @@ namespace ConfigurationWorker
 
 			_latePlungerArrivalCount1 = new StatusParameter
 			{
-				ParameterId = (uint)StatusParameters.LatePlungerArrivalCount1,
+				ParameterId = (uint)StatusParameterIds.LatePlungerArrivalCount1,
 				Name = "latePlungerArrivalCount1",
 				DisplayName = "Late Plunger Arrival Count 1",
 				Description = "The number of late plunger arrivals for plunger control loop 1",
@@ -3185,7 +3185,7 @@ namespace ConfigurationWorker
 
 			_noArrivalCount1 = new StatusParameter
 			{
-				ParameterId = (uint)StatusParameters.NoArrivalCount1,
+				ParameterId = (uint)StatusParameterIds.NoArrivalCount1,
 				Name = "noArrivalCount1",
 				DisplayName = "No Arrival Count 1",
 				Description = "The number of control cycles with no plunger arrival for plunger control loop 1",
@@ -3199,7 +3199,7 @@ namespace ConfigurationWorker
 
 			_flowCondition1 = new StatusParameter
 			{
-				ParameterId = (uint)StatusParameters.FlowCondition1,
+				ParameterId = (uint)StatusParameterIds.FlowCondition1,
 				Name = "flowCondition1",
 				DisplayName = "Flow Reason 1",
 				Description = "The flow condition that was met for plunger control loop 1 for the current cycle",
@@ -3214,7 +3214,7 @@ namespace ConfigurationWorker
 
 			_shutInCondition1 = new StatusParameter
 			{
-				ParameterId = (uint)StatusParameters.ShutInCondition1,
+				ParameterId = (uint)StatusParameterIds.ShutInCondition1,
 				Name = "shutInCondition1",
 				DisplayName = "Shut In Reason 1",
 				Description = "The shut in condition that was met for plunger control loop 1 for the current cycle",
@@ -3229,7 +3229,7 @@ namespace ConfigurationWorker
 
 			_arrivalType1 = new StatusParameter
 			{
-				ParameterId = (uint)StatusParameters.ArrivalType1,
+				ParameterId = (uint)StatusParameterIds.ArrivalType1,
 				Name = "arrivalType1",
 				DisplayName = "Arrival Type 1",
 				Description = "The plunger arrival type for plunger control loop 1 for the current cycle",
@@ -3244,7 +3244,7 @@ namespace ConfigurationWorker
 
 			_elapsedTimeFlow1 = new StatusParameter
 			{
-				ParameterId = (uint)StatusParameters.ElapsedTimeFlow1,
+				ParameterId = (uint)StatusParameterIds.ElapsedTimeFlow1,
 				Name = "elapsedTimeFlow1",
 				DisplayName = "Elapsed Time Flow 1",
 				Description = "The time elapsed since flow conditions were met for plunger control loop 1 for the current cycle",
@@ -3258,7 +3258,7 @@ namespace ConfigurationWorker
 
 			_elapsedTimeShutIn1 = new StatusParameter
 			{
-				ParameterId = (uint)StatusParameters.ElapsedTimeShutIn1,
+				ParameterId = (uint)StatusParameterIds.ElapsedTimeShutIn1,
 				Name = "elapsedTimeShutIn1",
 				DisplayName = "Elapsed Time Shut In 1",
 				Description = "The time elapsed since a shut in condition was met for plunger control loop 1 for the current cycle",
@@ -3272,7 +3272,7 @@ namespace ConfigurationWorker
 
 			_arrivalTime1 = new StatusParameter
 			{
-				ParameterId = (uint)StatusParameters.ArrivalTime1,
+				ParameterId = (uint)StatusParameterIds.ArrivalTime1,
 				Name = "arrivalTime1",
 				DisplayName = "Arrival Time 1",
 				Description = "The elapsed time between the flow conditions being met and plunger arrival for control loop 1 for the current cycle",
@@ -3286,7 +3286,7 @@ namespace ConfigurationWorker
 
 			_afterFlowTime1 = new StatusParameter
 			{
-				ParameterId = (uint)StatusParameters.AfterFlowTime1,
+				ParameterId = (uint)StatusParameterIds.AfterFlowTime1,
 				Name = "afterFlowTime1",
 				DisplayName = "After Flow Time 1",
 				Description = "The elapsed time between plunger arrival and a shut in condition being met for control loop 1 for the current cycle",
@@ -3300,7 +3300,7 @@ namespace ConfigurationWorker
 
 			_n1flowCondition1 = new StatusParameter
 			{
-				ParameterId = (uint)StatusParameters.N1FlowCondition1,
+				ParameterId = (uint)StatusParameterIds.N1FlowCondition1,
 				Name = "n1flowCondition1",
 				DisplayName = "Last Flow Reason 1",
 				Description = "The flow condition that was met for plunger control loop 1 for the last cycle",
@@ -3315,7 +3315,7 @@ namespace ConfigurationWorker
 
 			_n1shutInCondition1 = new StatusParameter
 			{
-				ParameterId = (uint)StatusParameters.N1ShutInCondition1,
+				ParameterId = (uint)StatusParameterIds.N1ShutInCondition1,
 				Name = "n1shutInCondition1",
 				DisplayName = "Last Shut In Reason 1",
 				Description = "The shut in condition that was met for plunger control loop 1 for the last cycle",
@@ -3330,7 +3330,7 @@ namespace ConfigurationWorker
 
 			_n1arrivalType1 = new StatusParameter
 			{
-				ParameterId = (uint)StatusParameters.N1ArrivalType1,
+				ParameterId = (uint)StatusParameterIds.N1ArrivalType1,
 				Name = "n1arrivalType1",
 				DisplayName = "Last Arrival Type 1",
 				Description = "The plunger arrival type for plunger control loop 1 for the last cycle",
@@ -3345,7 +3345,7 @@ namespace ConfigurationWorker
 
 			_n1elapsedTimeFlow1 = new StatusParameter
 			{
-				ParameterId = (uint)StatusParameters.N1ElapsedTimeFlow1,
+				ParameterId = (uint)StatusParameterIds.N1ElapsedTimeFlow1,
 				Name = "n1elapsedTimeFlow1",
 				DisplayName = "Last Elapsed Time Flow 1",
 				Description = "The time elapsed since flow conditions were met for plunger control loop 1 for the last cycle",
@@ -3359,7 +3359,7 @@ namespace ConfigurationWorker
 
 			_n1elapsedTimeShutIn1 = new StatusParameter
 			{
-				ParameterId = (uint)StatusParameters.N1ElapsedTimeShutIn1,
+				ParameterId = (uint)StatusParameterIds.N1ElapsedTimeShutIn1,
 				Name = "n1elapsedTimeShutIn1",
 				DisplayName = "Last Elapsed Time Shut In 1",
 				Description = "The time elapsed since a shut in condition was met for plunger control loop 1 for the last cycle",
@@ -3373,7 +3373,7 @@ namespace ConfigurationWorker
 
 			_n1arrivalTime1 = new StatusParameter
 			{
-				ParameterId = (uint)StatusParameters.N1ArrivalTime1,
+				ParameterId = (uint)StatusParameterIds.N1ArrivalTime1,
 				Name = "n1arrivalTime1",
 				DisplayName = "Last Arrival Time 1",
 				Description = "The elapsed time between the flow conditions being met and plunger arrival for control loop 1 for the last cycle",
@@ -3387,7 +3387,7 @@ namespace ConfigurationWorker
 
 			_n1afterFlowTime1 = new StatusParameter
 			{
-				ParameterId = (uint)StatusParameters.N1AfterFlowTime1,
+				ParameterId = (uint)StatusParameterIds.N1AfterFlowTime1,
 				Name = "n1afterFlowTime1",
 				DisplayName = "Last After Flow Time 1",
 				Description = "The elapsed time between plunger arrival and a shut in condition being met for control loop 1 for the last cycle",
@@ -3401,7 +3401,7 @@ namespace ConfigurationWorker
 
 			_n2flowCondition1 = new StatusParameter
 			{
-				ParameterId = (uint)StatusParameters.N2FlowCondition1,
+				ParameterId = (uint)StatusParameterIds.N2FlowCondition1,
 				Name = "n2flowCondition1",
 				DisplayName = "2nd Flow Reason 1",
 				Description = "The flow condition that was met for plunger control loop 1 for the second to last cycle",
@@ -3416,7 +3416,7 @@ namespace ConfigurationWorker
 
 			_n2shutInCondition1 = new StatusParameter
 			{
-				ParameterId = (uint)StatusParameters.N2ShutInCondition1,
+				ParameterId = (uint)StatusParameterIds.N2ShutInCondition1,
 				Name = "n2shutInCondition1",
 				DisplayName = "2nd Shut In Reason 1",
 				Description = "The shut in condition that was met for plunger control loop 1 for the second to last cycle",
@@ -3431,7 +3431,7 @@ namespace ConfigurationWorker
 
 			_n2arrivalType1 = new StatusParameter
 			{
-				ParameterId = (uint)StatusParameters.N2ArrivalType1,
+				ParameterId = (uint)StatusParameterIds.N2ArrivalType1,
 				Name = "n2arrivalType1",
 				DisplayName = "2nd Arrival Type 1",
 				Description = "The plunger arrival type for plunger control loop 1 for the second to last cycle",
@@ -3446,7 +3446,7 @@ namespace ConfigurationWorker
 
 			_n2elapsedTimeFlow1 = new StatusParameter
 			{
-				ParameterId = (uint)StatusParameters.N2ElapsedTimeFlow1,
+				ParameterId = (uint)StatusParameterIds.N2ElapsedTimeFlow1,
 				Name = "n2elapsedTimeFlow1",
 				DisplayName = "2nd Elapsed Time Flow 1",
 				Description = "The time elapsed since flow conditions were met for plunger control loop 1 for the second to last cycle",
@@ -3460,7 +3460,7 @@ namespace ConfigurationWorker
 
 			_n2elapsedTimeShutIn1 = new StatusParameter
 			{
-				ParameterId = (uint)StatusParameters.N2ElapsedTimeShutIn1,
+				ParameterId = (uint)StatusParameterIds.N2ElapsedTimeShutIn1,
 				Name = "n2elapsedTimeShutIn1",
 				DisplayName = "2nd Elapsed Time Shut In 1",
 				Description = "The time elapsed since a shut in condition was met for plunger control loop 1 for the second to last cycle",
@@ -3474,7 +3474,7 @@ namespace ConfigurationWorker
 
 			_n2arrivalTime1 = new StatusParameter
 			{
-				ParameterId = (uint)StatusParameters.N2ArrivalTime1,
+				ParameterId = (uint)StatusParameterIds.N2ArrivalTime1,
 				Name = "n2arrivalTime1",
 				DisplayName = "2nd Arrival Time 1",
 				Description = "The elapsed time between the flow conditions being met and plunger arrival for control loop 1 for the second to last cycle",
@@ -3488,7 +3488,7 @@ namespace ConfigurationWorker
 
 			_n2afterFlowTime1 = new StatusParameter
 			{
-				ParameterId = (uint)StatusParameters.N2AfterFlowTime1,
+				ParameterId = (uint)StatusParameterIds.N2AfterFlowTime1,
 				Name = "n2afterFlowTime1",
 				DisplayName = "2nd After Flow Time 1",
 				Description = "The elapsed time between plunger arrival and a shut in condition being met for control loop 1 for the second to last cycle",
@@ -3502,7 +3502,7 @@ namespace ConfigurationWorker
 
 			_minimumOffTimeOpt1 = new StatusParameter
 			{
-				ParameterId = (uint)StatusParameters.MinimumOffTimeOpt1,
+				ParameterId = (uint)StatusParameterIds.MinimumOffTimeOpt1,
 				Name = "minimumOffTimeOpt1",
 				DisplayName = "Minimum Off Time Opt 1",
 				Description = "The optimized value of the Minimum Off Time flow condition for control loop 1",
@@ -3516,7 +3516,7 @@ namespace ConfigurationWorker
 
 			_maximumLoadRatioOpt1 = new StatusParameter
 			{
-				ParameterId = (uint)StatusParameters.MaximumLoadRatioOpt1,
+				ParameterId = (uint)StatusParameterIds.MaximumLoadRatioOpt1,
 				Name = "maximumLoadRatioOpt1",
 				DisplayName = "Maximum Load Ratio Opt 1",
 				Description = "The optimized value of the Maximum Load Ratio flow condition for control loop 1",
@@ -3530,7 +3530,7 @@ namespace ConfigurationWorker
 
 			_minimumTubingPressureOpt1 = new StatusParameter
 			{
-				ParameterId = (uint)StatusParameters.MinimumTubingPressureOpt1,
+				ParameterId = (uint)StatusParameterIds.MinimumTubingPressureOpt1,
 				Name = "minimumTubingPressureOpt1",
 				DisplayName = "Minimum Tubing Pressure Opt 1",
 				Description = "The optimized value of the Minimum Tubing Pressure flow condition for control loop 1",
@@ -3544,7 +3544,7 @@ namespace ConfigurationWorker
 
 			_minimumCasingPressureOpt1 = new StatusParameter
 			{
-				ParameterId = (uint)StatusParameters.MinimumCasingPressureOpt1,
+				ParameterId = (uint)StatusParameterIds.MinimumCasingPressureOpt1,
 				Name = "minimumCasingPressureOpt1",
 				DisplayName = "Minimum Casing Pressure Opt 1",
 				Description = "The optimized value of the Minimum Casing Pressure flow condition for control loop 1",
@@ -3558,7 +3558,7 @@ namespace ConfigurationWorker
 
 			_minimumLinePressureOpt1 = new StatusParameter
 			{
-				ParameterId = (uint)StatusParameters.MinimumLinePressureOpt1,
+				ParameterId = (uint)StatusParameterIds.MinimumLinePressureOpt1,
 				Name = "minimumLinePressureOpt1",
 				DisplayName = "Minimum Line Pressure Opt 1",
 				Description = "The optimized value of the Minimum Line Pressure flow condition for control loop 1",
@@ -3572,7 +3572,7 @@ namespace ConfigurationWorker
 
 			_minimumTubingLinePressureOpt1 = new StatusParameter
 			{
-				ParameterId = (uint)StatusParameters.MinimumTubingLinePressureOpt1,
+				ParameterId = (uint)StatusParameterIds.MinimumTubingLinePressureOpt1,
 				Name = "minimumTubingLinePressureOpt1",
 				DisplayName = "Minimum Tubing/Line Pressure Diff Opt 1",
 				Description = "The optimized value of the Minimum Tubing/Line Pressure Difference flow condition for control loop 1",
@@ -3586,7 +3586,7 @@ namespace ConfigurationWorker
 
 			_minimumCasingLinePressureOpt1 = new StatusParameter
 			{
-				ParameterId = (uint)StatusParameters.MinimumCasingLinePressureOpt1,
+				ParameterId = (uint)StatusParameterIds.MinimumCasingLinePressureOpt1,
 				Name = "minimumCasingLinePressureOpt1",
 				DisplayName = "Minimum Casing/Line Pressure Diff Opt 1",
 				Description = "The optimized value of the Minimum Casing/Line Pressure Difference flow condition for control loop 1",
@@ -3600,7 +3600,7 @@ namespace ConfigurationWorker
 
 			_maximumOnTimeOpt1 = new StatusParameter
 			{
-				ParameterId = (uint)StatusParameters.MaximumOnTimeOpt1,
+				ParameterId = (uint)StatusParameterIds.MaximumOnTimeOpt1,
 				Name = "maximumOnTimeOpt1",
 				DisplayName = "Maximum On Time Opt 1",
 				Description = "The optimized value of the Maximum On Time shut in condition for control loop 1",
@@ -3614,7 +3614,7 @@ namespace ConfigurationWorker
 
 			_minimumFlowOpt1 = new StatusParameter
 			{
-				ParameterId = (uint)StatusParameters.MinimumFlowOpt1,
+				ParameterId = (uint)StatusParameterIds.MinimumFlowOpt1,
 				Name = "minimumFlowOpt1",
 				DisplayName = "Minimum Flow Opt 1",
 				Description = "The optimized value of the Minimum Flow shut in condition for control loop 1",
@@ -3628,7 +3628,7 @@ namespace ConfigurationWorker
 
 			_casingPressureRiseOpt1 = new StatusParameter
 			{
-				ParameterId = (uint)StatusParameters.CasingPressureRiseOpt1,
+				ParameterId = (uint)StatusParameterIds.CasingPressureRiseOpt1,
 				Name = "casingPressureRiseOpt1",
 				DisplayName = "Casing Pressure Rise Opt 1",
 				Description = "The optimized value of the Casing Pressure Rise shut in condition for control loop 1",
@@ -3642,7 +3642,7 @@ namespace ConfigurationWorker
 
 			_criticalFlowRateMultiplierOpt1 = new StatusParameter
 			{
-				ParameterId = (uint)StatusParameters.CriticalFlowRateMultiplierOpt1,
+				ParameterId = (uint)StatusParameterIds.CriticalFlowRateMultiplierOpt1,
 				Name = "criticalFlowRateMultiplierOpt1",
 				DisplayName = "Critical Flow Rate Multiplier Opt 1",
 				Description = "The optimized value of the Critical Flow Rate Multiplier shut in condition for control loop 1",
@@ -3656,7 +3656,7 @@ namespace ConfigurationWorker
 
 			_flowContact1 = new StatusParameter
 			{
-				ParameterId = (uint)StatusParameters.FlowContact1,
+				ParameterId = (uint)StatusParameterIds.FlowContact1,
 				Name = "flowContact1",
 				DisplayName = "Flow Contact 1",
 				Description = "Set when flow conditions are met for control loop 1. Stays high for 5s then cleared. Use this to trigger user logic",
@@ -3670,7 +3670,7 @@ namespace ConfigurationWorker
 
 			_arrivalContact1 = new StatusParameter
 			{
-				ParameterId = (uint)StatusParameters.ArrivalContact1,
+				ParameterId = (uint)StatusParameterIds.ArrivalContact1,
 				Name = "arrivalContact1",
 				DisplayName = "Arrival Contact 1",
 				Description = "Set when plunger arrival is detected for control loop 1. Stays high for 5s then cleared. Use this to trigger user logic",
@@ -3684,7 +3684,7 @@ namespace ConfigurationWorker
 
 			_shutInContact1 = new StatusParameter
 			{
-				ParameterId = (uint)StatusParameters.ShutInContact1,
+				ParameterId = (uint)StatusParameterIds.ShutInContact1,
 				Name = "shutInContact1",
 				DisplayName = "Shut In Contact 1",
 				Description = "Set when shut in conditions are met for control loop 1. Stays high for 5s then cleared. Use this to trigger user logic",
@@ -3698,7 +3698,7 @@ namespace ConfigurationWorker
 
 			_controlState2 = new StatusParameter
 			{
-				ParameterId = (uint)StatusParameters.ControlState2,
+				ParameterId = (uint)StatusParameterIds.ControlState2,
 				Name = "controlState2",
 				DisplayName = "Control State 2",
 				Description = "The status of the control loop for plunger 2",
@@ -3713,7 +3713,7 @@ namespace ConfigurationWorker
 
 			_protectionReason2 = new StatusParameter
 			{
-				ParameterId = (uint)StatusParameters.ProtectionReason2,
+				ParameterId = (uint)StatusParameterIds.ProtectionReason2,
 				Name = "protectionReason2",
 				DisplayName = "Protection Reason 2",
 				Description = "The protection setting that was violated if the Control State is Protected for control loop 2",
@@ -3728,7 +3728,7 @@ namespace ConfigurationWorker
 
 			_loadRatio2 = new StatusParameter
 			{
-				ParameterId = (uint)StatusParameters.LoadRatio2,
+				ParameterId = (uint)StatusParameterIds.LoadRatio2,
 				Name = "loadRatio2",
 				DisplayName = "Load Ratio 2",
 				Description = "The calculated load ratio for plunger control loop 2",
@@ -3742,7 +3742,7 @@ namespace ConfigurationWorker
 
 			_criticalFlow2 = new StatusParameter
 			{
-				ParameterId = (uint)StatusParameters.CriticalFlow2,
+				ParameterId = (uint)StatusParameterIds.CriticalFlow2,
 				Name = "criticalFlow2",
 				DisplayName = "Critical Flow 2",
 				Description = "The calculated critical flow rate for plunger control loop 2. Only available if the Critical Flow shut in condition is enabled",
@@ -3756,7 +3756,7 @@ namespace ConfigurationWorker
 
 			_plungerArrived2 = new StatusParameter
 			{
-				ParameterId = (uint)StatusParameters.PlungerArrived2,
+				ParameterId = (uint)StatusParameterIds.PlungerArrived2,
 				Name = "plungerArrived2",
 				DisplayName = "Plunger Arrived 2",
 				Description = "Whether the plunger has arrived for control loop 2 for the current cycle",
@@ -3770,7 +3770,7 @@ namespace ConfigurationWorker
 
 			_totalPlungerArrivalCount2 = new StatusParameter
 			{
-				ParameterId = (uint)StatusParameters.TotalPlungerArrivalCount2,
+				ParameterId = (uint)StatusParameterIds.TotalPlungerArrivalCount2,
 				Name = "totalPlungerArrivalCount2",
 				DisplayName = "Total Plunger Arrival Count 2",
 				Description = "The total number of plunger arrivals for plunger control loop 2",
@@ -3784,7 +3784,7 @@ namespace ConfigurationWorker
 
 			_normalPlungerArrivalCount2 = new StatusParameter
 			{
-				ParameterId = (uint)StatusParameters.NormalPlungerArrivalCount2,
+				ParameterId = (uint)StatusParameterIds.NormalPlungerArrivalCount2,
 				Name = "normalPlungerArrivalCount2",
 				DisplayName = "Normal Plunger Arrival Count 2",
 				Description = "The number of normal plunger arrivals for plunger control loop 2",
@@ -3798,7 +3798,7 @@ namespace ConfigurationWorker
 
 			_earlyPlungerArrivalCount2 = new StatusParameter
 			{
-				ParameterId = (uint)StatusParameters.EarlyPlungerArrivalCount2,
+				ParameterId = (uint)StatusParameterIds.EarlyPlungerArrivalCount2,
 				Name = "earlyPlungerArrivalCount2",
 				DisplayName = "Early Plunger Arrival Count 2",
 				Description = "The number of early plunger arrivals for plunger control loop 2",
@@ -3812,7 +3812,7 @@ namespace ConfigurationWorker
 
 			_latePlungerArrivalCount2 = new StatusParameter
 			{
-				ParameterId = (uint)StatusParameters.LatePlungerArrivalCount2,
+				ParameterId = (uint)StatusParameterIds.LatePlungerArrivalCount2,
 				Name = "latePlungerArrivalCount2",
 				DisplayName = "Late Plunger Arrival Count 2",
 				Description = "The number of late plunger arrivals for plunger control loop 2",
@@ -3826,7 +3826,7 @@ namespace ConfigurationWorker
 
 			_noArrivalCount2 = new StatusParameter
 			{
-				ParameterId = (uint)StatusParameters.NoArrivalCount2,
+				ParameterId = (uint)StatusParameterIds.NoArrivalCount2,
 				Name = "noArrivalCount2",
 				DisplayName = "No Arrival Count 2",
 				Description = "The number of control cycles with no plunger arrival for plunger control loop 2",
@@ -3840,7 +3840,7 @@ namespace ConfigurationWorker
 
 			_flowCondition2 = new StatusParameter
 			{
-				ParameterId = (uint)StatusParameters.FlowCondition2,
+				ParameterId = (uint)StatusParameterIds.FlowCondition2,
 				Name = "flowCondition2",
 				DisplayName = "Flow Reason 2",
 				Description = "The flow condition that was met for plunger control loop 2 for the current cycle",
@@ -3855,7 +3855,7 @@ namespace ConfigurationWorker
 
 			_shutInCondition2 = new StatusParameter
 			{
-				ParameterId = (uint)StatusParameters.ShutInCondition2,
+				ParameterId = (uint)StatusParameterIds.ShutInCondition2,
 				Name = "shutInCondition2",
 				DisplayName = "Shut In Reason 2",
 				Description = "The shut in condition that was met for plunger control loop 2 for the current cycle",
@@ -3870,7 +3870,7 @@ namespace ConfigurationWorker
 
 			_arrivalType2 = new StatusParameter
 			{
-				ParameterId = (uint)StatusParameters.ArrivalType2,
+				ParameterId = (uint)StatusParameterIds.ArrivalType2,
 				Name = "arrivalType2",
 				DisplayName = "Arrival Type 2",
 				Description = "The plunger arrival type for plunger control loop 2 for the current cycle",
@@ -3885,7 +3885,7 @@ namespace ConfigurationWorker
 
 			_elapsedTimeFlow2 = new StatusParameter
 			{
-				ParameterId = (uint)StatusParameters.ElapsedTimeFlow2,
+				ParameterId = (uint)StatusParameterIds.ElapsedTimeFlow2,
 				Name = "elapsedTimeFlow2",
 				DisplayName = "Elapsed Time Flow 2",
 				Description = "The time elapsed since flow conditions were met for plunger control loop 2 for the current cycle",
@@ -3899,7 +3899,7 @@ namespace ConfigurationWorker
 
 			_elapsedTimeShutIn2 = new StatusParameter
 			{
-				ParameterId = (uint)StatusParameters.ElapsedTimeShutIn2,
+				ParameterId = (uint)StatusParameterIds.ElapsedTimeShutIn2,
 				Name = "elapsedTimeShutIn2",
 				DisplayName = "Elapsed Time Shut In 2",
 				Description = "The time elapsed since a shut in condition was met for plunger control loop 2 for the current cycle",
@@ -3913,7 +3913,7 @@ namespace ConfigurationWorker
 
 			_arrivalTime2 = new StatusParameter
 			{
-				ParameterId = (uint)StatusParameters.ArrivalTime2,
+				ParameterId = (uint)StatusParameterIds.ArrivalTime2,
 				Name = "arrivalTime2",
 				DisplayName = "Arrival Time 2",
 				Description = "The elapsed time between the flow conditions being met and plunger arrival for control loop 2 for the current cycle",
@@ -3927,7 +3927,7 @@ namespace ConfigurationWorker
 
 			_afterFlowTime2 = new StatusParameter
 			{
-				ParameterId = (uint)StatusParameters.AfterFlowTime2,
+				ParameterId = (uint)StatusParameterIds.AfterFlowTime2,
 				Name = "afterFlowTime2",
 				DisplayName = "After Flow Time 2",
 				Description = "The elapsed time between plunger arrival and a shut in condition being met for control loop 2 for the current cycle",
@@ -3941,7 +3941,7 @@ namespace ConfigurationWorker
 
 			_n1flowCondition2 = new StatusParameter
 			{
-				ParameterId = (uint)StatusParameters.N1FlowCondition2,
+				ParameterId = (uint)StatusParameterIds.N1FlowCondition2,
 				Name = "n1flowCondition2",
 				DisplayName = "Last Flow Reason 2",
 				Description = "The flow condition that was met for plunger control loop 2 for the last cycle",
@@ -3956,7 +3956,7 @@ namespace ConfigurationWorker
 
 			_n1shutInCondition2 = new StatusParameter
 			{
-				ParameterId = (uint)StatusParameters.N1ShutInCondition2,
+				ParameterId = (uint)StatusParameterIds.N1ShutInCondition2,
 				Name = "n1shutInCondition2",
 				DisplayName = "Last Shut In Reason 2",
 				Description = "The shut in condition that was met for plunger control loop 2 for the last cycle",
@@ -3971,7 +3971,7 @@ namespace ConfigurationWorker
 
 			_n1arrivalType2 = new StatusParameter
 			{
-				ParameterId = (uint)StatusParameters.N1ArrivalType2,
+				ParameterId = (uint)StatusParameterIds.N1ArrivalType2,
 				Name = "n1arrivalType2",
 				DisplayName = "Last Arrival Type 2",
 				Description = "The plunger arrival type for plunger control loop 2 for the last cycle",
@@ -3986,7 +3986,7 @@ namespace ConfigurationWorker
 
 			_n1elapsedTimeFlow2 = new StatusParameter
 			{
-				ParameterId = (uint)StatusParameters.N1ElapsedTimeFlow2,
+				ParameterId = (uint)StatusParameterIds.N1ElapsedTimeFlow2,
 				Name = "n1elapsedTimeFlow2",
 				DisplayName = "Last Elapsed Time Flow 2",
 				Description = "The time elapsed since flow conditions were met for plunger control loop 2 for the last cycle",
@@ -4000,7 +4000,7 @@ namespace ConfigurationWorker
 
 			_n1elapsedTimeShutIn2 = new StatusParameter
 			{
-				ParameterId = (uint)StatusParameters.N1ElapsedTimeShutIn2,
+				ParameterId = (uint)StatusParameterIds.N1ElapsedTimeShutIn2,
 				Name = "n1elapsedTimeShutIn2",
 				DisplayName = "Last Elapsed Time Shut In 2",
 				Description = "The time elapsed since a shut in condition was met for plunger control loop 2 for the last cycle",
@@ -4014,7 +4014,7 @@ namespace ConfigurationWorker
 
 			_n1arrivalTime2 = new StatusParameter
 			{
-				ParameterId = (uint)StatusParameters.N1ArrivalTime2,
+				ParameterId = (uint)StatusParameterIds.N1ArrivalTime2,
 				Name = "n1arrivalTime2",
 				DisplayName = "Last Arrival Time 2",
 				Description = "The elapsed time between the flow conditions being met and plunger arrival for control loop 2 for the last cycle",
@@ -4028,7 +4028,7 @@ namespace ConfigurationWorker
 
 			_n1afterFlowTime2 = new StatusParameter
 			{
-				ParameterId = (uint)StatusParameters.N1AfterFlowTime2,
+				ParameterId = (uint)StatusParameterIds.N1AfterFlowTime2,
 				Name = "n1afterFlowTime2",
 				DisplayName = "Last After Flow Time 2",
 				Description = "The elapsed time between plunger arrival and a shut in condition being met for control loop 2 for the last cycle",
@@ -4042,7 +4042,7 @@ namespace ConfigurationWorker
 
 			_n2flowCondition2 = new StatusParameter
 			{
-				ParameterId = (uint)StatusParameters.N2FlowCondition2,
+				ParameterId = (uint)StatusParameterIds.N2FlowCondition2,
 				Name = "n2flowCondition2",
 				DisplayName = "2nd Flow Reason 2",
 				Description = "The flow condition that was met for plunger control loop 2 for the second to last cycle",
@@ -4057,7 +4057,7 @@ namespace ConfigurationWorker
 
 			_n2shutInCondition2 = new StatusParameter
 			{
-				ParameterId = (uint)StatusParameters.N2ShutInCondition2,
+				ParameterId = (uint)StatusParameterIds.N2ShutInCondition2,
 				Name = "n2shutInCondition2",
 				DisplayName = "2nd Shut In Reason 2",
 				Description = "The shut in condition that was met for plunger control loop 2 for the second to last cycle",
@@ -4072,7 +4072,7 @@ namespace ConfigurationWorker
 
 			_n2arrivalType2 = new StatusParameter
 			{
-				ParameterId = (uint)StatusParameters.N2ArrivalType2,
+				ParameterId = (uint)StatusParameterIds.N2ArrivalType2,
 				Name = "n2arrivalType2",
 				DisplayName = "2nd Arrival Type 2",
 				Description = "The plunger arrival type for plunger control loop 2 for the second to last cycle",
@@ -4087,7 +4087,7 @@ namespace ConfigurationWorker
 
 			_n2elapsedTimeFlow2 = new StatusParameter
 			{
-				ParameterId = (uint)StatusParameters.N2ElapsedTimeFlow2,
+				ParameterId = (uint)StatusParameterIds.N2ElapsedTimeFlow2,
 				Name = "n2elapsedTimeFlow2",
 				DisplayName = "2nd Elapsed Time Flow 2",
 				Description = "The time elapsed since flow conditions were met for plunger control loop 2 for the second to last cycle",
@@ -4101,7 +4101,7 @@ namespace ConfigurationWorker
 
 			_n2elapsedTimeShutIn2 = new StatusParameter
 			{
-				ParameterId = (uint)StatusParameters.N2ElapsedTimeShutIn2,
+				ParameterId = (uint)StatusParameterIds.N2ElapsedTimeShutIn2,
 				Name = "n2elapsedTimeShutIn2",
 				DisplayName = "2nd Elapsed Time Shut In 2",
 				Description = "The time elapsed since a shut in condition was met for plunger control loop 2 for the second to last cycle",
@@ -4115,7 +4115,7 @@ namespace ConfigurationWorker
 
 			_n2arrivalTime2 = new StatusParameter
 			{
-				ParameterId = (uint)StatusParameters.N2ArrivalTime2,
+				ParameterId = (uint)StatusParameterIds.N2ArrivalTime2,
 				Name = "n2arrivalTime2",
 				DisplayName = "2nd Arrival Time 2",
 				Description = "The elapsed time between the flow conditions being met and plunger arrival for control loop 2 for the second to last cycle",
@@ -4129,7 +4129,7 @@ namespace ConfigurationWorker
 
 			_n2afterFlowTime2 = new StatusParameter
 			{
-				ParameterId = (uint)StatusParameters.N2AfterFlowTime2,
+				ParameterId = (uint)StatusParameterIds.N2AfterFlowTime2,
 				Name = "n2afterFlowTime2",
 				DisplayName = "2nd After Flow Time 2",
 				Description = "The elapsed time between plunger arrival and a shut in condition being met for control loop 2 for the second to last cycle",
@@ -4143,7 +4143,7 @@ namespace ConfigurationWorker
 
 			_minimumOffTimeOpt2 = new StatusParameter
 			{
-				ParameterId = (uint)StatusParameters.MinimumOffTimeOpt2,
+				ParameterId = (uint)StatusParameterIds.MinimumOffTimeOpt2,
 				Name = "minimumOffTimeOpt2",
 				DisplayName = "Minimum Off Time Opt 2",
 				Description = "The optimized value of the Minimum Off Time flow condition for control loop 2",
@@ -4157,7 +4157,7 @@ namespace ConfigurationWorker
 
 			_maximumLoadRatioOpt2 = new StatusParameter
 			{
-				ParameterId = (uint)StatusParameters.MaximumLoadRatioOpt2,
+				ParameterId = (uint)StatusParameterIds.MaximumLoadRatioOpt2,
 				Name = "maximumLoadRatioOpt2",
 				DisplayName = "Maximum Load Ratio Opt 2",
 				Description = "The optimized value of the Maximum Load Ratio flow condition for control loop 2",
@@ -4171,7 +4171,7 @@ namespace ConfigurationWorker
 
 			_minimumTubingPressureOpt2 = new StatusParameter
 			{
-				ParameterId = (uint)StatusParameters.MinimumTubingPressureOpt2,
+				ParameterId = (uint)StatusParameterIds.MinimumTubingPressureOpt2,
 				Name = "minimumTubingPressureOpt2",
 				DisplayName = "Minimum Tubing Pressure Opt 2",
 				Description = "The optimized value of the Minimum Tubing Pressure flow condition for control loop 2",
@@ -4185,7 +4185,7 @@ namespace ConfigurationWorker
 
 			_minimumCasingPressureOpt2 = new StatusParameter
 			{
-				ParameterId = (uint)StatusParameters.MinimumCasingPressureOpt2,
+				ParameterId = (uint)StatusParameterIds.MinimumCasingPressureOpt2,
 				Name = "minimumCasingPressureOpt2",
 				DisplayName = "Minimum Casing Pressure Opt 2",
 				Description = "The optimized value of the Minimum Casing Pressure flow condition for control loop 2",
@@ -4199,7 +4199,7 @@ namespace ConfigurationWorker
 
 			_minimumLinePressureOpt2 = new StatusParameter
 			{
-				ParameterId = (uint)StatusParameters.MinimumLinePressureOpt2,
+				ParameterId = (uint)StatusParameterIds.MinimumLinePressureOpt2,
 				Name = "minimumLinePressureOpt2",
 				DisplayName = "Minimum Line Pressure Opt 2",
 				Description = "The optimized value of the Minimum Line Pressure flow condition for control loop 2",
@@ -4213,7 +4213,7 @@ namespace ConfigurationWorker
 
 			_minimumTubingLinePressureOpt2 = new StatusParameter
 			{
-				ParameterId = (uint)StatusParameters.MinimumTubingLinePressureOpt2,
+				ParameterId = (uint)StatusParameterIds.MinimumTubingLinePressureOpt2,
 				Name = "minimumTubingLinePressureOpt2",
 				DisplayName = "Minimum Tubing/Line Pressure Diff Opt 2",
 				Description = "The optimized value of the Minimum Tubing/Line Pressure Difference flow condition for control loop 2",
@@ -4227,7 +4227,7 @@ namespace ConfigurationWorker
 
 			_minimumCasingLinePressureOpt2 = new StatusParameter
 			{
-				ParameterId = (uint)StatusParameters.MinimumCasingLinePressureOpt2,
+				ParameterId = (uint)StatusParameterIds.MinimumCasingLinePressureOpt2,
 				Name = "minimumCasingLinePressureOpt2",
 				DisplayName = "Minimum Casing/Line Pressure Diff Opt 2",
 				Description = "The optimized value of the Minimum Casing/Line Pressure Difference flow condition for control loop 2",
@@ -4241,7 +4241,7 @@ namespace ConfigurationWorker
 
 			_maximumOnTimeOpt2 = new StatusParameter
 			{
-				ParameterId = (uint)StatusParameters.MaximumOnTimeOpt2,
+				ParameterId = (uint)StatusParameterIds.MaximumOnTimeOpt2,
 				Name = "maximumOnTimeOpt2",
 				DisplayName = "Maximum On Time Opt 2",
 				Description = "The optimized value of the Maximum On Time shut in condition for control loop 2",
@@ -4255,7 +4255,7 @@ namespace ConfigurationWorker
 
 			_minimumFlowOpt2 = new StatusParameter
 			{
-				ParameterId = (uint)StatusParameters.MinimumFlowOpt2,
+				ParameterId = (uint)StatusParameterIds.MinimumFlowOpt2,
 				Name = "minimumFlowOpt2",
 				DisplayName = "Minimum Flow Opt 2",
 				Description = "The optimized value of the Minimum Flow shut in condition for control loop 2",
@@ -4269,7 +4269,7 @@ namespace ConfigurationWorker
 
 			_casingPressureRiseOpt2 = new StatusParameter
 			{
-				ParameterId = (uint)StatusParameters.CasingPressureRiseOpt2,
+				ParameterId = (uint)StatusParameterIds.CasingPressureRiseOpt2,
 				Name = "casingPressureRiseOpt2",
 				DisplayName = "Casing Pressure Rise Opt 2",
 				Description = "The optimized value of the Casing Pressure Rise shut in condition for control loop 2",
@@ -4283,7 +4283,7 @@ namespace ConfigurationWorker
 
 			_criticalFlowRateMultiplierOpt2 = new StatusParameter
 			{
-				ParameterId = (uint)StatusParameters.CriticalFlowRateMultiplierOpt2,
+				ParameterId = (uint)StatusParameterIds.CriticalFlowRateMultiplierOpt2,
 				Name = "criticalFlowRateMultiplierOpt2",
 				DisplayName = "Critical Flow Rate Multiplier Opt 2",
 				Description = "The optimized value of the Critical Flow Rate Multiplier shut in condition for control loop 2",
@@ -4297,7 +4297,7 @@ namespace ConfigurationWorker
 
 			_flowContact2 = new StatusParameter
 			{
-				ParameterId = (uint)StatusParameters.FlowContact2,
+				ParameterId = (uint)StatusParameterIds.FlowContact2,
 				Name = "flowContact2",
 				DisplayName = "Flow Contact 2",
 				Description = "Set when flow conditions are met for control loop 2. Stays high for 5s then cleared. Use this to trigger user logic",
@@ -4311,7 +4311,7 @@ namespace ConfigurationWorker
 
 			_arrivalContact2 = new StatusParameter
 			{
-				ParameterId = (uint)StatusParameters.ArrivalContact2,
+				ParameterId = (uint)StatusParameterIds.ArrivalContact2,
 				Name = "arrivalContact2",
 				DisplayName = "Arrival Contact 2",
 				Description = "Set when plunger arrival is detected for control loop 2. Stays high for 5s then cleared. Use this to trigger user logic",
@@ -4325,7 +4325,7 @@ namespace ConfigurationWorker
 
 			_shutInContact2 = new StatusParameter
 			{
-				ParameterId = (uint)StatusParameters.ShutInContact2,
+				ParameterId = (uint)StatusParameterIds.ShutInContact2,
 				Name = "shutInContact2",
 				DisplayName = "Shut In Contact 2",
 				Description = "Set when shut in conditions are met for control loop 2. Stays high for 5s then cleared. Use this to trigger user logic",
@@ -4339,7 +4339,7 @@ namespace ConfigurationWorker
 
 			_controlState3 = new StatusParameter
 			{
-				ParameterId = (uint)StatusParameters.ControlState3,
+				ParameterId = (uint)StatusParameterIds.ControlState3,
 				Name = "controlState3",
 				DisplayName = "Control State 3",
 				Description = "The status of the control loop for plunger 3",
@@ -4354,7 +4354,7 @@ namespace ConfigurationWorker
 
 			_protectionReason3 = new StatusParameter
 			{
-				ParameterId = (uint)StatusParameters.ProtectionReason3,
+				ParameterId = (uint)StatusParameterIds.ProtectionReason3,
 				Name = "protectionReason3",
 				DisplayName = "Protection Reason 3",
 				Description = "The protection setting that was violated if the Control State is Protected for control loop 3",
@@ -4369,7 +4369,7 @@ namespace ConfigurationWorker
 
 			_loadRatio3 = new StatusParameter
 			{
-				ParameterId = (uint)StatusParameters.LoadRatio3,
+				ParameterId = (uint)StatusParameterIds.LoadRatio3,
 				Name = "loadRatio3",
 				DisplayName = "Load Ratio 3",
 				Description = "The calculated load ratio for plunger control loop 3",
@@ -4383,7 +4383,7 @@ namespace ConfigurationWorker
 
 			_criticalFlow3 = new StatusParameter
 			{
-				ParameterId = (uint)StatusParameters.CriticalFlow3,
+				ParameterId = (uint)StatusParameterIds.CriticalFlow3,
 				Name = "criticalFlow3",
 				DisplayName = "Critical Flow 3",
 				Description = "The calculated critical flow rate for plunger control loop 3. Only available if the Critical Flow shut in condition is enabled",
@@ -4397,7 +4397,7 @@ namespace ConfigurationWorker
 
 			_plungerArrived3 = new StatusParameter
 			{
-				ParameterId = (uint)StatusParameters.PlungerArrived3,
+				ParameterId = (uint)StatusParameterIds.PlungerArrived3,
 				Name = "plungerArrived3",
 				DisplayName = "Plunger Arrived 3",
 				Description = "Whether the plunger has arrived for control loop 3 for the current cycle",
@@ -4411,7 +4411,7 @@ namespace ConfigurationWorker
 
 			_totalPlungerArrivalCount3 = new StatusParameter
 			{
-				ParameterId = (uint)StatusParameters.TotalPlungerArrivalCount3,
+				ParameterId = (uint)StatusParameterIds.TotalPlungerArrivalCount3,
 				Name = "totalPlungerArrivalCount3",
 				DisplayName = "Total Plunger Arrival Count 3",
 				Description = "The total number of plunger arrivals for plunger control loop 3",
@@ -4425,7 +4425,7 @@ namespace ConfigurationWorker
 
 			_normalPlungerArrivalCount3 = new StatusParameter
 			{
-				ParameterId = (uint)StatusParameters.NormalPlungerArrivalCount3,
+				ParameterId = (uint)StatusParameterIds.NormalPlungerArrivalCount3,
 				Name = "normalPlungerArrivalCount3",
 				DisplayName = "Normal Plunger Arrival Count 3",
 				Description = "The number of normal plunger arrivals for plunger control loop 3",
@@ -4439,7 +4439,7 @@ namespace ConfigurationWorker
 
 			_earlyPlungerArrivalCount3 = new StatusParameter
 			{
-				ParameterId = (uint)StatusParameters.EarlyPlungerArrivalCount3,
+				ParameterId = (uint)StatusParameterIds.EarlyPlungerArrivalCount3,
 				Name = "earlyPlungerArrivalCount3",
 				DisplayName = "Early Plunger Arrival Count 3",
 				Description = "The number of early plunger arrivals for plunger control loop 3",
@@ -4453,7 +4453,7 @@ namespace ConfigurationWorker
 
 			_latePlungerArrivalCount3 = new StatusParameter
 			{
-				ParameterId = (uint)StatusParameters.LatePlungerArrivalCount3,
+				ParameterId = (uint)StatusParameterIds.LatePlungerArrivalCount3,
 				Name = "latePlungerArrivalCount3",
 				DisplayName = "Late Plunger Arrival Count 3",
 				Description = "The number of late plunger arrivals for plunger control loop 3",
@@ -4467,7 +4467,7 @@ namespace ConfigurationWorker
 
 			_noArrivalCount3 = new StatusParameter
 			{
-				ParameterId = (uint)StatusParameters.NoArrivalCount3,
+				ParameterId = (uint)StatusParameterIds.NoArrivalCount3,
 				Name = "noArrivalCount3",
 				DisplayName = "No Arrival Count 3",
 				Description = "The number of control cycles with no plunger arrival for plunger control loop 3",
@@ -4481,7 +4481,7 @@ namespace ConfigurationWorker
 
 			_flowCondition3 = new StatusParameter
 			{
-				ParameterId = (uint)StatusParameters.FlowCondition3,
+				ParameterId = (uint)StatusParameterIds.FlowCondition3,
 				Name = "flowCondition3",
 				DisplayName = "Flow Reason 3",
 				Description = "The flow condition that was met for plunger control loop 3 for the current cycle",
@@ -4496,7 +4496,7 @@ namespace ConfigurationWorker
 
 			_shutInCondition3 = new StatusParameter
 			{
-				ParameterId = (uint)StatusParameters.ShutInCondition3,
+				ParameterId = (uint)StatusParameterIds.ShutInCondition3,
 				Name = "shutInCondition3",
 				DisplayName = "Shut In Reason 3",
 				Description = "The shut in condition that was met for plunger control loop 3 for the current cycle",
@@ -4511,7 +4511,7 @@ namespace ConfigurationWorker
 
 			_arrivalType3 = new StatusParameter
 			{
-				ParameterId = (uint)StatusParameters.ArrivalType3,
+				ParameterId = (uint)StatusParameterIds.ArrivalType3,
 				Name = "arrivalType3",
 				DisplayName = "Arrival Type 3",
 				Description = "The plunger arrival type for plunger control loop 3 for the current cycle",
@@ -4526,7 +4526,7 @@ namespace ConfigurationWorker
 
 			_elapsedTimeFlow3 = new StatusParameter
 			{
-				ParameterId = (uint)StatusParameters.ElapsedTimeFlow3,
+				ParameterId = (uint)StatusParameterIds.ElapsedTimeFlow3,
 				Name = "elapsedTimeFlow3",
 				DisplayName = "Elapsed Time Flow 3",
 				Description = "The time elapsed since flow conditions were met for plunger control loop 3 for the current cycle",
@@ -4540,7 +4540,7 @@ namespace ConfigurationWorker
 
 			_elapsedTimeShutIn3 = new StatusParameter
 			{
-				ParameterId = (uint)StatusParameters.ElapsedTimeShutIn3,
+				ParameterId = (uint)StatusParameterIds.ElapsedTimeShutIn3,
 				Name = "elapsedTimeShutIn3",
 				DisplayName = "Elapsed Time Shut In 3",
 				Description = "The time elapsed since a shut in condition was met for plunger control loop 3 for the current cycle",
@@ -4554,7 +4554,7 @@ namespace ConfigurationWorker
 
 			_arrivalTime3 = new StatusParameter
 			{
-				ParameterId = (uint)StatusParameters.ArrivalTime3,
+				ParameterId = (uint)StatusParameterIds.ArrivalTime3,
 				Name = "arrivalTime3",
 				DisplayName = "Arrival Time 3",
 				Description = "The elapsed time between the flow conditions being met and plunger arrival for control loop 3 for the current cycle",
@@ -4568,7 +4568,7 @@ namespace ConfigurationWorker
 
 			_afterFlowTime3 = new StatusParameter
 			{
-				ParameterId = (uint)StatusParameters.AfterFlowTime3,
+				ParameterId = (uint)StatusParameterIds.AfterFlowTime3,
 				Name = "afterFlowTime3",
 				DisplayName = "After Flow Time 3",
 				Description = "The elapsed time between plunger arrival and a shut in condition being met for control loop 3 for the current cycle",
@@ -4582,7 +4582,7 @@ namespace ConfigurationWorker
 
 			_n1flowCondition3 = new StatusParameter
 			{
-				ParameterId = (uint)StatusParameters.N1FlowCondition3,
+				ParameterId = (uint)StatusParameterIds.N1FlowCondition3,
 				Name = "n1flowCondition3",
 				DisplayName = "Last Flow Reason 3",
 				Description = "The flow condition that was met for plunger control loop 3 for the last cycle",
@@ -4597,7 +4597,7 @@ namespace ConfigurationWorker
 
 			_n1shutInCondition3 = new StatusParameter
 			{
-				ParameterId = (uint)StatusParameters.N1ShutInCondition3,
+				ParameterId = (uint)StatusParameterIds.N1ShutInCondition3,
 				Name = "n1shutInCondition3",
 				DisplayName = "Last Shut In Reason 3",
 				Description = "The shut in condition that was met for plunger control loop 3 for the last cycle",
@@ -4612,7 +4612,7 @@ namespace ConfigurationWorker
 
 			_n1arrivalType3 = new StatusParameter
 			{
-				ParameterId = (uint)StatusParameters.N1ArrivalType3,
+				ParameterId = (uint)StatusParameterIds.N1ArrivalType3,
 				Name = "n1arrivalType3",
 				DisplayName = "Last Arrival Type 3",
 				Description = "The plunger arrival type for plunger control loop 3 for the last cycle",
@@ -4627,7 +4627,7 @@ namespace ConfigurationWorker
 
 			_n1elapsedTimeFlow3 = new StatusParameter
 			{
-				ParameterId = (uint)StatusParameters.N1ElapsedTimeFlow3,
+				ParameterId = (uint)StatusParameterIds.N1ElapsedTimeFlow3,
 				Name = "n1elapsedTimeFlow3",
 				DisplayName = "Last Elapsed Time Flow 3",
 				Description = "The time elapsed since flow conditions were met for plunger control loop 3 for the last cycle",
@@ -4641,7 +4641,7 @@ namespace ConfigurationWorker
 
 			_n1elapsedTimeShutIn3 = new StatusParameter
 			{
-				ParameterId = (uint)StatusParameters.N1ElapsedTimeShutIn3,
+				ParameterId = (uint)StatusParameterIds.N1ElapsedTimeShutIn3,
 				Name = "n1elapsedTimeShutIn3",
 				DisplayName = "Last Elapsed Time Shut In 3",
 				Description = "The time elapsed since a shut in condition was met for plunger control loop 3 for the last cycle",
@@ -4655,7 +4655,7 @@ namespace ConfigurationWorker
 
 			_n1arrivalTime3 = new StatusParameter
 			{
-				ParameterId = (uint)StatusParameters.N1ArrivalTime3,
+				ParameterId = (uint)StatusParameterIds.N1ArrivalTime3,
 				Name = "n1arrivalTime3",
 				DisplayName = "Last Arrival Time 3",
 				Description = "The elapsed time between the flow conditions being met and plunger arrival for control loop 3 for the last cycle",
@@ -4669,7 +4669,7 @@ namespace ConfigurationWorker
 
 			_n1afterFlowTime3 = new StatusParameter
 			{
-				ParameterId = (uint)StatusParameters.N1AfterFlowTime3,
+				ParameterId = (uint)StatusParameterIds.N1AfterFlowTime3,
 				Name = "n1afterFlowTime3",
 				DisplayName = "Last After Flow Time 3",
 				Description = "The elapsed time between plunger arrival and a shut in condition being met for control loop 3 for the last cycle",
@@ -4683,7 +4683,7 @@ namespace ConfigurationWorker
 
 			_n2flowCondition3 = new StatusParameter
 			{
-				ParameterId = (uint)StatusParameters.N2FlowCondition3,
+				ParameterId = (uint)StatusParameterIds.N2FlowCondition3,
 				Name = "n2flowCondition3",
 				DisplayName = "2nd Flow Reason 3",
 				Description = "The flow condition that was met for plunger control loop 3 for the second to last cycle",
@@ -4698,7 +4698,7 @@ namespace ConfigurationWorker
 
 			_n2shutInCondition3 = new StatusParameter
 			{
-				ParameterId = (uint)StatusParameters.N2ShutInCondition3,
+				ParameterId = (uint)StatusParameterIds.N2ShutInCondition3,
 				Name = "n2shutInCondition3",
 				DisplayName = "2nd Shut In Reason 3",
 				Description = "The shut in condition that was met for plunger control loop 3 for the second to last cycle",
@@ -4713,7 +4713,7 @@ namespace ConfigurationWorker
 
 			_n2arrivalType3 = new StatusParameter
 			{
-				ParameterId = (uint)StatusParameters.N2ArrivalType3,
+				ParameterId = (uint)StatusParameterIds.N2ArrivalType3,
 				Name = "n2arrivalType3",
 				DisplayName = "2nd Arrival Type 3",
 				Description = "The plunger arrival type for plunger control loop 3 for the second to last cycle",
@@ -4728,7 +4728,7 @@ namespace ConfigurationWorker
 
 			_n2elapsedTimeFlow3 = new StatusParameter
 			{
-				ParameterId = (uint)StatusParameters.N2ElapsedTimeFlow3,
+				ParameterId = (uint)StatusParameterIds.N2ElapsedTimeFlow3,
 				Name = "n2elapsedTimeFlow3",
 				DisplayName = "2nd Elapsed Time Flow 3",
 				Description = "The time elapsed since flow conditions were met for plunger control loop 3 for the second to last cycle",
@@ -4742,7 +4742,7 @@ namespace ConfigurationWorker
 
 			_n2elapsedTimeShutIn3 = new StatusParameter
 			{
-				ParameterId = (uint)StatusParameters.N2ElapsedTimeShutIn3,
+				ParameterId = (uint)StatusParameterIds.N2ElapsedTimeShutIn3,
 				Name = "n2elapsedTimeShutIn3",
 				DisplayName = "2nd Elapsed Time Shut In 3",
 				Description = "The time elapsed since a shut in condition was met for plunger control loop 3 for the second to last cycle",
@@ -4756,7 +4756,7 @@ namespace ConfigurationWorker
 
 			_n2arrivalTime3 = new StatusParameter
 			{
-				ParameterId = (uint)StatusParameters.N2ArrivalTime3,
+				ParameterId = (uint)StatusParameterIds.N2ArrivalTime3,
 				Name = "n2arrivalTime3",
 				DisplayName = "2nd Arrival Time 3",
 				Description = "The elapsed time between the flow conditions being met and plunger arrival for control loop 3 for the second to last cycle",
@@ -4770,7 +4770,7 @@ namespace ConfigurationWorker
 
 			_n2afterFlowTime3 = new StatusParameter
 			{
-				ParameterId = (uint)StatusParameters.N2AfterFlowTime3,
+				ParameterId = (uint)StatusParameterIds.N2AfterFlowTime3,
 				Name = "n2afterFlowTime3",
 				DisplayName = "2nd After Flow Time 3",
 				Description = "The elapsed time between plunger arrival and a shut in condition being met for control loop 3 for the second to last cycle",
@@ -4784,7 +4784,7 @@ namespace ConfigurationWorker
 
 			_minimumOffTimeOpt3 = new StatusParameter
 			{
-				ParameterId = (uint)StatusParameters.MinimumOffTimeOpt3,
+				ParameterId = (uint)StatusParameterIds.MinimumOffTimeOpt3,
 				Name = "minimumOffTimeOpt3",
 				DisplayName = "Minimum Off Time Opt 3",
 				Description = "The optimized value of the Minimum Off Time flow condition for control loop 3",
@@ -4798,7 +4798,7 @@ namespace ConfigurationWorker
 
 			_maximumLoadRatioOpt3 = new StatusParameter
 			{
-				ParameterId = (uint)StatusParameters.MaximumLoadRatioOpt3,
+				ParameterId = (uint)StatusParameterIds.MaximumLoadRatioOpt3,
 				Name = "maximumLoadRatioOpt3",
 				DisplayName = "Maximum Load Ratio Opt 3",
 				Description = "The optimized value of the Maximum Load Ratio flow condition for control loop 3",
@@ -4812,7 +4812,7 @@ namespace ConfigurationWorker
 
 			_minimumTubingPressureOpt3 = new StatusParameter
 			{
-				ParameterId = (uint)StatusParameters.MinimumTubingPressureOpt3,
+				ParameterId = (uint)StatusParameterIds.MinimumTubingPressureOpt3,
 				Name = "minimumTubingPressureOpt3",
 				DisplayName = "Minimum Tubing Pressure Opt 3",
 				Description = "The optimized value of the Minimum Tubing Pressure flow condition for control loop 3",
@@ -4826,7 +4826,7 @@ namespace ConfigurationWorker
 
 			_minimumCasingPressureOpt3 = new StatusParameter
 			{
-				ParameterId = (uint)StatusParameters.MinimumCasingPressureOpt3,
+				ParameterId = (uint)StatusParameterIds.MinimumCasingPressureOpt3,
 				Name = "minimumCasingPressureOpt3",
 				DisplayName = "Minimum Casing Pressure Opt 3",
 				Description = "The optimized value of the Minimum Casing Pressure flow condition for control loop 3",
@@ -4840,7 +4840,7 @@ namespace ConfigurationWorker
 
 			_minimumLinePressureOpt3 = new StatusParameter
 			{
-				ParameterId = (uint)StatusParameters.MinimumLinePressureOpt3,
+				ParameterId = (uint)StatusParameterIds.MinimumLinePressureOpt3,
 				Name = "minimumLinePressureOpt3",
 				DisplayName = "Minimum Line Pressure Opt 3",
 				Description = "The optimized value of the Minimum Line Pressure flow condition for control loop 3",
@@ -4854,7 +4854,7 @@ namespace ConfigurationWorker
 
 			_minimumTubingLinePressureOpt3 = new StatusParameter
 			{
-				ParameterId = (uint)StatusParameters.MinimumTubingLinePressureOpt3,
+				ParameterId = (uint)StatusParameterIds.MinimumTubingLinePressureOpt3,
 				Name = "minimumTubingLinePressureOpt3",
 				DisplayName = "Minimum Tubing/Line Pressure Diff Opt 3",
 				Description = "The optimized value of the Minimum Tubing/Line Pressure Difference flow condition for control loop 3",
@@ -4868,7 +4868,7 @@ namespace ConfigurationWorker
 
 			_minimumCasingLinePressureOpt3 = new StatusParameter
 			{
-				ParameterId = (uint)StatusParameters.MinimumCasingLinePressureOpt3,
+				ParameterId = (uint)StatusParameterIds.MinimumCasingLinePressureOpt3,
 				Name = "minimumCasingLinePressureOpt3",
 				DisplayName = "Minimum Casing/Line Pressure Diff Opt 3",
 				Description = "The optimized value of the Minimum Casing/Line Pressure Difference flow condition for control loop 3",
@@ -4882,7 +4882,7 @@ namespace ConfigurationWorker
 
 			_maximumOnTimeOpt3 = new StatusParameter
 			{
-				ParameterId = (uint)StatusParameters.MaximumOnTimeOpt3,
+				ParameterId = (uint)StatusParameterIds.MaximumOnTimeOpt3,
 				Name = "maximumOnTimeOpt3",
 				DisplayName = "Maximum On Time Opt 3",
 				Description = "The optimized value of the Maximum On Time shut in condition for control loop 3",
@@ -4896,7 +4896,7 @@ namespace ConfigurationWorker
 
 			_minimumFlowOpt3 = new StatusParameter
 			{
-				ParameterId = (uint)StatusParameters.MinimumFlowOpt3,
+				ParameterId = (uint)StatusParameterIds.MinimumFlowOpt3,
 				Name = "minimumFlowOpt3",
 				DisplayName = "Minimum Flow Opt 3",
 				Description = "The optimized value of the Minimum Flow shut in condition for control loop 3",
@@ -4910,7 +4910,7 @@ namespace ConfigurationWorker
 
 			_casingPressureRiseOpt3 = new StatusParameter
 			{
-				ParameterId = (uint)StatusParameters.CasingPressureRiseOpt3,
+				ParameterId = (uint)StatusParameterIds.CasingPressureRiseOpt3,
 				Name = "casingPressureRiseOpt3",
 				DisplayName = "Casing Pressure Rise Opt 3",
 				Description = "The optimized value of the Casing Pressure Rise shut in condition for control loop 3",
@@ -4924,7 +4924,7 @@ namespace ConfigurationWorker
 
 			_criticalFlowRateMultiplierOpt3 = new StatusParameter
 			{
-				ParameterId = (uint)StatusParameters.CriticalFlowRateMultiplierOpt3,
+				ParameterId = (uint)StatusParameterIds.CriticalFlowRateMultiplierOpt3,
 				Name = "criticalFlowRateMultiplierOpt3",
 				DisplayName = "Critical Flow Rate Multiplier Opt 3",
 				Description = "The optimized value of the Critical Flow Rate Multiplier shut in condition for control loop 3",
@@ -4938,7 +4938,7 @@ namespace ConfigurationWorker
 
 			_flowContact3 = new StatusParameter
 			{
-				ParameterId = (uint)StatusParameters.FlowContact3,
+				ParameterId = (uint)StatusParameterIds.FlowContact3,
 				Name = "flowContact3",
 				DisplayName = "Flow Contact 3",
 				Description = "Set when flow conditions are met for control loop 3. Stays high for 5s then cleared. Use this to trigger user logic",
@@ -4952,7 +4952,7 @@ namespace ConfigurationWorker
 
 			_arrivalContact3 = new StatusParameter
 			{
-				ParameterId = (uint)StatusParameters.ArrivalContact3,
+				ParameterId = (uint)StatusParameterIds.ArrivalContact3,
 				Name = "arrivalContact3",
 				DisplayName = "Arrival Contact 3",
 				Description = "Set when plunger arrival is detected for control loop 3. Stays high for 5s then cleared. Use this to trigger user logic",
@@ -4966,7 +4966,7 @@ namespace ConfigurationWorker
 
 			_shutInContact3 = new StatusParameter
 			{
-				ParameterId = (uint)StatusParameters.ShutInContact3,
+				ParameterId = (uint)StatusParameterIds.ShutInContact3,
 				Name = "shutInContact3",
 				DisplayName = "Shut In Contact 3",
 				Description = "Set when shut in conditions are met for control loop 3. Stays high for 5s then cleared. Use this to trigger user logic",
@@ -4983,7 +4983,7 @@ namespace ConfigurationWorker
 			// Modbus Settings has Count = 1 because one base-address set serves the whole app.
 			_modbusSettings = new ConfigGroup
 			{
-				GroupId = (uint)ConfigGroups.ModbusSettings,
+				GroupId = (int)ConfigGroupIds.ModbusSettings,
 				GroupName = "modbusSettings",
 				DisplayName = "Modbus Settings",
 				Description = "Modbus settings",
@@ -4997,7 +4997,7 @@ namespace ConfigurationWorker
 			// Count = 8 gives instances 0 to 7, the range that registerSet can select.
 			_registerSettings = new ConfigGroup
 			{
-				GroupId = (uint)ConfigGroups.RegisterSettings,
+				GroupId = (int)ConfigGroupIds.RegisterSettings,
 				GroupName = "registerSettings",
 				DisplayName = "Input/Output Modbus Register Settings",
 				Description = "Modbus register settings for input and output values",
@@ -5011,7 +5011,7 @@ namespace ConfigurationWorker
 
 			_protectionSettings = new ConfigGroup
 			{
-				GroupId = (uint)ConfigGroups.ProtectionSetting,
+				GroupId = (int)ConfigGroupIds.ProtectionSetting,
 				GroupName = "protectionSettings",
 				DisplayName = "Protection Settings",
 				Description = "Protection settings for plunger control",
@@ -5026,7 +5026,7 @@ namespace ConfigurationWorker
 			// plunger control groups.
 			_criticalFlowCalc = new ConfigGroup
 			{
-				GroupId = (uint)ConfigGroups.CriticalFlowCalc,
+				GroupId = (int)ConfigGroupIds.CriticalFlowCalc,
 				GroupName = "criticalFlowCalc",
 				DisplayName = "Critical Flow Calculation",
 				Description = "Settings for critical flow calculation",
@@ -5038,7 +5038,7 @@ namespace ConfigurationWorker
 
 			_flowOptimizationLimits = new ConfigGroup
 			{
-				GroupId = (uint)ConfigGroups.FlowOptimizationLimits,
+				GroupId = (int)ConfigGroupIds.FlowOptimizationLimits,
 				GroupName = "flowOptimizationLimits",
 				DisplayName = "Flow Optimization Limits",
 				Description = "Ranges for optimization for Flow Conditions",
@@ -5052,7 +5052,7 @@ namespace ConfigurationWorker
 
 			_flowConditions = new ConfigGroup
 			{
-				GroupId = (uint)ConfigGroups.FlowConditions,
+				GroupId = (int)ConfigGroupIds.FlowConditions,
 				GroupName = "flowConditions",
 				DisplayName = "Flow Conditions (Open Valve)",
 				Description = "Conditions to allow flow",
@@ -5067,7 +5067,7 @@ namespace ConfigurationWorker
 
 			_shutInOptimizationLimits = new ConfigGroup
 			{
-				GroupId = (uint)ConfigGroups.ShutInOptimizationLimits,
+				GroupId = (int)ConfigGroupIds.ShutInOptimizationLimits,
 				GroupName = "shutInOptimizationLimits",
 				DisplayName = "Shut In Optimization Limits",
 				Description = "Ranges for optimization for Shut In Conditions",
@@ -5080,7 +5080,7 @@ namespace ConfigurationWorker
 
 			_shutInConditions = new ConfigGroup
 			{
-				GroupId = (uint)ConfigGroups.ShutInConditions,
+				GroupId = (int)ConfigGroupIds.ShutInConditions,
 				GroupName = "shutInConditions",
 				DisplayName = "Shut In Conditions (Close Valve)",
 				Description = "Conditions to shut the well in ",
@@ -5095,7 +5095,7 @@ namespace ConfigurationWorker
 			// numbered 0 to 3.
 			_plungerControlSettings = new ConfigGroup
 			{
-				GroupId = (uint)ConfigGroups.PlungerControl,
+				GroupId = (int)ConfigGroupIds.PlungerControl,
 				GroupName = "plungerControlSettings",
 				DisplayName = "Plunger Control Settings",
 				Description = "Settings to contol a plunger",
@@ -5109,7 +5109,7 @@ namespace ConfigurationWorker
 
 			_simulationSettings = new ConfigGroup
 			{
-				GroupId = (uint)ConfigGroups.Simulation,
+				GroupId = (int)ConfigGroupIds.Simulation,
 				GroupName = "simulationSettings",
 				DisplayName = "Simulation",
 				Description = "Simulate a plunger well",
