@@ -16,11 +16,8 @@ namespace Tests
     {
         private const uint Days = 10000;
         private static readonly Progress<string> Progress = new Progress<string>();
-        // The log parsers look the app up in Configurator.GetAllAppConfigurations(); its body and
-        // Tank Volume 0.2.11 in the 003 build come from another branch.
-        private const string NeedsCatalogue = "needs Configurator.GetAllAppConfigurations() with Tank Volume 0.2.11 (not yet on main)";
 
-        [Fact(Skip = NeedsCatalogue)]
+        [Fact]
         public async Task DiagnosticLogDecodesEventsAndTakesTheHighestSeverity()
         {
             // Events 0x1 (info, app number converted), 0xB and 0x653 (errors).
@@ -37,7 +34,7 @@ namespace Tests
                          $"(03) {Time(300)} [ERROR] MQTT SSL write failed. Code -5 [1619]{Environment.NewLine}", log.Message);
         }
 
-        [Fact(Skip = NeedsCatalogue)]
+        [Fact]
         public async Task ConfigurationLogDecodesAnIntegerParameterChange()
         {
             // Tank Volume 0.2.11, tank group (129), i16 parameter tankContractHour, instance 1, 8 -> 6 from the PC.
