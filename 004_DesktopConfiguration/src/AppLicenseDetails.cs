@@ -181,7 +181,7 @@ namespace DesktopConfiguration
             // set.
             switch (_appNumber)
             {
-                case AppNumbers.Tension_Pump_Optimization:
+                case AppNumbers.WellTest:
                     //could be 1, 2, or 3 seperators
                     //assume the controller is correct in setting this
                     if ((_featureMask & 0x0008) == 0x0008)  //bit 25, 3 seps
@@ -201,7 +201,7 @@ namespace DesktopConfiguration
                     }
                     break;
 
-                case AppNumbers.DCS_Links:
+                case AppNumbers.PushComms:
                     //bit 27 (0x00002 of second byte) is security
                     if ((_featureMask & 0x0002) == 0x0002)  //bit 27
                     {
@@ -210,7 +210,7 @@ namespace DesktopConfiguration
                     }
                     break;
 
-                case AppNumbers.Tension_Pump_Optimization_Plus_XP:
+                case AppNumbers.Mqtt:
                     //bit 27 (0x00002 of second byte) is security
                     if ((_featureMask & 0x0002) == 0x0002)  //bit 27
                     {
@@ -220,7 +220,7 @@ namespace DesktopConfiguration
                     break;
 
 
-                case AppNumbers.Multi_Plunger:
+                case AppNumbers.PlungerLift:
                     //bit 30 (0x0002 of second byte), 1 plunger licensed
                     //bit 29 (0x0004 of second byte), 2 plungers licensed
                     //bit 28 (0x0008 of second byte), 3 plungers licensed

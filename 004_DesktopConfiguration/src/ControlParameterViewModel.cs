@@ -47,7 +47,7 @@ namespace DesktopConfiguration
 
             // Dictionary, reference and boolean parameters are edited by choosing from
             // ControlOptions; only int and float get a numeric editor.
-            if (_controlParameter.IsDictValue || _controlParameter.IsRefValue || _controlParameter.ValueType == ControlParameterValueTypes.Boolean)
+            if (_controlParameter.IsDictValue || _controlParameter.IsRefValue || _controlParameter.ValueType == ControlParameterValueTypes.boool)
             {
                 _numericControl = false;
             }
@@ -79,13 +79,13 @@ namespace DesktopConfiguration
                     _controlOptions.Add(i, configGroup.UserDescriptions[i]);
                 }
             }
-            else if (_controlParameter.ValueType == ControlParameterValueTypes.Boolean)
+            else if (_controlParameter.ValueType == ControlParameterValueTypes.boool)
             {
                 _controlOptions.Add(0, "false");
                 _controlOptions.Add(1, "true");
             }
 
-            if (_controlParameter.ValueType == ControlParameterValueTypes.Integer)
+            if (_controlParameter.ValueType == ControlParameterValueTypes.i16)
             {
                 _isInteger = true;
             }
@@ -209,7 +209,7 @@ namespace DesktopConfiguration
                     ConfigGroup configGroup = _app.ConfigGroups.First(f => f.GroupName == _controlParameter.RefGroupName);
                     _value = configGroup.UserDescriptions[index];
                 }
-                else if (_controlParameter.ValueType == ControlParameterValueTypes.Boolean)
+                else if (_controlParameter.ValueType == ControlParameterValueTypes.boool)
                 {
                     // Convert.ToBoolean on a double is true for any non-zero value, so 2.0 shows
                     // as "True".

@@ -87,41 +87,41 @@ namespace DesktopConfiguration
 
             for (int i = 0; i < shutdowns.Count; i++)
             {
-                if (shutdownEnabled.GetValue(i) != 0)//shutdown enabled
+                if ((int)shutdownEnabled.GetValue(i) != 0)//shutdown enabled
                 {
                     // Unlisted input types match no case and add no error.
                     ShutdownInputs shutdownInputTypeUsed = (ShutdownInputs)shutdownInputType.GetValue(i);
                     switch (shutdownInputTypeUsed)
                     {
                         case ShutdownInputs.DigitalValue:
-                            int inputInt = shutdownInputDigitalIndicator.GetValue(i);
+                            int inputInt = (int)shutdownInputDigitalIndicator.GetValue(i);
                             // The referenced index is used unchecked; an index outside the input
                             // group throws from GetValue or UserDescriptions.
-                            if (digitalStates.GetValue(inputInt) == 0) //input is disabled?
+                            if ((int)digitalStates.GetValue(inputInt) == 0) //input is disabled?
                             {
                                 errors.Add(string.Format("Shutdown '{0}' is driven by digital input '{1}' which is disabled", shutdowns.UserDescriptions[i], digitalInputs.UserDescriptions[inputInt]));
                             }
                             break;
                         case ShutdownInputs.IntegerRawValue: 
                         case ShutdownInputs.IntegerScaledValue:
-                            int inputInt2 = shutdownInputIntIndicator.GetValue(i);
-                            if (intStates.GetValue(inputInt2) == 0) //input is disabled?
+                            int inputInt2 = (int)shutdownInputIntIndicator.GetValue(i);
+                            if ((int)intStates.GetValue(inputInt2) == 0) //input is disabled?
                             {
                                 errors.Add(string.Format("Shutdown '{0}' is driven by integer input '{1}' which is disabled", shutdowns.UserDescriptions[i], intInputs.UserDescriptions[inputInt2]));
                             }
-                            if ((shutdownInputTypeUsed == ShutdownInputs.IntegerScaledValue) && (intInputScalingStates.GetValue(inputInt2) == 0))
+                            if ((shutdownInputTypeUsed == ShutdownInputs.IntegerScaledValue) && ((int)intInputScalingStates.GetValue(inputInt2) == 0))
                             {
                                 errors.Add(string.Format("Shutdown '{0}' is driven by scaled integer input '{1}' but scaling is disabled", shutdowns.UserDescriptions[i], intInputs.UserDescriptions[inputInt2]));
                             }
                             break;
                         case ShutdownInputs.FloatRawValue:
                         case ShutdownInputs.FloatScaledValue:
-                            int inputFloat = shutdownInputFloatIndicator.GetValue(i);
-                            if (floatStates.GetValue(inputFloat) == 0) //input is disabled?
+                            int inputFloat = (int)shutdownInputFloatIndicator.GetValue(i);
+                            if ((int)floatStates.GetValue(inputFloat) == 0) //input is disabled?
                             {
                                 errors.Add(string.Format("Shutdown '{0}' is driven by float input '{1}' which is disabled", shutdowns.UserDescriptions[i], floatInputs.UserDescriptions[inputFloat]));
                             }
-                            if ((shutdownInputTypeUsed == ShutdownInputs.FloatScaledValue) && (floatInputScalingStates.GetValue(inputFloat) == 0))
+                            if ((shutdownInputTypeUsed == ShutdownInputs.FloatScaledValue) && ((int)floatInputScalingStates.GetValue(inputFloat) == 0))
                             {
                                 errors.Add(string.Format("Shutdown '{0}' is driven by scaled float input '{1}' but scaling is disabled", shutdowns.UserDescriptions[i], floatInputs.UserDescriptions[inputFloat]));
                             }
@@ -191,12 +191,12 @@ namespace DesktopConfiguration
                 switch (inputType)
                 {
                     case ShutdownInputs.DigitalValue:
-                        inputName = digitalInputs.UserDescriptions[shutdownInputDigitalIndicator.GetValue(shutdown.Key)];
+                        inputName = digitalInputs.UserDescriptions[(int)shutdownInputDigitalIndicator.GetValue(shutdown.Key)];
                         inputNumber = string.Format("{0}_{1:00}", digitalInputs.BaseName, shutdownInputDigitalIndicator.GetValue(shutdown.Key));
                         break;
                     case ShutdownInputs.IntegerRawValue:
                     case ShutdownInputs.IntegerScaledValue:
-                        inputName = intInputs.UserDescriptions[shutdownInputIntIndicator.GetValue(shutdown.Key)];
+                        inputName = intInputs.UserDescriptions[(int)shutdownInputIntIndicator.GetValue(shutdown.Key)];
                         inputNumber = string.Format("{0}_{1:00}", intInputs.BaseName, shutdownInputIntIndicator.GetValue(shutdown.Key));
                         // Only integer and float inputs carry a threshold; digital shutdowns leave
                         // the threshold cell empty.
@@ -204,7 +204,7 @@ namespace DesktopConfiguration
                         break;
                     case ShutdownInputs.FloatRawValue:
                     case ShutdownInputs.FloatScaledValue:
-                        inputName = floatInputs.UserDescriptions[shutdownInputFloatIndicator.GetValue(shutdown.Key)];
+                        inputName = floatInputs.UserDescriptions[(int)shutdownInputFloatIndicator.GetValue(shutdown.Key)];
                         inputNumber = string.Format("{0}_{1:00}", floatInputs.BaseName, shutdownInputFloatIndicator.GetValue(shutdown.Key));
                         isScaled = true;
                         break;
@@ -243,9 +243,8 @@ namespace DesktopConfiguration
                 sb.Append(string.Format("{0}{1}", shutdownDescription, _delimiter));
                 if (isScaled)
                 {
-                    // The set point is read as an integer and shown as a float, for example 50
-                    // prints as "< 50".
-                    float threshold = shutdownSetPoint.GetValue(shutdown.Key);
+                    // The set point is a float, for example 50 prints as "< 50".
+                    float threshold = (float)shutdownSetPoint.GetValue(shutdown.Key);
                     if (isAboveThreshold)
                     {
                         sb.Append(string.Format("> {0}{1}", threshold, _delimiter));
@@ -298,7 +297,7 @@ namespace DesktopConfiguration
             for (int i = 0; i < shutdowns.Count; i++)
             {
                 ConfigParameter enable = this.GetConfigParameter(shutdowns, 136364032);
-                if (enable.GetValue(i) == 0)
+                if ((int)enable.GetValue(i) == 0)
                 {
                     continue;
                 }
@@ -316,8 +315,8 @@ namespace DesktopConfiguration
                         int com_indicatorInputDk = 136364040 + _ss;
                         var indicator_j = this.GetConfigParameter(shutdowns, com_indicatorJk);
                         var indicator_input = this.GetConfigParameter(shutdowns, com_indicatorInputDk);
-                        int indicator_j_value = indicator_j.GetValue(i);
-                        int indicator_input_value = indicator_input.GetValue(i);
+                        int indicator_j_value = (int)indicator_j.GetValue(i);
+                        int indicator_input_value = (int)indicator_input.GetValue(i);
                         // A disabled slot is ignored even when its output number matches.
                         if ((indicator_j_value != 0) && indicator_input_value == activeOutputDisplayNumber)
                         {
@@ -368,7 +367,7 @@ namespace DesktopConfiguration
             for (int i = 0; i < shutdowns.Count; i++)
             {
                 ConfigParameter enable = this.GetConfigParameter(shutdowns, 136364032);
-                if (enable.GetValue(i) == 0)
+                if ((int)enable.GetValue(i) == 0)
                 {
                     continue;
                 }
@@ -382,9 +381,9 @@ namespace DesktopConfiguration
                     int Id2 = com_indicatorInputDk;
                     ConfigParameter indicator_j = this.GetConfigParameter(shutdowns, Id1);
                     ConfigParameter indicator_Input = this.GetConfigParameter(shutdowns, Id2);
-                    if (indicator_j.GetValue(i) != 0)
+                    if ((int)indicator_j.GetValue(i) != 0)
                     {
-                        outputs.Add(indicator_Input.GetValue(i));
+                        outputs.Add((int)indicator_Input.GetValue(i));
                     }
                     k2++;
                     _ss = _ss + 2;

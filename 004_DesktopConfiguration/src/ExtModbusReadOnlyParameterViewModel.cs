@@ -247,7 +247,7 @@ namespace DesktopConfiguration
                 else
                 {
                     //string type or double has no dict or ref dict
-                    if (_modbusParameterRegister.ConfigParameterValueType != ConfigParameterValueTypes.EnumBoolValue)
+                    if (_modbusParameterRegister.ConfigParameterValueType != ConfigParameterValueTypes.boool)
                     {
                         //for unsigned or double type just means the coil 
                         _value = String.Format("{0} {1}", _rawValue, _modbusParameterRegister.Units);

@@ -88,7 +88,7 @@ namespace DesktopConfiguration
         {
             get
             {
-                if(_modbusParameterRegister.ConfigParameterValueType == ConfigParameterValueTypes.EnumStringValue)
+                if(_modbusParameterRegister.ConfigParameterValueType == ConfigParameterValueTypes.strng)
                 {
                     return true;
                 }else
@@ -121,7 +121,7 @@ namespace DesktopConfiguration
             // numeric up/down.
             if (!_modbusParameterRegister.IsDictValue  //no dict
                 && !_modbusParameterRegister.IsRefValue  //no ref
-                && _modbusParameterRegister.ConfigParameterValueType != ConfigParameterValueTypes.EnumBoolValue) //not a bool
+                && _modbusParameterRegister.ConfigParameterValueType != ConfigParameterValueTypes.boool) //not a bool
             {
                 _numericControl = true;
             }
@@ -148,7 +148,7 @@ namespace DesktopConfiguration
                     _controlOptions.Add(kv.Key, kv.Value);
                 }
             }
-            else if (_modbusParameterRegister.ConfigParameterValueType == ConfigParameterValueTypes.EnumBoolValue)
+            else if (_modbusParameterRegister.ConfigParameterValueType == ConfigParameterValueTypes.boool)
             {
                 //create a false / true option
                 _controlOptions.Add(0, "false");
@@ -157,9 +157,9 @@ namespace DesktopConfiguration
 
             // Only short, int and long types count as integer; all other types, including bool and
             // string, use double.
-            if (_modbusParameterRegister.ConfigParameterValueType == ConfigParameterValueTypes.EnumShortValue
-                || _modbusParameterRegister.ConfigParameterValueType == ConfigParameterValueTypes.EnumIntValue
-                || _modbusParameterRegister.ConfigParameterValueType == ConfigParameterValueTypes.EnumLongValue)
+            if (_modbusParameterRegister.ConfigParameterValueType == ConfigParameterValueTypes.i16
+                || _modbusParameterRegister.ConfigParameterValueType == ConfigParameterValueTypes.ui16
+                || _modbusParameterRegister.ConfigParameterValueType == ConfigParameterValueTypes.i32)
             {
                 _isInteger = true;
             }else
@@ -433,7 +433,7 @@ namespace DesktopConfiguration
                 else
                 {
                     //string type or double has no dict or ref dict
-                    if (_modbusParameterRegister.ConfigParameterValueType != ConfigParameterValueTypes.EnumBoolValue)
+                    if (_modbusParameterRegister.ConfigParameterValueType != ConfigParameterValueTypes.boool)
                     {
                         //for unsigned or double type just means the coil 
                         _value = String.Format("{0} {1}", _rawValue, _modbusParameterRegister.Units);

@@ -81,9 +81,9 @@ namespace DesktopConfiguration
         private void GetThresholds()
         {
             var highThreshold = _configGroup.ConfigParameters.FirstOrDefault(f => f.ParameterId == 136364036);
-            this.HighThreshold = highThreshold.GetValue(_instance);
+            this.HighThreshold = (int)highThreshold.GetValue(_instance);
             var lowThreshold = _configGroup.ConfigParameters.FirstOrDefault(f => f.ParameterId == 136364037);
-            this.LowThreshold = lowThreshold.GetValue(_instance);
+            this.LowThreshold = (int)lowThreshold.GetValue(_instance);
         }
 
         /// <summary>
@@ -100,7 +100,7 @@ namespace DesktopConfiguration
                 usesScaledValue = true;
             }
 
-            if (this.IndicatorInputType == IndicatorInputTypes.digitalValue || this.IndicatorInputType == IndicatorInputTypes.integerScaledValue)
+            if (this.IndicatorInputType == IndicatorInputTypes.integerRawInput || this.IndicatorInputType == IndicatorInputTypes.integerScaledValue)
             {
                 // First throws when the group is absent, unlike the FirstOrDefault lookups used
                 // for parameters.
@@ -116,13 +116,13 @@ namespace DesktopConfiguration
         private int GetResetInstance()
         {
             var configParam = _configGroup.ConfigParameters.FirstOrDefault(f => f.ParameterId == 136364040);
-            return configParam.GetValue(this._instance);
+            return (int)configParam.GetValue(this._instance);
         }
 
         private bool GetResetEnabled()
         {
             var configParam = _configGroup.ConfigParameters.FirstOrDefault(f => f.ParameterId == 136364039);
-            if(configParam.GetValue(_instance) == 0)
+            if((int)configParam.GetValue(_instance) == 0)
             {
                 return false;
             }
@@ -132,13 +132,13 @@ namespace DesktopConfiguration
         private int GetIntegerInstance()
         {
             var configParam = _configGroup.ConfigParameters.FirstOrDefault(f => f.ParameterId == 136364034);
-            return configParam.GetValue(this._instance);
+            return (int)configParam.GetValue(this._instance);
         }
 
         private int GetFloatInstance()
         {
             var configParam = _configGroup.ConfigParameters.FirstOrDefault(f => f.ParameterId == 136364035);
-            return configParam.GetValue(this._instance);
+            return (int)configParam.GetValue(this._instance);
         }
 
         private IndicatorInputTypes GetIndicatorInputType()
@@ -157,7 +157,7 @@ namespace DesktopConfiguration
         {
             bool enabled = false;
             var enable = _configGroup.ConfigParameters.FirstOrDefault(f => f.ParameterId == 136364032);
-            if (enable != null && enable.GetValue(this._instance) != 0)
+            if (enable != null && (int)enable.GetValue(this._instance) != 0)
             {
                 enabled = true;
             }
@@ -185,9 +185,9 @@ namespace DesktopConfiguration
             foreach (var param in _configGroup.ConfigParameters)
             {
                 // Only output the configured value
-                if (param.ValueType == ConfigParameterValueTypes.Boolean)
+                if (param.ValueType == ConfigParameterValueTypes.boool)
                 {
-                    int asInt = param.GetValue(this._instance);
+                    int asInt = (int)param.GetValue(this._instance);
                     bool asBool = false;
                     if (asInt != 0)
                     {
@@ -197,7 +197,7 @@ namespace DesktopConfiguration
                 }
                 else if (param.IsDictValue)
                 {
-                    int value = param.GetValue(this._instance);
+                    int value = (int)param.GetValue(this._instance);
                     // The stored value is used as a dictionary key; a value with no entry throws
                     // KeyNotFoundException.
                     string configValue = param.Dictionary.Dictionary[value];
@@ -205,7 +205,7 @@ namespace DesktopConfiguration
                 }
                 else if (param.IsRefValue)
                 {
-                    int value = param.GetValue(this._instance);
+                    int value = (int)param.GetValue(this._instance);
                     // Reference parameters print the referenced group's user description at the
                     // stored index, found by group name.
                     ConfigGroup group = _app.ConfigGroups.First(f => f.GroupName == param.RefGroupName);

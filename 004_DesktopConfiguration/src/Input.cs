@@ -80,21 +80,21 @@ namespace DesktopConfiguration
             {
                 // FirstOrDefault returns null when the parameter is absent, so the GetValue call
                 // throws rather than reporting disabled.
-                if (_configGroup.ConfigParameters.FirstOrDefault(f => f.ParameterId == 136314880).GetValue(_instance) != 0)
+                if ((int)_configGroup.ConfigParameters.FirstOrDefault(f => f.ParameterId == 136314880).GetValue(_instance) != 0)
                 {
                     return true;
                 }
             }
             else if (_inputType == LogicInputTypes.integer)
             {
-                if (_configGroup.ConfigParameters.FirstOrDefault(f => f.ParameterId == 136331264).GetValue(_instance) != 0)
+                if ((int)_configGroup.ConfigParameters.FirstOrDefault(f => f.ParameterId == 136331264).GetValue(_instance) != 0)
                 {
                     return true;
                 }
             }
             else if (_inputType == LogicInputTypes.flt)
             {
-                if (_configGroup.ConfigParameters.FirstOrDefault(f => f.ParameterId == 136347648).GetValue(_instance) != 0)
+                if ((int)_configGroup.ConfigParameters.FirstOrDefault(f => f.ParameterId == 136347648).GetValue(_instance) != 0)
                 {
                     return true;
                 }
@@ -109,14 +109,14 @@ namespace DesktopConfiguration
         {
             if (_inputType == LogicInputTypes.integer)
             {
-                if (_configGroup.ConfigParameters.FirstOrDefault(f => f.ParameterId == 136331267).GetValue(_instance) != 0)
+                if ((int)_configGroup.ConfigParameters.FirstOrDefault(f => f.ParameterId == 136331267).GetValue(_instance) != 0)
                 {
                     return true;
                 }
             }
             else if (_inputType == LogicInputTypes.flt)
             {
-                if (_configGroup.ConfigParameters.FirstOrDefault(f => f.ParameterId == 136347651).GetValue(_instance) != 0)
+                if ((int)_configGroup.ConfigParameters.FirstOrDefault(f => f.ParameterId == 136347651).GetValue(_instance) != 0)
                 {
                     return true;
                 }
@@ -186,7 +186,7 @@ namespace DesktopConfiguration
             foreach (var param in _configGroup.ConfigParameters)
             {
                 // Only output the configured value
-                if (param.ValueType != ConfigParameterValueTypes.Boolean)
+                if (param.ValueType != ConfigParameterValueTypes.boool)
                 {
                     // Non-boolean values are written as the raw integer, with no dictionary or
                     // reference lookup as Indicator does.
@@ -194,7 +194,7 @@ namespace DesktopConfiguration
                 }
                 else
                 {
-                    int asInt = param.GetValue(_instance);
+                    int asInt = (int)param.GetValue(_instance);
                     bool asBool = false;
                     if(asInt != 0)
                     {

@@ -43,7 +43,7 @@ namespace DesktopConfiguration
         {
             // Any type other than disabled counts as enabled, including types GetInput does not
             // handle, which then leave Input null.
-            if (logicSlotType != LogicSlotTypes.disabled)
+            if (logicSlotType != LogicSlotTypes.none)
             {
                 Enabled = true;
             }

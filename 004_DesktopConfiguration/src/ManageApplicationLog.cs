@@ -75,7 +75,7 @@ namespace DesktopConfiguration
         public static void LogUiInfo(string shortMessage, string message)
         {
             ApplicationLogEntry entry = new ApplicationLogEntry(
-                            LogClasses.User,
+                            LogClasses.ui,
                             LogSeveritys.Info,
                             shortMessage,
                             message);
@@ -86,7 +86,7 @@ namespace DesktopConfiguration
         public static void LogUiError(string shortMessage, string message)
         {
             ApplicationLogEntry entry = new ApplicationLogEntry(
-                            LogClasses.User,
+                            LogClasses.ui,
                             LogSeveritys.Error,
                             shortMessage,
                             message);
@@ -98,7 +98,7 @@ namespace DesktopConfiguration
         public static void LogCommInfo(string shortMessage, string message)
         {
             ApplicationLogEntry entry = new ApplicationLogEntry(
-                            LogClasses.Communication,
+                            LogClasses.comm,
                             LogSeveritys.Info,
                             shortMessage,
                             message);
@@ -109,7 +109,7 @@ namespace DesktopConfiguration
         public static void LogCommError(string shortMessage, string message)
         {
             ApplicationLogEntry entry = new ApplicationLogEntry(
-                            LogClasses.Communication,
+                            LogClasses.comm,
                             LogSeveritys.Error,
                             shortMessage,
                             message);
@@ -120,7 +120,7 @@ namespace DesktopConfiguration
         public static void LogConfigInfo(string shortMessage, string message)
         {
             ApplicationLogEntry entry = new ApplicationLogEntry(
-                            LogClasses.Configuration,
+                            LogClasses.config,
                             LogSeveritys.Info,
                             shortMessage,
                             message);
@@ -131,7 +131,7 @@ namespace DesktopConfiguration
         public static void LogConfigError(string shortMessage, string message)
         {
             ApplicationLogEntry entry = new ApplicationLogEntry(
-                            LogClasses.Configuration,
+                            LogClasses.config,
                             LogSeveritys.Error,
                             shortMessage,
                             message);

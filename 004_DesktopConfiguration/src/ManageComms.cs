@@ -1,5 +1,4 @@
 using AppSuiteComms;
-using Comms;
 using ConfigurationWorker;
 using System;
 using System.Collections.Generic;
@@ -395,7 +394,7 @@ namespace DesktopConfiguration
         {
           // Float and UnsignedLong use two registers. Address holds the high word and Address + 1
           // the low word.
-          if ((ctrl.ModbusParameterRegister.TypeDescription == ModbusParameterTypeDescriptions.Float) || (ctrl.ModbusParameterRegister.TypeDescription == ModbusParameterTypeDescriptions.UnsignedLong))
+          if ((ctrl.ModbusParameterRegister.TypeDescription == ModbusParameterTypeDescriptions.flt) || (ctrl.ModbusParameterRegister.TypeDescription == ModbusParameterTypeDescriptions.int32))
           {
             ushort lsw;
             if (newValues.TryGetValue(ctrl.Register + 1, out lsw))
@@ -403,7 +402,7 @@ namespace DesktopConfiguration
               // The bytes are laid out little-endian for BitConverter on a little-endian host. For
               // example, high 0x4148 and low 0x0000 give 00 00 48 41, which is 12.5f.
               byte[] bytes = new byte[4] { (byte)lsw, (byte)(lsw >> 8), (byte)newValue, (byte)(newValue >> 8) };
-              if (ctrl.ModbusParameterRegister.TypeDescription == ModbusParameterTypeDescriptions.Float)
+              if (ctrl.ModbusParameterRegister.TypeDescription == ModbusParameterTypeDescriptions.flt)
               {
                 Single value = BitConverter.ToSingle(bytes, 0);
                 ctrl.SetRawValue(Convert.ToDouble(value), true, true);
@@ -422,7 +421,7 @@ namespace DesktopConfiguration
           }
           else
           {
-            if (ctrl.ModbusParameterRegister.ConfigParameterValueType == ConfigParameterValueTypes.String)
+            if (ctrl.ModbusParameterRegister.ConfigParameterValueType == ConfigParameterValueTypes.strng)
             {
               // For strings, Max is the length in bytes. Each register holds two characters, low
               // byte first, so Max 8 reads 4 registers from Address. With an odd Max the last byte
@@ -456,7 +455,7 @@ namespace DesktopConfiguration
                 ctrl.SetRawValueString(Convert.ToDouble(lengthToRead), "error", false, true);
               }
             }
-            else if (ctrl.ModbusParameterRegister.ConfigParameterValueType == ConfigParameterValueTypes.UnsignedShort)
+            else if (ctrl.ModbusParameterRegister.ConfigParameterValueType == ConfigParameterValueTypes.ui16)
             {
               ctrl.SetRawValue(Convert.ToDouble(newValue), true, true);
             }
@@ -485,13 +484,13 @@ namespace DesktopConfiguration
         ushort newValue;
         if (newValues.TryGetValue(ctrl.Register, out newValue))
         {
-          if ((ctrl.ModbusParameterRegister.TypeDescription == ModbusParameterTypeDescriptions.Float) || (ctrl.ModbusParameterRegister.TypeDescription == ModbusParameterTypeDescriptions.UnsignedLong))
+          if ((ctrl.ModbusParameterRegister.TypeDescription == ModbusParameterTypeDescriptions.flt) || (ctrl.ModbusParameterRegister.TypeDescription == ModbusParameterTypeDescriptions.int32))
           {
             ushort lsw;
             if (newValues.TryGetValue(ctrl.Register + 1, out lsw))
             {
               byte[] bytes = new byte[4] { (byte)lsw, (byte)(lsw >> 8), (byte)newValue, (byte)(newValue >> 8) };
-              if (ctrl.ModbusParameterRegister.TypeDescription == ModbusParameterTypeDescriptions.Float)
+              if (ctrl.ModbusParameterRegister.TypeDescription == ModbusParameterTypeDescriptions.flt)
               {
                 Single value = BitConverter.ToSingle(bytes, 0);
                 ctrl.SetRawValue(Convert.ToDouble(value), true, true);
@@ -509,7 +508,7 @@ namespace DesktopConfiguration
           }
           else
           {
-            if (ctrl.ModbusParameterRegister.ConfigParameterValueType == ConfigParameterValueTypes.String)
+            if (ctrl.ModbusParameterRegister.ConfigParameterValueType == ConfigParameterValueTypes.strng)
             {
               int lengthToRead = (int)ctrl.ModbusParameterRegister.Max;
               try
@@ -537,7 +536,7 @@ namespace DesktopConfiguration
                 ctrl.SetRawValueString(Convert.ToDouble(lengthToRead), "error", false, true);
               }
             }
-            else if (ctrl.ModbusParameterRegister.ConfigParameterValueType == ConfigParameterValueTypes.UnsignedShort)
+            else if (ctrl.ModbusParameterRegister.ConfigParameterValueType == ConfigParameterValueTypes.ui16)
             {
               ctrl.SetRawValue(Convert.ToDouble(newValue), true, true);
             }
@@ -565,13 +564,13 @@ namespace DesktopConfiguration
         ushort newValue;
         if (newValues.TryGetValue(ctrl.Register, out newValue))
         {
-          if ((ctrl.ModbusParameterRegister.TypeDescription == ModbusParameterTypeDescriptions.Float) || (ctrl.ModbusParameterRegister.TypeDescription == ModbusParameterTypeDescriptions.UnsignedLong))
+          if ((ctrl.ModbusParameterRegister.TypeDescription == ModbusParameterTypeDescriptions.flt) || (ctrl.ModbusParameterRegister.TypeDescription == ModbusParameterTypeDescriptions.int32))
           {
             ushort lsw;
             if (newValues.TryGetValue(ctrl.Register + 1, out lsw))
             {
               byte[] bytes = new byte[4] { (byte)lsw, (byte)(lsw >> 8), (byte)newValue, (byte)(newValue >> 8) };
-              if (ctrl.ModbusParameterRegister.TypeDescription == ModbusParameterTypeDescriptions.Float)
+              if (ctrl.ModbusParameterRegister.TypeDescription == ModbusParameterTypeDescriptions.flt)
               {
                 Single value = BitConverter.ToSingle(bytes, 0);
                 ctrl.RawValue = value;
@@ -615,13 +614,13 @@ namespace DesktopConfiguration
         ushort newValue;
         if (newValues.TryGetValue(ctrl.Register, out newValue))
         {
-          if ((ctrl.ModbusParameterRegister.TypeDescription == ModbusParameterTypeDescriptions.Float) || (ctrl.ModbusParameterRegister.TypeDescription == ModbusParameterTypeDescriptions.UnsignedLong))
+          if ((ctrl.ModbusParameterRegister.TypeDescription == ModbusParameterTypeDescriptions.flt) || (ctrl.ModbusParameterRegister.TypeDescription == ModbusParameterTypeDescriptions.int32))
           {
             ushort lsw;
             if (newValues.TryGetValue(ctrl.Register + 1, out lsw))
             {
               byte[] bytes = new byte[4] { (byte)lsw, (byte)(lsw >> 8), (byte)newValue, (byte)(newValue >> 8) };
-              if (ctrl.ModbusParameterRegister.TypeDescription == ModbusParameterTypeDescriptions.Float)
+              if (ctrl.ModbusParameterRegister.TypeDescription == ModbusParameterTypeDescriptions.flt)
               {
                 Single value = BitConverter.ToSingle(bytes, 0);
                 ctrl.SetRawValue(Convert.ToDouble(value), true, true);
@@ -659,13 +658,13 @@ namespace DesktopConfiguration
         ushort newValue;
         if (newValues.TryGetValue(status.Register, out newValue))
         {
-          if ((status.ModbusParameterRegister.TypeDescription == ModbusParameterTypeDescriptions.Float) || (status.ModbusParameterRegister.TypeDescription == ModbusParameterTypeDescriptions.UnsignedLong))
+          if ((status.ModbusParameterRegister.TypeDescription == ModbusParameterTypeDescriptions.flt) || (status.ModbusParameterRegister.TypeDescription == ModbusParameterTypeDescriptions.int32))
           {
             ushort lsw;
             if (newValues.TryGetValue(status.Register + 1, out lsw))
             {
               byte[] bytes = new byte[4] { (byte)lsw, (byte)(lsw >> 8), (byte)newValue, (byte)(newValue >> 8) };
-              if (status.ModbusParameterRegister.TypeDescription == ModbusParameterTypeDescriptions.Float)
+              if (status.ModbusParameterRegister.TypeDescription == ModbusParameterTypeDescriptions.flt)
               {
                 Single value = BitConverter.ToSingle(bytes, 0);
                 status.SetRawValue(Convert.ToDouble(value), true, true);
@@ -754,32 +753,32 @@ namespace DesktopConfiguration
       {
         switch (register.RegisterType)
         {
-          case ConfigurationWorker.ModbusRegisterTypes.InputContacts:
+          case ConfigurationWorker.ModbusRegisterTypes.contact:
             if (!inputContacts.ContainsKey(register.Address))
             {
               inputContacts.Add(register.Address, 0);
             }
             break;
-          case ConfigurationWorker.ModbusRegisterTypes.Coils:
+          case ConfigurationWorker.ModbusRegisterTypes.coil:
             if (!coil.ContainsKey(register.Address))
             {
               coil.Add(register.Address, 0);
             }
             break;
-          case ConfigurationWorker.ModbusRegisterTypes.InputRegisters:
+          case ConfigurationWorker.ModbusRegisterTypes.input:
             if (!inputRegisters.ContainsKey(register.Address))
             {
               inputRegisters.Add(register.Address, 0);
             }
             // Two-register types also need Address + 1 polled, or decoding marks them invalid.
-            if ((register.TypeDescription == ConfigurationWorker.ModbusParameterTypeDescriptions.Float) || (register.TypeDescription == ConfigurationWorker.ModbusParameterTypeDescriptions.UnsignedLong))
+            if ((register.TypeDescription == ConfigurationWorker.ModbusParameterTypeDescriptions.flt) || (register.TypeDescription == ConfigurationWorker.ModbusParameterTypeDescriptions.int32))
             {
               if (!inputRegisters.ContainsKey(register.Address + 1))
               {
                 inputRegisters.Add(register.Address + 1, 0);
               }
             }
-            else if (register.ConfigParameterValueType == ConfigParameterValueTypes.String)
+            else if (register.ConfigParameterValueType == ConfigParameterValueTypes.strng)
             {
               // String parameters need Max / 2 registers starting at Address. Max 10 adds Address
               // through Address + 4.
@@ -793,19 +792,19 @@ namespace DesktopConfiguration
               }
             }
             break;
-          case ConfigurationWorker.ModbusRegisterTypes.HoldingRegisters:
+          case ConfigurationWorker.ModbusRegisterTypes.holding:
             if (!holdingRegisters.ContainsKey(register.Address))
             {
               holdingRegisters.Add(register.Address, 0);
             }
-            if ((register.TypeDescription == ConfigurationWorker.ModbusParameterTypeDescriptions.Float) || (register.TypeDescription == ConfigurationWorker.ModbusParameterTypeDescriptions.UnsignedLong))
+            if ((register.TypeDescription == ConfigurationWorker.ModbusParameterTypeDescriptions.flt) || (register.TypeDescription == ConfigurationWorker.ModbusParameterTypeDescriptions.int32))
             {
               if (!holdingRegisters.ContainsKey(register.Address + 1))
               {
                 holdingRegisters.Add(register.Address + 1, 0);
               }
             }
-            else if (register.ConfigParameterValueType == ConfigParameterValueTypes.String)
+            else if (register.ConfigParameterValueType == ConfigParameterValueTypes.strng)
             {
               extra = (int)register.Max;
               for (int i = 0; i < (extra / 2); i++)
@@ -821,10 +820,10 @@ namespace DesktopConfiguration
       }
       // Hands each table's address set to the link, so later PollModbus calls fetch exactly these
       // addresses.
-      _appSuiteComms.GetModbusPollingSendMessages(coil, ConfigurationWorker.ModbusRegisterTypes.Coils);
-      _appSuiteComms.GetModbusPollingSendMessages(inputContacts, ConfigurationWorker.ModbusRegisterTypes.InputContacts);
-      _appSuiteComms.GetModbusPollingSendMessages(inputRegisters, ConfigurationWorker.ModbusRegisterTypes.InputRegisters);
-      _appSuiteComms.GetModbusPollingSendMessages(holdingRegisters, ConfigurationWorker.ModbusRegisterTypes.HoldingRegisters);
+      _appSuiteComms.GetModbusPollingSendMessages(coil, ConfigurationWorker.ModbusRegisterTypes.coil);
+      _appSuiteComms.GetModbusPollingSendMessages(inputContacts, ConfigurationWorker.ModbusRegisterTypes.contact);
+      _appSuiteComms.GetModbusPollingSendMessages(inputRegisters, ConfigurationWorker.ModbusRegisterTypes.input);
+      _appSuiteComms.GetModbusPollingSendMessages(holdingRegisters, ConfigurationWorker.ModbusRegisterTypes.holding);
     }
 
     /// <summary>

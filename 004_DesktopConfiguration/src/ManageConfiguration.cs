@@ -444,7 +444,7 @@ namespace DesktopConfiguration
           }
         }
 
-        ApplicationLogEntry logEntry = new ApplicationLogEntry(LogClasses.Information, LogSeveritys.None, logShortMessage, logMessage);
+        ApplicationLogEntry logEntry = new ApplicationLogEntry(LogClasses.config, LogSeveritys.Info, logShortMessage, logMessage);
         Configurator.CreateApplicationLogEntry(this._connectionString, logEntry);
 
         // Create in db
@@ -992,7 +992,7 @@ namespace DesktopConfiguration
         message.Append($"Target configuration hash is {target.Hash}{Environment.NewLine}");
       });
 
-      ApplicationLogEntry logEntry = new ApplicationLogEntry(LogClasses.Information, LogSeveritys.None, shortMessage, message.ToString());
+      ApplicationLogEntry logEntry = new ApplicationLogEntry(LogClasses.config, LogSeveritys.Info, shortMessage, message.ToString());
       Configurator.CreateApplicationLogEntry(this._connectionString, logEntry);
 
       return target;

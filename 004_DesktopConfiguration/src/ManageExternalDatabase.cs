@@ -35,8 +35,8 @@ namespace DesktopConfiguration
         public ManageExternalDatabase(IProgress<string> progress)
         {
             this._sqConnectionString = GetSqLiteConnectionString();
-            this._connectionType = ExternalDatabaseConnectionTypes.SQLite;
-            this._externalDatabaseWorker = new ExternalDatabaseWorker(this._sqConnectionString, ExternalDatabaseConnectionTypes.SQLite);
+            this._connectionType = ExternalDatabaseConnectionTypes.sqLite;
+            this._externalDatabaseWorker = new ExternalDatabaseWorker(this._sqConnectionString, ExternalDatabaseConnectionTypes.sqLite);
             this._progress = progress;
         }
 
@@ -47,7 +47,7 @@ namespace DesktopConfiguration
         /// </summary>
         public ManageExternalDatabase(DatabaseConnectionItem connectionSettings, string password, IProgress<string> progress)
         {
-            this._connectionType = ExternalDatabaseConnectionTypes.MsSqlServer;
+            this._connectionType = ExternalDatabaseConnectionTypes.msSql;
 
             this._progress = progress;
 
@@ -63,7 +63,7 @@ namespace DesktopConfiguration
 
             this.GetExternalDbConnectionString();
 
-            this._externalDatabaseWorker = new ExternalDatabaseWorker(this._exConnectionString, ExternalDatabaseConnectionTypes.MsSqlServer);
+            this._externalDatabaseWorker = new ExternalDatabaseWorker(this._exConnectionString, ExternalDatabaseConnectionTypes.msSql);
         }
 
         /// <summary>
@@ -122,7 +122,7 @@ namespace DesktopConfiguration
         public bool ConnectExternalDatabase()
         {
             bool success;
-            if (this._connectionType == ExternalDatabaseConnectionTypes.MsSqlServer)
+            if (this._connectionType == ExternalDatabaseConnectionTypes.msSql)
             {
                 try
                 {
@@ -148,7 +148,7 @@ namespace DesktopConfiguration
 
         public bool ExternalDatabseTablesExist()
         {
-            if (this._connectionType == ExternalDatabaseConnectionTypes.MsSqlServer)
+            if (this._connectionType == ExternalDatabaseConnectionTypes.msSql)
             {
                 this.Report($@"Check if data tables exist");
 
@@ -171,7 +171,7 @@ namespace DesktopConfiguration
 
         public void CreateExternalDbDataTables()
         {
-            if (this._connectionType == ExternalDatabaseConnectionTypes.MsSqlServer)
+            if (this._connectionType == ExternalDatabaseConnectionTypes.msSql)
             {
                 this.Report("Try to create data tables in external database");
                 this._externalDatabaseWorker.CreateExternalTables();
@@ -185,7 +185,7 @@ namespace DesktopConfiguration
 
         public bool ExternalDataTablesValid()
         {
-            if (this._connectionType == ExternalDatabaseConnectionTypes.MsSqlServer)
+            if (this._connectionType == ExternalDatabaseConnectionTypes.msSql)
             {
                 this.Report("Validate data table schemas in external database");
                 bool tablesValid = this._externalDatabaseWorker.ExternalDataTablesValid();
@@ -232,7 +232,7 @@ namespace DesktopConfiguration
 
         public bool SqLiteDatabaseFileExists()
         {
-            if (this._connectionType == ExternalDatabaseConnectionTypes.SQLite)
+            if (this._connectionType == ExternalDatabaseConnectionTypes.sqLite)
             {
                 this.Report($@"Try to find file '{this._sqConnectionString}'");
                 bool fileExists = this._externalDatabaseWorker.SqLiteDatabaseFileExists();
@@ -257,7 +257,7 @@ namespace DesktopConfiguration
         /// </summary>
         public void CreateSqliteDatabase()
         {
-            if (this._connectionType == ExternalDatabaseConnectionTypes.SQLite)
+            if (this._connectionType == ExternalDatabaseConnectionTypes.sqLite)
             {
                 if (!this._externalDatabaseWorker.SqLiteDatabaseFileExists())
                 {
@@ -278,7 +278,7 @@ namespace DesktopConfiguration
 
         public void MigrateTablesSq()
         {
-            if (this._connectionType == ExternalDatabaseConnectionTypes.SQLite)
+            if (this._connectionType == ExternalDatabaseConnectionTypes.sqLite)
             {
                 this._externalDatabaseWorker.MigrateTablesSq();
             }
@@ -290,7 +290,7 @@ namespace DesktopConfiguration
 
         public void MigrateTablesExternal()
         {
-            if (this._connectionType == ExternalDatabaseConnectionTypes.MsSqlServer)
+            if (this._connectionType == ExternalDatabaseConnectionTypes.msSql)
             {
                 this._externalDatabaseWorker.MigrateTablesExternalDatabase();
             }

@@ -97,7 +97,7 @@ namespace DesktopConfiguration
             foreach (ConfigParameter parameter in _configGroup.ConfigParameters)
             {
                 // Check-box values are stored as ints; anything non-zero is written as True.
-                if (parameter.ValueType != ConfigParameterValueTypes.checkBox)
+                if (parameter.ValueType != ConfigParameterValueTypes.boool)
                 {
                     value.AppendFormat("{0}{1}", parameter.GetValue(_instance), delimiter);
                 }

@@ -5,7 +5,9 @@ using System.Collections.ObjectModel;
 using System.Collections.Specialized;
 using System.ComponentModel;
 using System.Linq;
+#if WINDOWS
 using System.Windows.Data;
+#endif
 
 namespace DesktopConfiguration
 {
@@ -216,6 +218,7 @@ namespace DesktopConfiguration
         }
 
 
+#if WINDOWS
         /// <summary>
         /// The filter is set on the default view of the current compatible collection.
         /// GetCompatibleApps replaces that collection, and a new collection has its own view
@@ -238,6 +241,7 @@ namespace DesktopConfiguration
                 view.Filter = (object f) => ((f as AppInfoGridView).Name.ToUpperInvariant().Contains(filter));
             }
         }
+#endif
 
         /// <summary>
         /// Enabled only when a stored configuration has the selected discovered app's number and a
@@ -530,7 +534,7 @@ namespace DesktopConfiguration
             bool result = false;
             if (_discoveredApps != null)
             {
-                if (_discoveredApps.FirstOrDefault(f => f.AppNumber == appNumber && f.ConfigVersion == version) != null)
+                if (_discoveredApps.FirstOrDefault(f => (int)f.AppNumber == appNumber && f.ConfigVersion == version) != null)
                     result = true;
             }
 

@@ -129,7 +129,7 @@ namespace DesktopConfiguration
                     ConfigGroup configGroup = _app.ConfigGroups.First(f => f.GroupName == _statusParameter.RefGroupName);
                     _value = configGroup.UserDescriptions[index];
                 }
-                else if (_statusParameter.ValueType != StatusParameterValueTypes.Boolean)
+                else if (_statusParameter.ValueType != StatusParameterValueTypes.boool)
                 {
                     _value = string.Format("{0} {1}", _rawValue, _statusParameter.GetUnits(0));
                 }

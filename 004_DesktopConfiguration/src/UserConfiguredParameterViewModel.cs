@@ -38,7 +38,7 @@ namespace DesktopConfiguration
             // this off.
             _isInteger = true;
 
-            if (_modbusParameterRegister.TypeDescription == ModbusParameterTypeDescriptions.Boolean)
+            if (_modbusParameterRegister.TypeDescription == ModbusParameterTypeDescriptions.digital)
             {
                 _numericControl = false;
 
@@ -52,19 +52,19 @@ namespace DesktopConfiguration
 
                 switch (_modbusParameterRegister.TypeDescription)
                 {
-                    case ModbusParameterTypeDescriptions.Short:
+                    case ModbusParameterTypeDescriptions.int16:
                         // Short and Integer take the full signed 16- and 32-bit ranges; for
                         // example, Short allows -32768 to 32767.
                         _min = Convert.ToDouble(Int16.MinValue);
                         _max = Convert.ToDouble(Int16.MaxValue);
                         break;
 
-                    case ModbusParameterTypeDescriptions.Integer:
+                    case ModbusParameterTypeDescriptions.int32:
                         _min = Convert.ToDouble(Int32.MinValue);
                         _max = Convert.ToDouble(Int32.MaxValue);
                         break;
 
-                    case ModbusParameterTypeDescriptions.Float:
+                    case ModbusParameterTypeDescriptions.flt:
                         // float.MinValue is the most negative float, not the smallest positive
                         // one, so the range spans both signs.
                         _min = Convert.ToDouble(float.MinValue);
@@ -81,8 +81,8 @@ namespace DesktopConfiguration
 
             // Discrete inputs and input registers cannot be written in Modbus, so these rows are
             // read-only.
-            if (_modbusParameterRegister.RegisterType == ModbusRegisterTypes.DiscreteInput ||
-                modbusParameterRegister.RegisterType == ModbusRegisterTypes.InputRegister)
+            if (_modbusParameterRegister.RegisterType == ModbusRegisterTypes.contact ||
+                modbusParameterRegister.RegisterType == ModbusRegisterTypes.input)
             {
                 _isReadOnlyRegister = true;
             }

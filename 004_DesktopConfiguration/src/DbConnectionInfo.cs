@@ -1,0 +1,31 @@
+using ConfigurationWorker;
+using System;
+using System.IO;
+
+namespace DesktopConfiguration
+{
+    /// <summary>
+    /// Where the local configuration database lives. The connection string is the path of the
+    /// SQLite file.
+    /// </summary>
+    public static class DbConnectionInfo
+    {
+        public static string GetConnectionString()
+        {
+            return Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "AppSuite", "AppSuite.db");
+        }
+
+        /// <summary>
+        /// Creates the folder and an empty database file when the file is missing; an existing file
+        /// is left as it is.
+        /// </summary>
+        public static void ManageDbFile(string connectionString)
+        {
+            ExternalDatabaseWorker worker = new ExternalDatabaseWorker(connectionString, ExternalDatabaseConnectionTypes.sqLite);
+            if (!worker.SqLiteDatabaseFileExists())
+            {
+                worker.CreateSqliteDatabase();
+            }
+        }
+    }
+}
