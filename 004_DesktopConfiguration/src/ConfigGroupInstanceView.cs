@@ -13,8 +13,22 @@ namespace DesktopConfiguration
         private AppInfoGridView _appInfoGridView;
         private ConfigGroup _configGroup;
         private int _instance;
+        private ConfigGroupInstancePropertyView _propertyView;
 
-        public ConfigGroupInstancePropertyView PropertyView { get; }
+        /// <summary>
+        /// Built on first use, as only the instance shown in the property grid needs it
+        /// </summary>
+        public ConfigGroupInstancePropertyView PropertyView
+        {
+            get
+            {
+                if (_propertyView == null)
+                {
+                    _propertyView = new ConfigGroupInstancePropertyView(_appInfoGridView, _configGroup, _instance);
+                }
+                return _propertyView;
+            }
+        }
 
         public string UserDescription
         {
@@ -111,7 +125,6 @@ namespace DesktopConfiguration
             _appInfoGridView = appInfoGridView;
             _configGroup = configGroup;
             _instance = instance;
-            PropertyView = new ConfigGroupInstancePropertyView(appInfoGridView, configGroup, instance);
         }
     }
 }
