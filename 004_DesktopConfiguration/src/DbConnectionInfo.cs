@@ -21,11 +21,7 @@ namespace DesktopConfiguration
         /// </summary>
         public static void ManageDbFile(string connectionString)
         {
-            ExternalDatabaseWorker worker = new ExternalDatabaseWorker(connectionString, ExternalDatabaseConnectionTypes.sqLite);
-            if (!worker.SqLiteDatabaseFileExists())
-            {
-                worker.CreateSqliteDatabase();
-            }
+            new ExternalDatabaseWorker(connectionString, ExternalDatabaseConnectionTypes.sqLite).CreateSqliteDatabase();
         }
     }
 }
