@@ -45,5 +45,34 @@ namespace Tests
                 try { Directory.Delete(Path.GetDirectoryName(file), true); } catch (IOException) { }
             }
         }
+        [Fact]
+        public async Task CompareFindsChangedValuesAndCopyValuesClearsThem()
+        {
+            string file = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"), "config.db");
+            try
+            {
+                var manage = new ManageConfiguration(file);
+                SimpleAppView definition = manage.GetSimpleAppViewsCreatableApps()
+                    .Where(f => f.App.AppConfigInfo.AppNumber == AppNumbers.Shutdown).OrderBy(f => f.Version).Last();
+                AppInfoGridView app1 = manage.CreateNewAppInstance(definition);
+                AppInfoGridView app2 = manage.CreateNewAppInstance(definition);
+
+                // One instance renamed and one value changed in the last group of the second app
+                ConfigGroupView groupView = app2.ConfigGroups.Last();
+                groupView.ConfigGroupInstances[0].UserDescription = "Renamed";
+                ConfigParameter parameter = groupView.ConfigGroup.GetAllConfigParameters().First(f => f.IsNumeric() && !f.IsDictValue && !f.IsRefValue);
+                parameter.SetValue(parameter.GetMinMaxAsDoubles().Item2, 0);
+
+                var diffs = CompareApplications.CompareApplicationConfigurations(app1, app2);
+                Assert.Equal(new[] { DiffTypes.groupName, DiffTypes.configParameterValue }, diffs.Select(f => f.DiffType));
+
+                await manage.CopyValues(app1, app2, diffs, 0);
+                Assert.Empty(CompareApplications.CompareApplicationConfigurations(app1, app2));
+            }
+            finally
+            {
+                try { Directory.Delete(Path.GetDirectoryName(file), true); } catch (IOException) { }
+            }
+        }
     }
 }
