@@ -96,13 +96,13 @@ namespace DesktopConfiguration
       }
       catch (OperationCanceledException ex)
       {
-        // On failure the closing line reaches the log only through the progress handler, and the
-        // method returns null.
-        EndCommunications(progress, false, "Communications cancelled by user");
+        // On failure too the closing line is added directly, since the progress handler runs too
+        // late for the log entry; the method returns null.
+        _transactionMessage += EndCommunications(progress, false, "Communications cancelled by user");
       }
       catch (Exception ex)
       {
-        EndCommunications(progress, false, $"Exception details: {ex.Message}");
+        _transactionMessage += EndCommunications(progress, false, $"Exception details: {ex.Message}");
       }
 
       ManageApplicationLog.LogCommError(_transactionHeader, _transactionMessage);
@@ -125,11 +125,11 @@ namespace DesktopConfiguration
       }
       catch (OperationCanceledException ex)
       {
-        EndCommunications(progress, false, "Communications cancelled by user");
+        _transactionMessage += EndCommunications(progress, false, "Communications cancelled by user");
       }
       catch (Exception ex)
       {
-        EndCommunications(progress, false, $"Exception details: {ex.Message}");
+        _transactionMessage += EndCommunications(progress, false, $"Exception details: {ex.Message}");
       }
 
       ManageApplicationLog.LogCommError(_transactionHeader, _transactionMessage);
@@ -181,11 +181,11 @@ namespace DesktopConfiguration
       }
       catch (OperationCanceledException ex)
       {
-        EndCommunications(progress, false, "Communications cancelled by user");
+        _transactionMessage += EndCommunications(progress, false, "Communications cancelled by user");
       }
       catch (Exception ex)
       {
-        EndCommunications(progress, false, $"Exception details: {ex.Message}");
+        _transactionMessage += EndCommunications(progress, false, $"Exception details: {ex.Message}");
       }
 
       ManageApplicationLog.LogCommError(_transactionHeader, _transactionMessage);
@@ -212,11 +212,11 @@ namespace DesktopConfiguration
       }
       catch (OperationCanceledException ex)
       {
-        EndCommunications(progress, false, "Communications cancelled by user");
+        _transactionMessage += EndCommunications(progress, false, "Communications cancelled by user");
       }
       catch (Exception ex)
       {
-        EndCommunications(progress, false, $"Exception details: {ex.Message}");
+        _transactionMessage += EndCommunications(progress, false, $"Exception details: {ex.Message}");
       }
 
       ManageApplicationLog.LogCommError(_transactionHeader, _transactionMessage);
@@ -240,11 +240,11 @@ namespace DesktopConfiguration
       }
       catch (OperationCanceledException ex)
       {
-        EndCommunications(progress, false, "Communications cancelled by user");
+        _transactionMessage += EndCommunications(progress, false, "Communications cancelled by user");
       }
       catch (Exception ex)
       {
-        EndCommunications(progress, false, $"Exception details: {ex.Message}");
+        _transactionMessage += EndCommunications(progress, false, $"Exception details: {ex.Message}");
       }
 
       ManageApplicationLog.LogCommError(_transactionHeader, _transactionMessage);
@@ -284,11 +284,11 @@ namespace DesktopConfiguration
       }
       catch (OperationCanceledException ex)
       {
-        EndCommunications(progress, false, "Communications cancelled by user");
+        _transactionMessage += EndCommunications(progress, false, "Communications cancelled by user");
       }
       catch (Exception ex)
       {
-        EndCommunications(progress, false, $"Exception details: {ex.Message}");
+        _transactionMessage += EndCommunications(progress, false, $"Exception details: {ex.Message}");
       }
 
       ManageApplicationLog.LogCommError(_transactionHeader, _transactionMessage);
