@@ -12,7 +12,7 @@ namespace DesktopConfiguration
     {
         public static string GetConnectionString()
         {
-            return Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "AppSuite", "AppSuite.db");
+            return Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData, Environment.SpecialFolderOption.Create), "AppSuite", "AppSuite.db");
         }
 
         /// <summary>

@@ -922,7 +922,7 @@ namespace DesktopConfiguration
             string name2 = targetApp.ConfigGroups[diff.GroupIndex].UserDescriptions[diff.Instance];
 
             targetApp.ConfigGroups[diff.GroupIndex].UserDescriptions[diff.Instance] = name1;
-            message.Append($"({i}) Change group instance ({diff.Instance}) name from '{name1}' to '{name2}'{Environment.NewLine}");
+            message.Append($"({i}) Change group instance ({diff.Instance}) name from '{name2}' to '{name1}'{Environment.NewLine}");
             i++;
           }
           else if (diff.DiffType == DiffTypes.extModbusSettings)
@@ -980,7 +980,7 @@ namespace DesktopConfiguration
             object value2 = targetApp.ConfigGroups[diff.GroupIndex].GetAllConfigParameters()[diff.ParameterIndex].GetValue(diff.Instance);
 
             targetApp.ConfigGroups[diff.GroupIndex].GetAllConfigParameters()[diff.ParameterIndex].SetValue(value1, diff.Instance);
-            message.Append($"({i}) Change parameter '{diff.ParameterName1}' value from '{value1}' to '{value2}'{Environment.NewLine}");
+            message.Append($"({i}) Change parameter '{diff.ParameterName1}' value from '{value2}' to '{value1}'{Environment.NewLine}");
             i++;
           }
         }
