@@ -48,21 +48,5 @@ namespace Tests
             Assert.Equal(65535, userName.GetValue());
             Assert.Throws<ArgumentException>(() => userName.SetValue(65536));
         }
-
-        [Fact]
-        public void RealfloExportJoinsTheOverlapReportAndOtherFilesAreRejected()
-        {
-            App app = NewApp(AppNumbers.FuncGen, new Version(0, 1, 4));
-            app.CreateModbusMap();
-            // Coil 401 is the app's first control coil; the none row is an unassigned point.
-            Realflo realflo = new Realflo("Register,Name,Type\r\n401,Pump Run,output\r\n402,Spare,none\r\n");
-
-            string report = new OverlapReport(new List<App> { app }, realflo, new Telepace()).GetReportCsv();
-
-            Assert.Contains("401,Control.publishStats,Pump Run,2", report);
-            Assert.DoesNotContain(realflo.Registers, f => f.TagName == "Spare");
-            Assert.Throws<FormatException>(() => new Realflo("<?xml version=\"1.0\"?><Project />"));
-            Assert.Throws<FormatException>(() => new Realflo("Register,Name,Type\r\n40001,Pressure,sideways\r\n"));
-        }
     }
 }

@@ -194,8 +194,14 @@ namespace DesktopConfiguration
             return _app.GetGlossaryFile();
         }
 
+        /// <summary>
+        /// The Shutdown Manager's IO matrix; its first version, built on the logic group (134),
+        /// gives the logic matrix instead.
+        /// </summary>
         public string GetShutdowExport()
         {
+            if (_app.ConfigGroups.Any(f => f.GroupId == 134))
+                return new LogicAppExportModel(_app).Export;
             return new ExportShutdown(_app).CsvExport;
         }
 

@@ -75,15 +75,14 @@ namespace DesktopConfiguration
         }
 
         /// <summary>
-        /// Values are read as integers and widened to float, so a threshold carries no fraction
-        /// from this path.
+        /// The thresholds are float parameters.
         /// </summary>
         private void GetThresholds()
         {
             var highThreshold = _configGroup.ConfigParameters.FirstOrDefault(f => f.ParameterId == 136364036);
-            this.HighThreshold = (int)highThreshold.GetValue(_instance);
+            this.HighThreshold = (float)highThreshold.GetValue(_instance);
             var lowThreshold = _configGroup.ConfigParameters.FirstOrDefault(f => f.ParameterId == 136364037);
-            this.LowThreshold = (int)lowThreshold.GetValue(_instance);
+            this.LowThreshold = (float)lowThreshold.GetValue(_instance);
         }
 
         /// <summary>
