@@ -19,6 +19,7 @@ namespace Tests
     /// the stand-in controller on a free port of 127.0.0.1. The local database and application log
     /// go to a temporary folder.
     /// </summary>
+    [Collection(nameof(LocalDatabase))]
     public class ControllerJobTests
     {
         private static readonly Progress<string> Progress = new Progress<string>();
