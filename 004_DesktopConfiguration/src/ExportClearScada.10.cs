@@ -1,8 +1,6 @@
 using System.IO.Compression;
-using System.Windows.Controls;
 
 using ConfigurationWorker;
-using static ConfigurationWorker.DataHelpders;
 
 namespace DesktopConfiguration
 {

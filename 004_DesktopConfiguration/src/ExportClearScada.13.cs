@@ -6,10 +6,8 @@ using DesktopConfiguration;
 
 namespace DesktopConfiguration
 {
-    public class ExportClearScada
+    public partial class ExportClearScada
     {
-        private ConfigurationWorker.App _app;
-        private Dictionary<int, List<string>> _mimicScripts;
         /// <summary>
         /// Requires an entry for the page's ServerId in the script map; the indexer throws
         /// otherwise.

@@ -1,6 +1,6 @@
 using System.Security;
+using System.Collections.Generic;
 using System.Text;
-using ConfigurationWorker.Common;
 using Telerik.Windows.Controls;
 
 namespace DesktopConfiguration
@@ -16,7 +16,7 @@ namespace DesktopConfiguration
             // A script name is recorded per server, so each function is appended to a mimic at
             // most once per server; appending it again would define the same VBScript function
             // twice in the mimic script.
-            if (_mimicScripts[mimic.ServerId].Exists(delegate (string f) { return f == "SelectConfigBool"; }) != true)
+            if (((List<string>)_mimicScripts[mimic.ServerId]).Exists(delegate (string f) { return f == "SelectConfigBool"; }) != true)
             {
                 // The name is recorded before the script is saved, so if Save throws, later calls
                 // skip this function for that server.
@@ -67,7 +67,7 @@ namespace DesktopConfiguration
         /// <param name="mimic"></param>
         private void AddTestScriptToMimic(dynamic mimic)
         {
-            if (_mimicScripts[mimic.ServerId].Exists(delegate (string f) { return f == "ShowMessageBox"; }) != true)
+            if (((List<string>)_mimicScripts[mimic.ServerId]).Exists(delegate (string f) { return f == "ShowMessageBox"; }) != true)
             {
                 StringBuilder _script = new StringBuilder();
 

@@ -4,8 +4,6 @@ using System.Collections.Generic;
 using System.IO.Compression;
 using System.Linq;
 using System.Windows;
-using static DesktopConfiguration.ExportClearScada.ClearScadaDarwin.TableDef;
-using static ConfigurationWorker.Converters;
 
 namespace DesktopConfiguration
 {
@@ -125,7 +123,7 @@ namespace DesktopConfiguration
 				}
 				return condFmt;
 			}
-			else if (configParameter.ValueType == ConfigParameterValueTypes.Bool)
+			else if (configParameter.ValueType == ConfigParameterValueTypes.boool)
 			{
 				// Config Bool values get literal labels here. Control and status Bool values use
 				// the point's CurrentStateDesc instead.
@@ -200,7 +198,7 @@ namespace DesktopConfiguration
 				}
 				return condFmt;
 			}
-			else if (controlParameter.ValueType == ControlParameterValueTypes.Bool)
+			else if (controlParameter.ValueType == ControlParameterValueTypes.boool)
 			{
 				// Shows the state description defined on the point rather than fixed true/false
 				// labels. Any value the point does not describe therefore never shows 'Unknown'.
@@ -274,7 +272,7 @@ namespace DesktopConfiguration
 				}
 				return condFmt;
 			}
-			else if (statusParameter.ValueType == StatusParameterValueTypes.Bool)
+			else if (statusParameter.ValueType == StatusParameterValueTypes.boool)
 			{
 				valueRef = "\"" + pointRelativeReference + ".CurrentStateDesc\"";
 			}

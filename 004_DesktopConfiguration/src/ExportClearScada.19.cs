@@ -4,8 +4,8 @@ namespace DesktopConfiguration
     {
         /// <summary>
         /// Lays out one settings row in a grid cell: label, live value and, unless the setting is
-        /// read-only, a "Change Value" button. Saves the mimic at the end, so each call persists
-        /// its own row.
+        /// a string (strings get no point control), a "Change Value" button. Saves the mimic at
+        /// the end, so each call persists its own row.
         /// </summary>
         private void PlaceConfigParameterOnMimic(dynamic mimic, int column, int row, ConfigurationWorker.ConfigParameter configParameter, string logicalGroupName, bool ext = false) {
             int rowHeight = 10000;
@@ -74,7 +74,7 @@ namespace DesktopConfiguration
             // change value button
             left = right;
             right = left + buttonWidth;
-            if (configParameter.ValueType != ConfigurationWorker.ConfigParameterValueTypes.ReadOnly) {
+            if (configParameter.ValueType != ConfigurationWorker.ConfigParameterValueTypes.strng) {
                 // The ObjectLink with '?Control.Control' opens the point's own control dialog and
                 // is used only by the fallback branch.
                 string controlExpression = "\"" + pointPath + ".ObjectLink\" + '?Control.Control'";
@@ -97,7 +97,7 @@ namespace DesktopConfiguration
                     AddReferenceGroupScriptToMimic(mimic, configParameter.RefGroupName);
                     buttonAnimations.Add("PickType", "17", false);
                     buttonAnimations.Add("PickParam", pickExpression, false);
-                } else if (configParameter.ValueType == ConfigurationWorker.ConfigParameterValueTypes.Bool) {
+                } else if (configParameter.ValueType == ConfigurationWorker.ConfigParameterValueTypes.boool) {
                     string scriptName = "SelectConfigBool";
                     string pickExpression = string.Format("'{0} ' + STR(\"{1}.Id\")", scriptName, pointPath);
                     buttonAnimations.Add("PickType", "17", false);

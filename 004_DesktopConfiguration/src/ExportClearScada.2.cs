@@ -1,11 +1,5 @@
 using System;
 using System.IO.Compression;
-using Dnp3;
-using DnP3FixedStorage;
-using ModbusFixedStorage;
-using SharedTypes.DNP3;
-using SharedTypes.Export;
-using StackGenerator.Common;
 using Telerik.Windows.Controls;
 
 namespace DesktopConfiguration
@@ -14,13 +8,13 @@ namespace DesktopConfiguration
     {
         /// <summary>
         /// Builds the comms object for the current driver type, stores it in _commsObject and
-        /// records its name in the log. Only Dnp3Master is handled.
+        /// records its name in the log. Only spAdvModbus is handled.
         /// </summary>
         private void CreateCommsObject()
         {
             switch (_driverType)
             {
-                case DriverTypes.Dnp3Master:
+                case DriverTypes.spAdvModbus:
                     {
                         var configurationType = @"CSCADAPackMOSDirect";
                         var classification = @"Outstation";

@@ -2,7 +2,7 @@ namespace DesktopConfiguration
 {
     public partial class ExportClearScada
     {
-        object GetConfigReadOnlyGroup(ConfigurationWorker.ConfigGroup configGroup, int instance)
+        dynamic GetConfigReadOnlyGroup(ConfigurationWorker.ConfigGroup configGroup, int instance)
         {
             // Throws if the group name was never registered in _clearScadaGroupInfo.
             dynamic parent = _clearScadaGroupInfo[configGroup.GroupName];
@@ -15,7 +15,7 @@ namespace DesktopConfiguration
             return _clearScadaInstanceReadOnlyInfo[key];
         }
 
-        object GetConfigConfigOnlyGroup(ConfigurationWorker.ConfigGroup configGroup, int instance)
+        dynamic GetConfigConfigOnlyGroup(ConfigurationWorker.ConfigGroup configGroup, int instance)
         {
             dynamic parent = _clearScadaGroupInfo[configGroup.GroupName];
             string instanceName = configGroup.UserDescriptions[instance];
@@ -23,7 +23,7 @@ namespace DesktopConfiguration
             return _clearScadaInstanceConfigInfo[key];
         }
 
-        object GetExtConfigBaseGroup(ConfigurationWorker.ConfigGroup configGroup, int instance)
+        dynamic GetExtConfigBaseGroup(ConfigurationWorker.ConfigGroup configGroup, int instance)
         {
             dynamic configGroupParent = _clearScadaGroupInfo[configGroup.GroupName];
             string instanceName = configGroup.UserDescriptions[instance];

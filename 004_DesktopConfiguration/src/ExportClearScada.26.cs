@@ -13,9 +13,9 @@ namespace DesktopConfiguration
             // limits, so a value that cannot convert fails before any object is created.
             double min = Convert.ToDouble(modbusParameter.Min);
             double max = Convert.ToDouble(modbusParameter.Max);
-            if (this._driverType == DriverTypes.RTUTCP)
+            if (this._driverType == DriverTypes.spAdvModbus)
             {
-                if (modbusParameter.RegisterType == ModbusRegisterTypes.Coil)
+                if (modbusParameter.RegisterType == ModbusRegisterTypes.coil)
                 {
                     dynamic obj2 = this.CreateClearScadaObject(path, "CSCADAPackMDigitalOut", modbusParameter.Name);
                     obj2.Interface.OutstationId = this._commsObject.ID;
@@ -42,11 +42,11 @@ namespace DesktopConfiguration
                     control.Interface.Action2Enabled = true;
                     control.Interface.UpdateOnSuccess = true;
                 }
-                else if (modbusParameter.RegisterType == ModbusRegisterTypes.InputRegister)
+                else if (modbusParameter.RegisterType == ModbusRegisterTypes.holding)
                 {
                     // Address parameters (IpAdr) are held in input registers but exported as
                     // writable strings instead of analog points.
-                    if (modbusParameter.ConfigParameterValueType != ConfigParameterValueTypes.IpAdr)
+                    if (modbusParameter.ConfigParameterValueType != ConfigParameterValueTypes.strng)
                     {
                         dynamic obj3 = this.CreateClearScadaObject(path, "CSCADAPackMAnalogOut", modbusParameter.Name);
                         obj3.Interface.Address = modbusParameter.Address;
@@ -77,24 +77,24 @@ namespace DesktopConfiguration
                         // type.
                         switch (modbusParameter.ConfigParameterValueType)
                         {
-                            case ConfigParameterValueTypes.Integer:
+                            case ConfigParameterValueTypes.i16:
                                 obj3.Interface.Format = "#";
                                 obj3.Interface.AnalogDataType = (byte)0;
                                 break;
 
-                            case ConfigParameterValueTypes.Float:
+                            case ConfigParameterValueTypes.ui16:
                                 obj3.Interface.Format = "#";
                                 obj3.Interface.AnalogDataType = (byte)1;
                                 break;
 
-                            case ConfigParameterValueTypes.Double:
+                            case ConfigParameterValueTypes.i32:
                                 obj3.Interface.Format = "#";
                                 obj3.Interface.AnalogDataType = (byte)3;
                                 break;
 
                             // Only Decimal shows fractional digits; "0.00##" renders 1.5 as "1.50"
                             // and 1.23456 as "1.2346".
-                            case ConfigParameterValueTypes.Decimal:
+                            case ConfigParameterValueTypes.flt:
                                 obj3.Interface.Format = "0.00##";
                                 obj3.Interface.AnalogDataType = (byte)4;
                                 break;
@@ -125,7 +125,7 @@ namespace DesktopConfiguration
             }
             else
             {
-                // Only the RTUTCP driver is handled; every other driver type fails here before
+                // Only the spAdvModbus driver is handled; every other driver type fails here before
                 // anything is created.
                 throw new NotSupportedException("CreateControlPoint(): RTU type is not supported");
             }

@@ -21,11 +21,11 @@ namespace DesktopConfiguration
 
             switch (_driverType)
             {
-                case DriverTypes.RTU:
+                case DriverTypes.spAdvModbus:
                 {
                     //If a digital input.
                     if (modbusParameter.RegisterType ==
-                        ModbusRegisterTypes.DiscreteInput)
+                        ModbusRegisterTypes.contact)
                     {
                         dynamic point = CreateClearScadaObject(path,
                                     "CSCADAPackMDigitalIn", modbusParameter.Name);
@@ -57,11 +57,11 @@ namespace DesktopConfiguration
                     }
 
                     //Else if this is a analog input.
-                    else if (modbusParameter.RegisterType == ModbusRegisterTypes.InputRegister)
+                    else if (modbusParameter.RegisterType == ModbusRegisterTypes.input)
                     {
                         // String values cannot be analog points, so they go to the string driver
                         // object in the else branch.
-                        if (modbusParameter.ConfigParameterValueType != ConfigParameterValueTypes.String)
+                        if (modbusParameter.ConfigParameterValueType != ConfigParameterValueTypes.strng)
                         {
                             //Create instance of analog input.
                             dynamic point = CreateClearScadaObject(path,
@@ -83,19 +83,19 @@ namespace DesktopConfiguration
                             //Apply a format string on the analog input based on the datatype.
                             switch (modbusParameter.ConfigParameterValueType)
                             {
-                                case ConfigParameterValueTypes.SignedInteger:
+                                case ConfigParameterValueTypes.i16:
                                     point.Interface.Format = "#";
                                     point.Interface.AnalogDataType = (byte)0;
                                     break;
-                                case ConfigParameterValueTypes.UnsignedInteger:
+                                case ConfigParameterValueTypes.ui16:
                                     point.Interface.Format = "#";
                                     point.Interface.AnalogDataType = (byte)1;
                                     break;
-                                case ConfigParameterValueTypes.UnsignedLong:
+                                case ConfigParameterValueTypes.i32:
                                     point.Interface.Format = "#";
                                     point.Interface.AnalogDataType = (byte)3;
                                     break;
-                                case ConfigParameterValueTypes.Float:
+                                case ConfigParameterValueTypes.flt:
                                     point.Interface.AnalogDataType = (byte)4;
                                     point.Interface.Format = "0.00##";
                                     break;
@@ -147,8 +147,8 @@ namespace DesktopConfiguration
                     break;
                 }
 
-                // Only the RTU driver type is handled; any other type throws, so callers must set
-                // _driverType to RTU first.
+                // Only the spAdvModbus driver type is handled, the one _driverType is set to;
+                // any other type throws.
                 default:
                     throw new NotSupportedException("CreateStatusPoint(): RTU type is not supported");
             }

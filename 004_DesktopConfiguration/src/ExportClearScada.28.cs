@@ -8,7 +8,7 @@ namespace DesktopConfiguration
     {
         /// <summary>
         /// Creates the two history-keeping digital output points for one group instance under path.
-        /// Only the Modbus driver is handled; any other driver type throws before any point is
+        /// Only the spAdvModbus driver is handled; any other driver type throws before any point is
         /// created.
         /// </summary>
         private void CreateExtGroupInstancePoints(ExtModbusConfigGroupInstance extModbusConfigGroupInstance, string path)
@@ -20,7 +20,7 @@ namespace DesktopConfiguration
             switch (_driverType)
             {
 
-                case DriverTypes.Modbus:
+                case DriverTypes.spAdvModbus:
                     dynamic DigitalOutSingle0 = CreateClearScadaObject(path, "CSCADAPackMDigitalOut", category);
 
                     // Both points bind to the same comms object, so _commsObject must already

@@ -26,7 +26,7 @@ namespace DesktopConfiguration
 
             switch (_driverType)
             {
-                case DriverTypes.ModbusSerial:
+                case DriverTypes.spAdvModbus:
                 {
                     #region CreateItem
 
@@ -144,7 +144,7 @@ namespace DesktopConfiguration
                     break;
                 }
                 default:
-                    // Only serial Modbus outstations get points; any other driver type stops the
+                    // Only spAdvModbus outstations get points; any other driver type stops the
                     // export before the description group is created.
                     throw new NotSupportedException("CreateCommsObject(): RTU type is not supported");
             }

@@ -13,11 +13,11 @@ namespace DesktopConfiguration
             double dMinValue = Convert.ToDouble(configParameter.MinValue);
             switch (_driverType)
             {
-                case DriverTypes.PACP_RTU:
+                case DriverTypes.spAdvModbus:
 
-                    // Dropdown parameters get no analog point; the case still completes without
+                    // String parameters get no analog point; the case still completes without
                     // error.
-                    if (configParameter.ValueType != ConfigurationWorker.ConfigParameterValueTypes.Dropdown)
+                    if (configParameter.ValueType != ConfigurationWorker.ConfigParameterValueTypes.strng)
                     {
                         dynamic analog = CreateClearScadaObject(path, "CSCADAPackMAnalogOut", configParameter.Name);
 
@@ -59,15 +59,15 @@ namespace DesktopConfiguration
                         // and format.
                         switch (configParameter.ValueType)
                         {
-                            case ConfigurationWorker.ConfigParameterValueTypes.DoublePrecision:
+                            case ConfigurationWorker.ConfigParameterValueTypes.i16:
                                 analog.Interface.AnalogDataType = (byte)0;
                                 analog.Interface.Format = "#";
                                 break;
-                            case ConfigurationWorker.ConfigParameterValueTypes.SignedShort:
+                            case ConfigurationWorker.ConfigParameterValueTypes.i32:
                                 analog.Interface.AnalogDataType = (byte)3;
                                 analog.Interface.Format = "#";
                                 break;
-                            case ConfigurationWorker.ConfigParameterValueTypes.SingleFloat:
+                            case ConfigurationWorker.ConfigParameterValueTypes.flt:
                                 analog.Interface.AnalogDataType = (byte)4;
                                 analog.Interface.Format = "0.00####";
                                 break;
@@ -81,7 +81,7 @@ namespace DesktopConfiguration
 
 
                     break;
-                // Only PACP_RTU is handled; every other driver type throws before any object is
+                // Only spAdvModbus is handled; every other driver type throws before any object is
                 // created.
                 default:
                     throw new NotSupportedException("CreateConfigPoint(): RTU type is not supported");

@@ -9,7 +9,7 @@ namespace DesktopConfiguration
     {
         /// <summary>
         /// Builds one control point in the SCADA database under the fixed control group, as a
-        /// digital or an analog output. Any driver type other than Modbus throws
+        /// digital or an analog output. Any driver type other than spAdvModbus throws
         /// NotSupportedException.
         /// </summary>
         private void CreateContolPoint(ControlParameter controlParameter, ModbusControlGroup controlGroup)
@@ -26,10 +26,10 @@ namespace DesktopConfiguration
 
             switch (_driverType)
             {
-                case DriverTypes.Modbus:
+                case DriverTypes.spAdvModbus:
                     // && binds tighter than ||, so this reads as (IsDictValue && IsBool) ||
                     // ValueType == To1.
-                    if (controlParameter.IsDictValue && controlParameter.Dictionary.IsBool || controlParameter.ValueType == ControlParameterValueTypes.To1)
+                    if (controlParameter.IsDictValue && controlParameter.Dictionary.IsBool || controlParameter.ValueType == ControlParameterValueTypes.boool)
                     {
                         var rc = CreateClearScadaObject(currentValueName, "CSCADAPackMDigitalOut",  controlParameter.Name);
                         rc.Interface.OutstationId = _commsObject.ID;
@@ -94,7 +94,7 @@ namespace DesktopConfiguration
                         {
                             // Only Toi sets a data type. Other value types keep the object's
                             // default.
-                            case ControlParameterValueTypes.Toi:
+                            case ControlParameterValueTypes.flt:
                                 ai.Interface.AnalogDataType = (byte)4;
                                 break;
                         }

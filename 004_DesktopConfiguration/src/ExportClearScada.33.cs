@@ -12,7 +12,7 @@ namespace DesktopConfiguration
     {
         /// <summary>
         /// Creates one point in the status group for a status parameter, either a digital input or
-        /// an analog input depending on its value type. Only Modbus RTU outstations are handled;
+        /// an analog input depending on its value type. Only spAdvModbus outstations are handled;
         /// any other driver type throws NotSupportedException.
         /// </summary>
         private void CreateStatusPoint(StatusParameter statusParameter, ModbusStatusGroup statusGroup)
@@ -25,10 +25,10 @@ namespace DesktopConfiguration
             string statusGroupFullName = statusGroupObject.FullName;
             switch (_driverType)
             {
-                case DriverTypes.ModbusRTU:
+                case DriverTypes.spAdvModbus:
                     // A parameter counts as boolean if its dictionary is marked bool or its value
                     // type is Boolean, and it becomes a digital input.
-                    if ((statusParameter.IsDictValue && statusParameter.Dictionary.IsBool) || statusParameter.ValueType == StatusParameterValueTypes.Boolean)
+                    if ((statusParameter.IsDictValue && statusParameter.Dictionary.IsBool) || statusParameter.ValueType == StatusParameterValueTypes.boool)
                     {
                         dynamic statusItem;
                         statusItem = CreateClearScadaObject(statusGroupFullName, "CSCADAPackMDigitalIn", statusParameter.Name);
@@ -72,7 +72,7 @@ namespace DesktopConfiguration
                         statusItem.Interface.Format = "#";
                         switch (statusParameter.ValueType)
                         {
-                            case StatusParameterValueTypes.Unsigned16Bit:
+                            case StatusParameterValueTypes.i32:
                                 statusItem.Interface.AnalogDataType = (byte)3;
                                 if (statusParameter.IsTimestamp)
                                 {
@@ -86,7 +86,7 @@ namespace DesktopConfiguration
                                     statusItem.Interface.FullScale = 2147483647d;
                                 }
                                 break;
-                            case StatusParameterValueTypes.Float:
+                            case StatusParameterValueTypes.flt:
                                 statusItem.Interface.AnalogDataType = (byte)4;
                                 statusItem.Interface.Format = "0.00##";
                                 break;

@@ -31,16 +31,16 @@ namespace DesktopConfiguration
                     isControl = true;
                     break;
 
-                case ModbusRegisterTypes.discreteInput:
+                case ModbusRegisterTypes.contact:
                     objectType = "CSCADAPackMDigitalIn";
                     isBinaryType = true;
                     break;
 
-                case ModbusRegisterTypes.inputRegister:
+                case ModbusRegisterTypes.input:
                     objectType = "CSCADAPackMAnalogIn";
                     break;
 
-                case ModbusRegisterTypes.holdingRegister:
+                case ModbusRegisterTypes.holding:
                     objectType = "CSCADAPackMAnalogOut";
                     isControl = true;
                     break;
@@ -85,11 +85,11 @@ namespace DesktopConfiguration
                 int analogDataType = 1;
                 switch (modbusParameter.TypeDescription)
                 {
-                    case ModbusParameterTypeDescriptions.SIGNED_INTEGER:
+                    case ModbusParameterTypeDescriptions.int32:
                         analogDataType = 3;
                         break;
 
-                    case ModbusParameterTypeDescriptions.FLOAT:
+                    case ModbusParameterTypeDescriptions.flt:
                         analogDataType = 4;
                         break;
                 }

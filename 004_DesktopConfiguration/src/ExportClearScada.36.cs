@@ -16,7 +16,7 @@ namespace DesktopConfiguration
             {
                 // The lookup uses the group's full name, so Name must be set before this. The
                 // mimic is then deleted by ID.
-                dynamic defaultMimic = _server.FindObject(retval.Fullname + ".Default");
+                dynamic defaultMimic = _server.FindObject(retval.FullName + ".Default");
 
                 _server.DeleteObject(defaultMimic.ID, true);
             }

@@ -2,8 +2,6 @@ using ConfigurationWorker;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows;
-using System.Windows.Controls;
-using System.Windows.Media;
 
 namespace DesktopConfiguration
 {

@@ -2,7 +2,6 @@ using ConfigurationWorker;
 using Telerik.Windows.Controls;
 using System.IO.Compression;
 using System.Windows;
-using System.Windows.Controls;
 using Dynamic = System.Dynamic;
 
 namespace DesktopConfiguration

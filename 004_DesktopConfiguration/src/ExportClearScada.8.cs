@@ -1,7 +1,5 @@
 using System.Web;
 
-using ClearScada.Client;
-using ClearScada.Client.Advanced;
 using ConfigurationWorker;
 using System.Windows;
 using Telerik.Windows.Controls;

@@ -35,7 +35,7 @@ namespace DesktopConfiguration
             }
         }
 
-        DriverTypes _driverType;
+        DriverTypes _driverType = DriverTypes.spAdvModbus;
         string _system;
         string _username;
         SecureString _password;

@@ -1,0 +1,22 @@
+namespace DesktopConfiguration
+{
+    /// <summary>
+    /// Mimic font alignment codes, as ExportClearScada sets them on the late-bound Font object; the
+    /// other mimic steps write the same codes as literal ints: 0 Top, 1 Middle, 2 Bottom and 0 Left,
+    /// 1 Centre, 2 Right (ExportClearScada.7.cs).
+    /// </summary>
+    public static class Enums
+    {
+        public enum DMVertAlign
+        {
+            Middle = 1
+        }
+
+        public enum DMHorzAlign
+        {
+            Left = 0,
+            Center = 1,
+            Right = 2
+        }
+    }
+}
