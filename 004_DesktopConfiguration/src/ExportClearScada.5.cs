@@ -34,7 +34,7 @@ namespace DesktopConfiguration
 
             // Add digital text section.
             dynamic layer = mimic.Layers["New Layer"];
-            dynamic userText = layer.AddText("New Text", digitalLeft, topVar, descriptionLeft, bottomVar);
+            dynamic userText = layer.AddText(digitalLeft, topVar, descriptionLeft, bottomVar);
 
             // Need to trim name due to limitations of mimic object names.
             string userName = modbusParameter.Name;
@@ -56,7 +56,7 @@ namespace DesktopConfiguration
             // Add unit description text section.
             digitalLeft = descriptionLeft;
             descriptionLeft = digitalLeft + descriptionWidth;
-            userText = layer.AddText("New Text", digitalLeft, topVar, descriptionLeft, bottomVar);
+            userText = layer.AddText(digitalLeft, topVar, descriptionLeft, bottomVar);
 
             // Settings to set text size.
             userText.Font.Family = "Consolas";
