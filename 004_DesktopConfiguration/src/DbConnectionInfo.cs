@@ -10,9 +10,16 @@ namespace DesktopConfiguration
     /// </summary>
     public static class DbConnectionInfo
     {
+        /// <summary>
+        /// Settings that point the local database and the locally shared SQLite database at other
+        /// files (tests use temporary ones); null keeps the default place.
+        /// </summary>
+        public static string LocalDatabaseFile { get; set; }
+        public static string SharedSqLiteFile { get; set; }
+
         public static string GetConnectionString()
         {
-            return Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "AppSuite", "AppSuite.db");
+            return LocalDatabaseFile ?? Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "AppSuite", "AppSuite.db");
         }
 
         /// <summary>

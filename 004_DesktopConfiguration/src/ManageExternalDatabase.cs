@@ -208,14 +208,14 @@ namespace DesktopConfiguration
         /// <summary>
         /// Resolves to the ScadaSuite folder under CommonApplicationData, for example
         /// C:\ProgramData\ScadaSuite\ScadaSuite.db on a typical Windows install. The path is shared
-        /// by all users of the machine.
+        /// by all users of the machine. DbConnectionInfo.SharedSqLiteFile, when set, names another file.
         /// </summary>
         private string GetSqLiteConnectionString()
         {
             string dbFilename = $@"ScadaSuite.db";
             string fileLocation = $@"\ScadaSuite\";
 
-            var cnn = Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData) + fileLocation + dbFilename;
+            var cnn = DbConnectionInfo.SharedSqLiteFile ?? Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData) + fileLocation + dbFilename;
             return cnn;
         }
 
