@@ -12,29 +12,27 @@ using Xunit;
 
 namespace Tests
 {
-    [CollectionDefinition("DatabaseSync", DisableParallelization = true)]
-    public class DatabaseSyncCollection { }
-
     /// <summary>
     /// The Database sync screen's jobs through ManageExternalDatabase on a temporary shared SQLite
-    /// file, with a temporary local database. DbConnectionInfo's settings are process wide, so
-    /// these tests do not run beside others.
+    /// file, with the local database under a temporary XDG_DATA_HOME: both settings are process
+    /// wide, so these tests run alone.
     /// </summary>
-    [Collection("DatabaseSync")]
+    [Collection(nameof(LocalDatabase))]
     public class DatabaseSyncTests : IDisposable
     {
+        private readonly string _dataHome = Environment.GetEnvironmentVariable("XDG_DATA_HOME");
         private readonly string _dir = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
         private readonly List<string> _log = new List<string>();
 
         public DatabaseSyncTests()
         {
-            DbConnectionInfo.LocalDatabaseFile = Path.Combine(_dir, "local.db");
+            Environment.SetEnvironmentVariable("XDG_DATA_HOME", _dir);
             DbConnectionInfo.SharedSqLiteFile = Path.Combine(_dir, "shared", "shared.db");
         }
 
         public void Dispose()
         {
-            DbConnectionInfo.LocalDatabaseFile = null;
+            Environment.SetEnvironmentVariable("XDG_DATA_HOME", _dataHome);
             DbConnectionInfo.SharedSqLiteFile = null;
             try { Directory.Delete(_dir, true); } catch (IOException) { }
         }

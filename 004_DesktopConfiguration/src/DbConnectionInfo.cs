@@ -11,15 +11,14 @@ namespace DesktopConfiguration
     public static class DbConnectionInfo
     {
         /// <summary>
-        /// Settings that point the local database and the locally shared SQLite database at other
-        /// files (tests use temporary ones); null keeps the default place.
+        /// A setting that points the locally shared SQLite database (ManageExternalDatabase) at
+        /// another file, as tests do; null keeps its default place.
         /// </summary>
-        public static string LocalDatabaseFile { get; set; }
         public static string SharedSqLiteFile { get; set; }
 
         public static string GetConnectionString()
         {
-            return LocalDatabaseFile ?? Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "AppSuite", "AppSuite.db");
+            return Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData, Environment.SpecialFolderOption.Create), "AppSuite", "AppSuite.db");
         }
 
         /// <summary>
