@@ -10,6 +10,12 @@ namespace DesktopConfiguration
     /// </summary>
     public static class DbConnectionInfo
     {
+        /// <summary>
+        /// A setting that points the locally shared SQLite database (ManageExternalDatabase) at
+        /// another file, as tests do; null keeps its default place.
+        /// </summary>
+        public static string SharedSqLiteFile { get; set; }
+
         public static string GetConnectionString()
         {
             return Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData, Environment.SpecialFolderOption.Create), "AppSuite", "AppSuite.db");
