@@ -47,8 +47,8 @@ namespace Telerik.Windows.Controls
             var root = new FrameworkElementFactory(typeof(Grid));
 
             var content = new FrameworkElementFactory(typeof(ContentPresenter), "PART_Content");
-            content.SetBinding(ContentPresenter.ContentProperty, TemplatedParent(ContentProperty));
-            content.SetBinding(ContentPresenter.ContentTemplateProperty, TemplatedParent(ContentTemplateProperty));
+            content.SetBinding(ContentPresenter.ContentProperty, FromTemplatedParent(ContentProperty));
+            content.SetBinding(ContentPresenter.ContentTemplateProperty, FromTemplatedParent(ContentTemplateProperty));
             root.AppendChild(content);
 
             var overlay = new FrameworkElementFactory(typeof(Border), "PART_Overlay");
@@ -64,7 +64,7 @@ namespace Telerik.Windows.Controls
             panel.AppendChild(progress);
             var busyContent = new FrameworkElementFactory(typeof(ContentPresenter));
             busyContent.SetValue(MarginProperty, new Thickness(0, 6, 0, 0));
-            busyContent.SetBinding(ContentPresenter.ContentProperty, TemplatedParent(BusyContentProperty));
+            busyContent.SetBinding(ContentPresenter.ContentProperty, FromTemplatedParent(BusyContentProperty));
             panel.AppendChild(busyContent);
             overlay.AppendChild(panel);
             root.AppendChild(overlay);
@@ -77,7 +77,7 @@ namespace Telerik.Windows.Controls
             return template;
         }
 
-        private static Binding TemplatedParent(DependencyProperty property)
+        private static Binding FromTemplatedParent(DependencyProperty property)
         {
             return new Binding(property.Name) { RelativeSource = RelativeSource.TemplatedParent };
         }
