@@ -110,16 +110,18 @@ namespace DesktopUi
 
         private void LocalApps_SelectionChanged(object sender, SelectionChangeEventArgs e)
         {
+            (this.DataContext as DatabaseSyncViewModel).SelectedLocalApp = LocalApps.SelectedItem as AppInfoGridView;
         }
 
         private void RemoteApps_SelectionChanged(object sender, SelectionChangeEventArgs e)
         {
+            (this.DataContext as DatabaseSyncViewModel).SelectedRemoteApp = RemoteApps.SelectedItem as AppInfoGridView;
         }
 
         private void ConnectExternalDb_Click(object sender, System.Windows.RoutedEventArgs e)
         {
             // PasswordBox.Password cannot be bound, so it is copied into the view model by hand
-            // before connecting.
+            // before the button's ConnectExternalDb command connects (Click runs first).
             if (this.DataContext.GetType() == typeof(DatabaseSyncViewModel))
             {
                 var model = this.DataContext as DatabaseSyncViewModel;

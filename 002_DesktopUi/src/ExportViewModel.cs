@@ -88,7 +88,7 @@ namespace DesktopUi
     public ObservableCollection<AppInfoGridView> AllAppsInfo
     {
       get { return _allAppsInfo; }
-      set { _allAppsInfo = value; }
+      set { _allAppsInfo = value; OnPropertyChanged(() => AllAppsInfo); }
     }
 
     public CommandHandler ExportModbus
