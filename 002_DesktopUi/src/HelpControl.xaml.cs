@@ -31,9 +31,9 @@ namespace DesktopUi
         {
             try
             {
-                // ProcessStartInfo on .NET Framework uses the shell by default, so the URI opens
-                // in whatever handler the system registers for it, normally the browser.
-                System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo(e.Uri.AbsoluteUri));
+                // Started through the shell, so the URI opens in whatever handler the system
+                // registers for it, normally the browser.
+                System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo(e.Uri.AbsoluteUri) { UseShellExecute = true });
             }
             catch (Exception ex)
             {

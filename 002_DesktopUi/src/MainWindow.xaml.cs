@@ -3,6 +3,7 @@ using System;
 using System.ComponentModel;
 using System.IO.IsolatedStorage;
 using System.Collections.ObjectModel;
+using System.Collections.Specialized;
 using System.Linq;
 using System.Diagnostics;
 using System.Threading.Tasks;
@@ -31,6 +32,24 @@ namespace DesktopUi
         public MainWindow()
         {
             this.InitializeComponent();
+
+            // One entry per MenuIndexes value, in that order; selecting the first shows its screen.
+            TopLevelMenu.ItemsSource = new[]
+            {
+                new MenuItem("Create, copy, delete and edit application configurations", "../Resources/apps.png", (int)MenuIndexes.apps, "Apps"),
+                new MenuItem("Migrate a configuration to another version of its app", "../Resources/version.png", (int)MenuIndexes.version, "Version"),
+                new MenuItem("Compare two configurations and copy values between them", "../Resources/compare.png", (int)MenuIndexes.compare, "Compare"),
+                new MenuItem("Export and import configurations, Modbus maps and reports", "../Resources/export.png", (int)MenuIndexes.export, "Export"),
+                new MenuItem("Application log", "../Resources/log.png", (int)MenuIndexes.log, "Log"),
+                new MenuItem("Import, delete and name licenses", "../Resources/licenses.png", (int)MenuIndexes.licenses, "Licenses"),
+                new MenuItem("Ethernet and serial communication settings", "../Resources/commSettings.png", (int)MenuIndexes.commSettings, "Comm Settings"),
+                new MenuItem("Discover an RTU, read and write its configuration and license", "../Resources/sync.png", (int)MenuIndexes.sync, "Sync"),
+                new MenuItem("Poll and write an application on an RTU", "../Resources/test.png", (int)MenuIndexes.test, "Test"),
+                new MenuItem("Exchange configurations, licenses, settings and files with an external database", "../Resources/databaseSync.png", (int)MenuIndexes.databaseSync, "Database Sync"),
+                new MenuItem("Help, about and license agreement", "../Resources/help.png", (int)MenuIndexes.help, "Help")
+            };
+            TopLevelMenu.SelectedIndex = 0;
+
             this.Loaded += MainWindow_Loaded;
             this.Closing += MainWindow_Closing;
         }
@@ -70,6 +89,8 @@ namespace DesktopUi
             }
 
             _allAppsInfo = new ObservableCollection<AppInfoGridView>();
+            // Hooked before the collection is filled, so every configuration in it saves its edits.
+            _allAppsInfo.CollectionChanged += AllAppsInfo_CollectionChanged;
 
             var m = new ManageConfiguration();
             var appInfoViews = await m.GetAppInfoAllApps();
@@ -101,6 +122,8 @@ namespace DesktopUi
             var version = this.Resources["VersionViewModel"] as VersionViewModel;
             version.AllAppsInfo = _allAppsInfo;
 
+            (Application.Current.Resources["TestViewModel"] as TestViewModel).AllAppsInfo = _allAppsInfo;
+
             var databaseSyncViewModel = Application.Current.Resources["DatabaseSyncViewModel"] as DatabaseSyncViewModel;
             databaseSyncViewModel.AllAppsInfo = _allAppsInfo;
             // Database sync reaches the licence and comms tabs through these references.
@@ -110,6 +133,48 @@ namespace DesktopUi
             this.Title = "SCADASuite Management";
 
             mainWindowBusyIndicator.IsBusy = false;
+        }
+
+        /// <summary>
+        /// The shared collection holds the local configurations only: each one that enters it has
+        /// its edits saved to the local database, and stops when it leaves.
+        /// </summary>
+        private void AllAppsInfo_CollectionChanged(object sender, NotifyCollectionChangedEventArgs e)
+        {
+            if (e.NewItems != null)
+            {
+                foreach (AppInfoGridView v in e.NewItems)
+                {
+                    v.UpdateDb += AppInfo_UpdateDb;
+                }
+            }
+            if (e.OldItems != null)
+            {
+                foreach (AppInfoGridView v in e.OldItems)
+                {
+                    v.UpdateDb -= AppInfo_UpdateDb;
+                }
+            }
+        }
+
+        private void AppInfo_UpdateDb(object sender, EventArgs e)
+        {
+            new ManageConfiguration().UpdateDatabase(e);
+        }
+
+        /// <summary>
+        /// Shows the grid of the selected menu entry and hides the others. The grids are listed in
+        /// MenuIndexes order.
+        /// </summary>
+        private void ShowSelectedScreen()
+        {
+            Grid[] screens = { appDisplayGrid, versionGrid, compareGrid, exportDisplayGrid, logDisplayGrid, licenseDisplayGrid,
+                               commsDisplayGrid, syncDisplayGrid, testGrid, databaseSyncGrid, helpGrid };
+            var selected = TopLevelMenu.SelectedItem as MenuItem;
+            for (int i = 0; i < screens.Length; i++)
+            {
+                screens[i].Visibility = (selected != null && selected.Index == i) ? Visibility.Visible : Visibility.Collapsed;
+            }
         }
 
         /// <summary>
@@ -270,6 +335,9 @@ namespace DesktopUi
                 return;
             }
 
+            // A busy screen selected again below shows itself again through the nested call.
+            ShowSelectedScreen();
+
             // A selection change needs both an old and a new item. The first selection has no
             // removed item and is let through.
             if (e.RemovedItems?.Count == 0 || e.AddedItems?.Count == 0)
@@ -316,7 +384,7 @@ namespace DesktopUi
                     }
                     break;
 
-                case (int) MenuIndexes.version:
+                case (int) MenuIndexes.compare:
                     CompareViewModel viewModel = Application.Current.Resources["CompareViewModel"] as CompareViewModel;
                     if ((viewModel != null) && viewModel.IsBusy)
                     {

@@ -55,6 +55,7 @@ namespace DesktopUi
             set
             {
                 _allAppsInfo = value;
+                OnPropertyChanged(() => AllAppsInfo);
             }
         }
 
