@@ -739,9 +739,9 @@ namespace DesktopUi
           String fileContents = String.Empty;
           await Task.Run(() =>
           {
-            // Missing imports are replaced by empty instances, so the report can be built from
-            // apps alone without a loaded Telepace or Realflo file.
-            var rr = new RegisterOverlapReport(appViews, _realfloImport ?? new RealfloImport(), _telepaceImport ?? new TelepaceImport());
+            // A loaded file is included only when its check box is set; otherwise, or when none is
+            // loaded, an empty instance stands in, so the report can be built from apps alone.
+            var rr = new RegisterOverlapReport(appViews, (_registerOverlapIncludeRealflo ? _realfloImport : null) ?? new RealfloImport(), (_includeTelepaceInOverlap ? _telepaceImport : null) ?? new TelepaceImport());
             fileContents = rr.GetReportCsv();
           });
 
