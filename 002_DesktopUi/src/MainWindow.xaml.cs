@@ -28,6 +28,11 @@ namespace DesktopUi
         /// </summary>
         private ObservableCollection<AppInfoGridView> _allAppsInfo = null;
 
+        /// <summary>
+        /// Saves the edits of the configurations in _allAppsInfo; made once, when they are loaded.
+        /// </summary>
+        private ManageConfiguration _manageConfiguration;
+
         //constructor
         public MainWindow()
         {
@@ -93,6 +98,7 @@ namespace DesktopUi
             _allAppsInfo.CollectionChanged += AllAppsInfo_CollectionChanged;
 
             var m = new ManageConfiguration();
+            _manageConfiguration = m;
             var appInfoViews = await m.GetAppInfoAllApps();
 
             // The collection is filled before it is handed to any view model, so no bound view
@@ -159,7 +165,7 @@ namespace DesktopUi
 
         private void AppInfo_UpdateDb(object sender, EventArgs e)
         {
-            new ManageConfiguration().UpdateDatabase(e);
+            _manageConfiguration.UpdateDatabase(e);
         }
 
         /// <summary>
