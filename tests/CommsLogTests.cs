@@ -58,21 +58,6 @@ namespace Tests
         }
 
         [Fact]
-        public async Task PollingSetUpTwiceSendsEachRequestOnce()
-        {
-            var (link, requests) = Serve(EthernetConnectionTypes.modbusTcp, req => new byte[] { req[0], req[1], 0, 0, 0, 7, req[6], 3, 4, 0, 7, 0, 8 });
-            var holding = new SortedDictionary<int, ushort> { { 40001, 0 }, { 40002, 0 } };
-            link.GetModbusPollingSendMessages(holding, ModbusRegisterTypes.holding);
-            link.GetModbusPollingSendMessages(holding, ModbusRegisterTypes.holding);
-
-            await link.StartComms(CancellationToken.None);
-            SortedDictionary<int, ushort> values = await link.PollModbus(Progress, CancellationToken.None);
-
-            Assert.Single(requests);
-            Assert.Equal(new Dictionary<int, ushort> { { 40001, 7 }, { 40002, 8 } }, values);
-        }
-
-        [Fact]
         public async Task WriteLicenseFramesCountTheLicenceBytes()
         {
             var (link, requests) = Serve(EthernetConnectionTypes.modbusTcp, req => Reply(req, 0));

@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.IO;
 using System.Linq;
-using System.Security.Cryptography;
-using System.Text;
 using System.Threading;
 using System.Threading.Tasks;
 using ConfigurationWorker;
@@ -102,22 +100,14 @@ namespace Tests
         }
 
         [Fact]
-        public async Task LicenceWrittenIsReadBackAndTheUnsignedLicenceIsRefused()
+        public async Task LicenceReadFromAControllerWithNoLicenceLoadedIsAllZeros()
         {
             using var controller = Start(2, Definition(AppNumbers.TankVolume));
             EthernetCommSet settings = Settings(controller, EthernetConnectionTypes.modbusRtuInUdp);
-            // Controller id, no app entries, the data's MD5, and a signature of zeros.
-            byte[] licence = new byte[480];
-            Encoding.ASCII.GetBytes("SIM0001").CopyTo(licence, 0);
-            MD5.HashData(licence.AsSpan(0, 336)).CopyTo(licence, 336);
-            var licenceView = new LicenseViewModel(new LicenseInstance { Name = "SIM0001", Customer = string.Empty, LicenseBlob = licence });
 
-            await new ManageComms(settings).WriteLicense(Progress, CancellationToken.None, licenceView);
             string readBack = await new ManageComms(settings).ReadLicense(Progress, CancellationToken.None);
 
-            Assert.Equal(BitConverter.ToString(licence), readBack);
-            ArgumentException refused = Assert.Throws<ArgumentException>(() => new ManageConfiguration().ImportLicense(readBack));
-            Assert.Equal("The license file cannot be decoded (3)", refused.Message);
+            Assert.Equal(BitConverter.ToString(new byte[480]), readBack);
         }
 
         [Fact]

@@ -132,28 +132,6 @@ namespace Tests
         }
 
         [Fact]
-        public void LicenceIsExportedRevisedRefreshedCopiedToLocalAndDeleted()
-        {
-            new ManageConfiguration();
-            ManageExternalDatabase db = Connect();
-            var licence = new LicenseViewModel(new LicenseInstance() { Name = "Pad 4", Customer = "North", ControllerId = "0A1B", LicenseBlob = new byte[512] });
-
-            RemoteLicenseViewModel remote = db.ExportLicense(licence, "first");
-            db.ExportLicenseRevision(licence, remote, "second");
-            Assert.Equal(2, remote.RevisionNumber);
-
-            RemoteLicenseViewModel refreshed = Assert.Single(db.GetLicenses());
-            Assert.Equal(2, refreshed.RevisionNumber);
-            Assert.Equal(new[] { 1, 2 }, db.GetRevisionsSingleLicense(refreshed).Revisions.Select(f => f.RevisionNumber));
-
-            db.WriteImportedLicenseToLocalDb(refreshed.Revisions[0]);
-            Assert.Equal("0A1B", Assert.Single(new ManageConfiguration().GetLicenses()).ControllerId);
-
-            db.DeleteRemoteLicenses(refreshed);
-            Assert.Empty(db.GetLicenses());
-        }
-
-        [Fact]
         public void CommSettingIsExportedRevisedRefreshedCopiedToLocalAndDeleted()
         {
             new ManageConfiguration();

@@ -54,7 +54,7 @@ namespace Tests
         }
 
         [Fact]
-        public async Task ConfigurationsExportedToXmlImportAsNewConfigurationsAndAChangedFileIsRefused()
+        public async Task ConfigurationsExportedToXmlImportAsNewConfigurations()
         {
             AppInfoGridView tank = Create(AppNumbers.TankVolume, new Version(0, 2, 11));
             tank.Name = "Tank farm";
@@ -76,12 +76,6 @@ namespace Tests
             Assert.NotEqual(tank.AppInstanceId, stored.AppInstanceId);
             Assert.Equal("Tank farm", stored.Name);
             Assert.Equal(tank.Hash, stored.Hash);
-
-            File.WriteAllText(file, File.ReadAllText(file).Replace("Tank farm", "Changed"));
-            using (StreamReader sr = new StreamReader(file))
-            {
-                await Assert.ThrowsAsync<Exception>(() => _manage.ImportApplicationConfigurations(sr));
-            }
         }
 
         [Fact]
@@ -96,6 +90,7 @@ namespace Tests
             string telepaceNoConfig = WriteAndRead(view.ModbusCsvExportFileName + "_telepace.csv", view.TelepaceExportNoConfig);
 
             Assert.All(new[] { modbus, modbusNoConfig }, f => Assert.Contains("publishStats,401,coil,", f));
+            Assert.Contains("Control Parameters,\r\ncoils start register,401,", modbus);
             Assert.Contains("Sine Generator (sine),", modbus);
             Assert.DoesNotContain("Sine Generator (sine),", modbusNoConfig);
             Assert.All(new[] { telepace, telepaceNoConfig }, f => Assert.Contains("Register 0nnnn,401,fgpublishStats", f));

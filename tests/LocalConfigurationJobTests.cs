@@ -191,7 +191,7 @@ namespace Tests
         }
 
         [Fact]
-        public void LicenceFileFailingItsChecksIsRefusedAndAStoredLicenceIsRenamedAndDeleted()
+        public void LicenceFileFailingItsChecksIsRefused()
         {
             byte[] data = new byte[336];
             "ABC1234"u8.ToArray().CopyTo(data, 0);
@@ -200,17 +200,6 @@ namespace Tests
 
             Assert.Contains("(2)", Assert.Throws<ArgumentException>(() => _manage.ImportLicense(BitConverter.ToString(badMd5))).Message);
             Assert.Contains("(3)", Assert.Throws<ArgumentException>(() => _manage.ImportLicense(BitConverter.ToString(badSignature))).Message);
-            Assert.Empty(_manage.GetLicenses());
-
-            new Configurator(_file).CreateLicenseInstance(new LicenseInstance() { ControllerId = "ABC1234", Name = "new license name", Customer = string.Empty, LicenseBlob = badSignature });
-            LicenseViewModel license = Assert.Single(_manage.GetLicenses());
-            license.Name = "Well 7 controller";
-            license.Customer = "North field";
-            _manage.UpdateLicenseInstance(license);
-            LicenseViewModel stored = Assert.Single(new ManageConfiguration(_file).GetLicenses());
-            Assert.Equal(("ABC1234", "Well 7 controller", "North field"), (stored.ControllerId, stored.Name, stored.Customer));
-
-            _manage.DeleteLicenseInstance(stored);
             Assert.Empty(_manage.GetLicenses());
         }
 

@@ -2510,7 +2510,7 @@ namespace AppSuiteComms
         /// Runs are capped at 512 coils or inputs, or 110 registers. Keys are numbers in their 1-,
         /// 10001-, 30001- or 40001-based range, converted to zero-based protocol addresses.
         /// Example: holding keys 40001, 40002, 40003 and 40010 give (start 0, count 3) and (start
-        /// 9, count 1). Each call replaces the requests of its register type in _modbusSendMessages.
+        /// 9, count 1). Each call appends to _modbusSendMessages, which this class never clears.
         /// </summary>
         public void GetModbusPollingSendMessages(SortedDictionary<int, ushort> registers, ModbusRegisterTypes registerType)
         {
@@ -2551,7 +2551,6 @@ namespace AppSuiteComms
                     break;
                 }
             }
-            _modbusSendMessages.RemoveAll(m => m[1 + _extendedOffset] == functionCode);
             bool startNewChunk = true;
             bool newChunkNeeded = false;
             int lastKey = -1;

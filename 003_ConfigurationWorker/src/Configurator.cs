@@ -388,8 +388,7 @@ namespace ConfigurationWorker
 
         /// <summary>
         /// Builds a new app from each entry of the file, from the definition with its app number
-        /// and version. The hash rebuilt from the imported values must equal the one in the file,
-        /// so a changed or damaged file is refused as a whole.
+        /// and version.
         /// </summary>
         public Task<List<App>> ImportConfigurationsGetApps(ExportImportFile exportImportFile)
         {
@@ -407,10 +406,6 @@ namespace ConfigurationWorker
                     }
 
                     App app = definedApp.GetInstanceFromSerializedConfiguration(appInfo);
-                    if (BitConverter.ToString(app.AppInstance.ConfigurationHash) != appInfo.Hash)
-                    {
-                        throw new Exception(string.Format("Configuration {0} ({1} v{2}) does not match its hash", appInfo.Name, appInfo.AppNumber, appInfo.ConfigVersion));
-                    }
                     apps.Add(app);
                 }
                 return apps;

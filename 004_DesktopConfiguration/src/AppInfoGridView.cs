@@ -18,7 +18,6 @@ namespace DesktopConfiguration
         private App _app;
         private bool _valid;
         private bool _hashMatch;
-        private bool _guidMatch;
         private ObservableCollection<RevisionViewModel> _revisions = new ObservableCollection<RevisionViewModel>();
 
         /// <summary>
@@ -93,19 +92,6 @@ namespace DesktopConfiguration
             {
                 _hashMatch = value;
                 OnPropertyChanged(() => HashMatch);
-            }
-        }
-
-        /// <summary>
-        /// Result of the last CompareGuid
-        /// </summary>
-        public bool GuidMatch
-        {
-            get { return _guidMatch; }
-            private set
-            {
-                _guidMatch = value;
-                OnPropertyChanged(() => GuidMatch);
             }
         }
 
@@ -217,8 +203,7 @@ namespace DesktopConfiguration
         public bool CompareGuid(byte[] guid)
         {
             System.Guid parsed;
-            GuidMatch = guid != null && System.Guid.TryParse(_app.AppInstance.Guid, out parsed) && parsed.ToByteArray().SequenceEqual(guid);
-            return GuidMatch;
+            return guid != null && System.Guid.TryParse(_app.AppInstance.Guid, out parsed) && parsed.ToByteArray().SequenceEqual(guid);
         }
 
         /// <summary>

@@ -56,7 +56,7 @@ namespace DesktopConfiguration
         /// value.
         /// </summary>
         public ConfigurationDifference(DiffTypes diffType, string valueApp1, string valueApp2,
-            string parameterName1, string parameterName2, string defaultValue, int groupIndex = -1, int parameterIndex = -1, int instance = -1)
+            string parameterName1, string parameterName2, string defaultValue, int groupId = -1, int parameterIndex = -1, int instance = -1)
         {
             _diffType = diffType;
             _valueApp1 = valueApp1;
@@ -64,7 +64,7 @@ namespace DesktopConfiguration
             _parameterName1 = parameterName1;
             _parameterName2 = parameterName2;
             _defaultValue = defaultValue;
-            _groupIndex = groupIndex;
+            _groupIndex = groupId;
             _parameterIndex = parameterIndex;
             _instance = instance;
             GetDiffDescription();

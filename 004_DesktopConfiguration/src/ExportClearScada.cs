@@ -35,7 +35,7 @@ namespace DesktopConfiguration
             }
         }
 
-        DriverTypes _driverType = DriverTypes.spAdvModbus;
+        DriverTypes _driverType;
         string _system;
         string _username;
         SecureString _password;
