@@ -45,6 +45,7 @@ namespace DesktopUi
 				else
 				{
 					_selectedItem = value;
+					OnPropertyChanged("SelectedItem");
 					_isOpen = false;
 					OnPropertyChanged("IsOpen");
 

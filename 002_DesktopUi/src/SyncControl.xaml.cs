@@ -33,7 +33,7 @@ namespace DesktopUi
                 CommSettingsViewModel viewModel =
                      Application.Current.Resources["CommSettingsViewModel"] as CommSettingsViewModel;
 
-                viewModel?.RtuViewModel?.FilterCompatibleApps(tb.Text);
+                viewModel?.RtuViewModel?.FilterCompatibleApps(tb.Text, AppsOnRtuGrid.Items);
             }
 
         }

@@ -5,9 +5,6 @@ using System.Collections.ObjectModel;
 using System.Collections.Specialized;
 using System.ComponentModel;
 using System.Linq;
-#if WINDOWS
-using System.Windows.Data;
-#endif
 
 namespace DesktopConfiguration
 {
@@ -220,16 +217,13 @@ namespace DesktopConfiguration
 
 #if WINDOWS
         /// <summary>
-        /// The filter is set on the default view of the current compatible collection.
-        /// GetCompatibleApps replaces that collection, and a new collection has its own view
-        /// without this filter. An empty string removes the filter.
+        /// The filter is set on the given view of the compatible collection (the grid's own view).
+        /// An empty string removes the filter.
         /// </summary>
-        public void FilterCompatibleApps(string filter)
+        public void FilterCompatibleApps(string filter, ICollectionView view)
         {
             if (_compatibleApps != null)
             {
-                ICollectionView view = CollectionViewSource.GetDefaultView(_compatibleApps);
-
                 if (filter == string.Empty)
                 {
                     view.Filter = null;

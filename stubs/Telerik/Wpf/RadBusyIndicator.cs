@@ -30,6 +30,7 @@ namespace Telerik.Windows.Controls
 
         static RadBusyIndicator()
         {
+            DefaultStyleKeyProperty.OverrideMetadata(typeof(RadBusyIndicator), new FrameworkPropertyMetadata(typeof(RadBusyIndicator)));
             TemplateProperty.OverrideMetadata(typeof(RadBusyIndicator), new FrameworkPropertyMetadata(CreateTemplate()));
         }
 

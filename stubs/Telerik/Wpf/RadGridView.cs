@@ -1,7 +1,8 @@
 // Stand-in for Telerik's RadGridView (Telerik UI for WPF is not served here), built on WPF's
 // DataGrid: SelectedItems is a live ObservableCollection<object> kept in step with the selection,
 // and the grid raises SelectionChanged, RowEditEnded, Deleted and RowDetailsVisibilityChanged with
-// the argument types the program's handlers take. RadGridViewCommands.SearchByText filters the rows.
+// the argument types the program's handlers take. Each grid keeps a view of its own over its
+// ItemsSource, and RadGridViewCommands.SearchByText filters that view's rows.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -10,6 +11,7 @@ using System.Collections.Specialized;
 using System.ComponentModel;
 using System.Globalization;
 using System.Linq;
+using System.Runtime.CompilerServices;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Controls.Primitives;
@@ -26,6 +28,15 @@ namespace Telerik.Windows.Controls
 
         static RadGridView()
         {
+            // Each grid works on a view of its own over its ItemsSource, so its filter, sort and
+            // add row leave other grids on the same collection alone; its selection does not follow
+            // that view's current item. DataGrid's own ItemsSource metadata is set up first and its
+            // coercion still runs on the view.
+            RuntimeHelpers.RunClassConstructor(typeof(DataGrid).TypeHandle);
+            CoerceValueCallback coerceItemsSource = ItemsSourceProperty.GetMetadata(typeof(DataGrid)).CoerceValueCallback;
+            ItemsSourceProperty.OverrideMetadata(typeof(RadGridView), new FrameworkPropertyMetadata(null, null,
+                (d, value) => coerceItemsSource(d, value is IList list && !(value is ICollectionView) ? new ListCollectionView(list) : value)));
+            IsSynchronizedWithCurrentItemProperty.OverrideMetadata(typeof(RadGridView), new FrameworkPropertyMetadata(false));
             CommandManager.RegisterClassCommandBinding(typeof(RadGridView),
                 new CommandBinding(RadGridViewCommands.SearchByText, (sender, e) => ((RadGridView)sender).SearchByText(e.Parameter as string)));
         }

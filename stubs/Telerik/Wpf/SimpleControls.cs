@@ -19,7 +19,7 @@ namespace Telerik.Windows.Controls
     public class RadSplitButton : Button
     {
         public static readonly DependencyProperty DropDownContentProperty =
-            DependencyProperty.Register(nameof(DropDownContent), typeof(object), typeof(RadSplitButton), new PropertyMetadata(null));
+            DependencyProperty.Register(nameof(DropDownContent), typeof(object), typeof(RadSplitButton), new PropertyMetadata(null, OnDropDownContentChanged));
 
         public static readonly DependencyProperty IsOpenProperty =
             DependencyProperty.Register(nameof(IsOpen), typeof(bool), typeof(RadSplitButton),
@@ -27,6 +27,7 @@ namespace Telerik.Windows.Controls
 
         static RadSplitButton()
         {
+            DefaultStyleKeyProperty.OverrideMetadata(typeof(RadSplitButton), new FrameworkPropertyMetadata(typeof(RadSplitButton)));
             TemplateProperty.OverrideMetadata(typeof(RadSplitButton), new FrameworkPropertyMetadata(CreateTemplate()));
         }
 
@@ -40,6 +41,13 @@ namespace Telerik.Windows.Controls
         {
             get { return (bool)GetValue(IsOpenProperty); }
             set { SetValue(IsOpenProperty, value); }
+        }
+
+        /// <summary>The drop-down content is a logical child, so its bindings work before the first opening.</summary>
+        private static void OnDropDownContentChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)
+        {
+            ((RadSplitButton)d).RemoveLogicalChild(e.OldValue);
+            ((RadSplitButton)d).AddLogicalChild(e.NewValue);
         }
 
         public override void OnApplyTemplate()
