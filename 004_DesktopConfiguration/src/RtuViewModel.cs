@@ -217,8 +217,9 @@ namespace DesktopConfiguration
 
 #if WINDOWS
         /// <summary>
-        /// The filter is set on the given view of the compatible collection (the grid's own view).
-        /// An empty string removes the filter.
+        /// The filter is set on the grid's own view of the current compatible collection.
+        /// GetCompatibleApps replaces that collection, and a new collection has its own view
+        /// without this filter. An empty string removes the filter.
         /// </summary>
         public void FilterCompatibleApps(string filter, ICollectionView view)
         {
