@@ -26,6 +26,8 @@ namespace Tests
             {
                 App app = definition.GetNewInstance();
                 Assert.IsType(definition.GetType(), app);
+                // The test screen shows a status value through its dictionary, so the default must have an entry.
+                Assert.All(app.StatusParameters.Where(f => f.IsDictValue), f => Assert.True(f.Dictionary.Dictionary.ContainsKey(Convert.ToInt32(f.DefaultValue)), $"{app.GetType().Name} {f.Name}"));
                 foreach (ConfigGroup group in app.ConfigGroups)
                 {
                     for (int i = 0; i < group.Count; i++)

@@ -140,10 +140,13 @@ namespace Tests
         {
             AppInfoGridView view = Create(AppNumbers.Shutdown, new Version(0, 1, 4));
             Assert.True(view.IsShutdown);
-            // Logic group 0 sets digital output 1 on two conditions: digital input 2 on; indicator 3 high
+            // Logic group 0 sets digital output 1 when digital input 2 is on and indicator 3 is high;
+            // logic group 5 sets digital output 2 when either is
             Set(view, 0, ("enableValueLogic", 1), ("enableLogicValueDigitalOutput", 1), ("logicValueDigitalOutput", 1),
                 ("enableSingleLogicValue00", 2), ("digitalLogicValue00", 2), ("logicValueFunction00", 1),
                 ("enableSingleLogicValue01", 4), ("indicatorLogicValue01", 3), ("logicValueFunction01", 1));
+            Set(view, 5, ("enableValueLogic", 1), ("enableLogicValueDigitalOutput", 1), ("logicValueDigitalOutput", 2),
+                ("enableSingleLogicValue00", 2), ("digitalLogicValue00", 2), ("enableSingleLogicValue01", 4), ("indicatorLogicValue01", 3));
             // Indicator 3 watches scaled float input 1 and is reset by digital input 2
             Set(view, 3, ("enableIndicator", 1), ("indicatorInputType", 3), ("indicatorFloatInput", 1), ("indicatorHighThreshold", 75f),
                 ("indicatorEnableReset", 1), ("indicatorResetInput", 2));
@@ -151,7 +154,8 @@ namespace Tests
             string csv = WriteAndRead(view.ModbusCsvExportFileName + "_shutdown.csv", view.GetShutdowExport());
 
             Assert.StartsWith("Logic v0.1.4,", csv);
-            Assert.Contains($"{NL},Digital Output 01,{NL}Digital Input 02 = true,x,{NL}Float Input 01.ScaledValue > 75,x,{NL}", csv);
+            Assert.Contains($"{NL},Digital Output 01,Digital Output 02,{NL}(Digital Input 02 = true) & (Float Input 01.ScaledValue > 75),x,,{NL}" +
+                $"Digital Input 02 = true,,x,{NL}Float Input 01.ScaledValue > 75,,x,{NL}{NL}", csv);
             Assert.Contains($"{NL}Digital Input 02 is used in logic and as a reset{NL}", csv);
             Assert.Contains($"{NL}Indicator 'Indicator 03' uses digital input 'Digital Input 02' for reset{NL}", csv);
         }
@@ -160,7 +164,7 @@ namespace Tests
             "<?xml version=\"1.0\"?><Project>" +
             "<ApplicationSettings><TagsCollection><OneTag><TagName>Pump Run</TagName><TagType>Coil</TagType><TagValue>401</TagValue></OneTag></TagsCollection></ApplicationSettings>" +
             "<LadderSettings><Network><NetworkID>1</NetworkID><NetworkTitle>Main</NetworkTitle>" +
-            "<CellCollection><OneCell><OpCode>10</OpCode><OffSet>400</OffSet></OneCell></CellCollection></Network></LadderSettings>" +
+            "<CellCollection><OneCell><OpCode>10</OpCode><OffSet>400</OffSet></OneCell><OneCell><OpCode>41</OpCode><OffSet>283</OffSet></OneCell></CellCollection></Network></LadderSettings>" +
             "</Project>";
 
         const string RealfloExport = "Register,Name,Type\r\n401,Flow Run,output\r\n402,Spare,none\r\n";
@@ -168,7 +172,7 @@ namespace Tests
         [Fact]
         public void OverlapReportOverConfigurationsAndImportedFilesAndOtherFilesAreNotValid()
         {
-            // Coil 401 is the first control coil of both configurations
+            // Coil 401 is the first control coil of both configurations, contact 10433 (ladder offset 283) a status contact
             var views = new List<AppInfoGridView> { Create(AppNumbers.FuncGen, new Version(0, 1, 4)), Create(AppNumbers.FuncGen, new Version(0, 1, 4)) };
             var telepace = new TelepaceImport(WriteAndRead("project.tpj", TelepaceProject));
             var realflo = new RealfloImport(WriteAndRead("realflo.csv", RealfloExport));
@@ -179,6 +183,7 @@ namespace Tests
             string filesOnly = WriteAndRead("report.csv", new RegisterOverlapReport(telepace, realflo).GetReportCsv());
             string apps = $"Register,Function Generator 'new name' {views[0].AppInstanceId},Function Generator 'new name' {views[1].AppInstanceId},";
             Assert.Contains($"{apps}Realflo,Telepace,Count{NL}401,Control.publishStats,Control.publishStats,Flow Run,tpMain.Coil.000_Pump Run,4{NL}", report);
+            Assert.Contains($"{NL}10433,Modbus Settings.Error,Modbus Settings.Error,,tpMain.CMP.000,3{NL}", report);
             Assert.DoesNotContain("Spare", report);
             Assert.Contains($"{apps}Count{NL}401,Control.publishStats,Control.publishStats,2{NL}", appsOnly);
             Assert.Contains($"Overlaps - check registers in this section carefully for possible register contention{NL}" +

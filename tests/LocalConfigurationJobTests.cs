@@ -146,6 +146,7 @@ namespace Tests
             ConfigGroupInstanceView tank = Instance(app2, 128, 3);
             Property(tank, "tankHeight").SetValue(tank.PropertyView, 20.0);
             tank.UserDescription = "West tank";
+            app2.Name = "West farm";
             List<ConfigurationDifference> diffs = CompareApplications.CompareApplicationConfigurations(app1, app2);
 
             await _manage.CopyValues(app2, app1, diffs, 1);
@@ -157,6 +158,7 @@ namespace Tests
             LogEntry log = new ManageApplicationLog().LogEntries.Single(f => f.ShortMessage.StartsWith("Copy values"));
             Assert.Contains("name from 'Tank Geometry 03' to 'West tank'", log.Message);
             Assert.Contains("value from '10' to '20'", log.Message);
+            Assert.Contains("application name from 'new name' to 'West farm'", log.Message);
         }
 
         [Fact]

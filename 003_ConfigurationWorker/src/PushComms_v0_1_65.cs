@@ -235,9 +235,10 @@ namespace ConfigurationWorker
         Dict _srvrConnected = new Dict()
         {
             Name = "srvrConnected",
-            DisplayName = "Connected:0",
+            DisplayName = "Server Connected",
             Dictionary = new System.Collections.Generic.SortedDictionary<int, string>()
             {
+                { 0, "Connected" },
                 { 1, "Disconnected" }
             }
         };

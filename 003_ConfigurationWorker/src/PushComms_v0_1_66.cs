@@ -376,14 +376,14 @@ namespace ConfigurationWorker
 				}
 			};
 
-			// Only key 1 has an entry here. The text for 0 is carried in DisplayName, so a status
-			// value of 0 has no dictionary label of its own.
+			// Both status values, 0 and 1, have an entry here.
 			_srvrConnected = new Dict()
 			{
 				Name = "srvrConnected",
-				DisplayName = "Disconnected:0",
+				DisplayName = "Server Connected",
 				Dictionary = new SortedDictionary<int, string>
 				{
+					{ 0, "Disconnected" },
 					{ 1, "Connected" }
 				}
 			};

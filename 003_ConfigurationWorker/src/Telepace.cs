@@ -492,8 +492,8 @@ namespace ConfigurationWorker
 
         static ModbusRegisterTypes GetRegisterType(int address)
         {
-            // Ranges are inclusive upper bounds: 4096 is still a coil, 14097 (offset 256) lands in
-            // input, and anything above 49999 is none.
+            // Ranges are inclusive upper bounds: 4096 is still a coil, 14096 is still a contact,
+            // and anything above 49999 is none.
             if(address <= 4096)
             {
                 return ModbusRegisterTypes.coil;
@@ -531,9 +531,9 @@ namespace ConfigurationWorker
             }
             else if(offset < 512)
             {
-                // Offsets 256..511 also cover 16 bits each, placed above 10000; offset 256 gives
-                // 256*16+10001 = 14097.
-                ret = offset * 16 + 10001;
+                // Offsets 256..511 also cover 16 contacts each, from 10001; offset 256 gives
+                // 10001 and offset 511 gives 14081.
+                ret = (offset - 256) * 16 + 10001;
             }
             else if (offset < 10511)
             {

@@ -68,9 +68,9 @@ namespace DesktopConfiguration
         }
 
         /// <summary>
-        /// Enabled slots are gathered into one condition until a slot whose function is "and",
-        /// which closes it. Example: slots A(or), B(and), C(and) give conditions [A,B] and [C].
-        /// Inputs after the last "and" never reach a condition and are dropped.
+        /// A slot whose function is "and" joins it to the next slot in one condition; "or", or a
+        /// disabled next slot, closes the condition. Example: slots A(and), B(or), C(and) give
+        /// conditions [A,B] and [C].
         /// </summary>
         private void ConvertSlotsToInputConditions()
         {
@@ -81,12 +81,16 @@ namespace DesktopConfiguration
                 if (slot.Enabled == true)
                 {
                     inputCondition.Inputs.Add(slot.Input);
-                    if (slot.Function == LogicAppFunctions.and)
-                    {
-                        inputConditions.Add(inputCondition);
-                        inputCondition = new LogicAppInputCondition();
-                    }
                 }
+                if (inputCondition.Inputs.Count > 0 && (slot.Enabled == false || slot.Function == LogicAppFunctions.or))
+                {
+                    inputConditions.Add(inputCondition);
+                    inputCondition = new LogicAppInputCondition();
+                }
+            }
+            if (inputCondition.Inputs.Count > 0)
+            {
+                inputConditions.Add(inputCondition);
             }
 
             _inputConditions = inputConditions;

@@ -909,7 +909,7 @@ namespace DesktopConfiguration
         int i = 0;
         if (diffs.FirstOrDefault(f => f.DiffType == DiffTypes.applicationName) != null)
         {
-          message.Append($"({i}) Change application name from '{sourceApp.AppInstance.Name}' to '{targetApp.AppInstance.Name}'{Environment.NewLine}");
+          message.Append($"({i}) Change application name from '{targetApp.AppInstance.Name}' to '{sourceApp.AppInstance.Name}'{Environment.NewLine}");
           targetApp.AppInstance.Name = sourceApp.AppInstance.Name;
           i++;
         }
