@@ -7,12 +7,10 @@ namespace Telerik.Windows.Persistence
 {
     public static class PersistenceManager
     {
-        private static readonly Dictionary<string, DependencyObject> Storage = new Dictionary<string, DependencyObject>();
-
-        /// <summary>The elements registered for saving, by storage id.</summary>
+        /// <summary>The elements registered for saving, by storage id: none.</summary>
         public static IReadOnlyDictionary<string, DependencyObject> GetStorage()
         {
-            return Storage;
+            return new Dictionary<string, DependencyObject>();
         }
     }
 }
