@@ -264,8 +264,20 @@ namespace DesktopUi
 						// IsBusy brackets the await so the busy indicator shows while the deletes
 						// run.
 						IsBusy = true;
-						await manage.DeleteApps(itemsToDeleteList);
-						IsBusy = false;
+						try
+						{
+							await manage.DeleteApps(itemsToDeleteList);
+						}
+						catch (Exception ex)
+						{
+							IsBusy = false;
+							MessageBox.Show(Application.Current.MainWindow, "Delete failed:\r\n" + ex.Message, "Delete", MessageBoxButton.OK, MessageBoxImage.Error);
+							return;
+						}
+						finally
+						{
+							IsBusy = false;
+						}
 
 						foreach (int id in idsToRemove)
 						{
@@ -304,8 +316,21 @@ namespace DesktopUi
 
 					BusyContent = "Copying " + _selectedItems.Count.ToString() + " application configurations. Please wait";
 					IsBusy = true;
-					List<AppInfoGridView> itemsCopied = await manage.CopyApps(itemsToCopyList);
-					IsBusy = false;
+					List<AppInfoGridView> itemsCopied;
+					try
+					{
+						itemsCopied = await manage.CopyApps(itemsToCopyList);
+					}
+					catch (Exception ex)
+					{
+						IsBusy = false;
+						MessageBox.Show(Application.Current.MainWindow, "Copy failed:\r\n" + ex.Message, "Copy", MessageBoxButton.OK, MessageBoxImage.Error);
+						return;
+					}
+					finally
+					{
+						IsBusy = false;
+					}
 
 					// The returned copies are appended to the grid, and the originals stay in
 					// place.
