@@ -386,14 +386,15 @@ namespace DesktopUi
                         if (radNumericUpDown.ContentText != "")
                         {
                             // This has been kludged to work, it can still fail if the value is out of the range after all allowable chars have been entered.
-                            double value = Convert.ToDouble(radNumericUpDown.ContentText);
+                            double value;
 
                             // Values outside Minimum and Maximum are dropped without a message and
                             // the key is still marked handled, so the old value stays bound.
-                            if (value >= radNumericUpDown.Minimum &&
+                            if (double.TryParse(radNumericUpDown.ContentText, NumberStyles.Number, radNumericUpDown.NumberFormatInfo, out value) &&
+                                value >= radNumericUpDown.Minimum &&
                                 value <= radNumericUpDown.Maximum)
                             {
-                                radNumericUpDown.SetValue(RadNumericUpDown.ValueProperty, Convert.ToDouble(radNumericUpDown.ContentText));
+                                radNumericUpDown.SetValue(RadNumericUpDown.ValueProperty, value);
                             }
                         }
                         e.Handled = true;
@@ -435,9 +436,10 @@ namespace DesktopUi
                 // Only a RadMaskedNumericInput sender is handled; any other sender is ignored.
                 RadMaskedNumericInput extModbusNode = sender as RadMaskedNumericInput;
 
-                if (extModbusNode != null)
+                double parsedValue;
+                if (extModbusNode != null && double.TryParse(extModbusNode.Text, out parsedValue))
                 {
-                    extModbusNode.Value = Convert.ToDouble(extModbusNode.Text);
+                    extModbusNode.Value = parsedValue;
                 }
             }
         }

@@ -1,8 +1,8 @@
 // Stand-in for Telerik's RadRangeBase and RadNumericUpDown (Telerik UI for WPF is not served here): a
 // WPF RangeBase shown as a text box with up and down buttons. The text shows Value with
 // NumberDecimalDigits decimals (trailing zeros dropped when HideTrailingZeros) in NumberFormatInfo,
-// plainly while the box has focus; ContentText is the text as typed, and leaving the box or Enter
-// writes it to Value.
+// without group separators while the box has focus; ContentText is the text as typed, and leaving
+// the box or Enter writes it to Value, read in NumberFormatInfo too.
 using System;
 using System.Globalization;
 using System.Windows;
@@ -123,10 +123,10 @@ namespace Telerik.Windows.Controls
             }
         }
 
-        /// <summary>Writes the text typed (current culture) to Value; text that is no number is replaced by Value.</summary>
+        /// <summary>Writes the text typed (NumberFormatInfo) to Value; text that is no number is replaced by Value.</summary>
         private void CommitText()
         {
-            if (double.TryParse(ContentText, NumberStyles.Number, CultureInfo.CurrentCulture, out double value))
+            if (double.TryParse(ContentText, NumberStyles.Number, NumberFormatInfo, out double value))
             {
                 SetCurrentValue(ValueProperty, value);
             }
@@ -142,9 +142,9 @@ namespace Telerik.Windows.Controls
             string text;
             if (_textBox.IsKeyboardFocused)
             {
-                // Plain digits while typing, so the text reads back with the current culture.
-                text = Value.ToString("F" + Digits(CultureInfo.CurrentCulture.NumberFormat), CultureInfo.CurrentCulture);
-                text = TrimZeros(text, CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator);
+                // Plain digits while typing, in the same NumberFormatInfo the text is read back with.
+                text = Value.ToString("F" + Digits(NumberFormatInfo), NumberFormatInfo);
+                text = TrimZeros(text, NumberFormatInfo.NumberDecimalSeparator);
             }
             else
             {
