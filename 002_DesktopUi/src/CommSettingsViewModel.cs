@@ -461,7 +461,14 @@ namespace DesktopUi
          // operation started, the field is null and nothing happens.
          if(_commsCancellationToken != null && !_commsCancellationToken.IsCancellationRequested)
          {
-            _commsCancellationToken.Cancel();
+            try
+            {
+               _commsCancellationToken.Cancel();
+            }
+            catch(ObjectDisposedException)
+            {
+               // The operation has already finished and released its source, so there is nothing to cancel.
+            }
          }
       }
 
