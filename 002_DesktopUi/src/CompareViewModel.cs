@@ -391,25 +391,33 @@ namespace DesktopUi
         }
 
         /// <summary>
-        /// IsBusy is only reset when the copy finishes without throwing; an exception leaves the
-        /// busy indicator showing.
+        /// IsBusy is reset when the copy finishes; an exception message is shown in the status.
         /// </summary>
         private async Task CopyValues(AppInfoGridView source, AppInfoGridView target, int sourceIndex)
         {
             IsBusy = true;
-
-            var config = new ManageConfiguration();
-            if(_selectedDiffItems != null)
+            try
             {
-                var selected = _selectedDiffItems.Cast<ConfigurationDifference>().ToList();
-                var tmp = await config.CopyValues(source, target, selected, sourceIndex);
-                // The copy hands back the updated target, which is then asked to refresh its bound
-                // properties so the grid shows the new values.
-                target = tmp;
-                target.UpdateBoundProperties();
+                var config = new ManageConfiguration();
+                if(_selectedDiffItems != null)
+                {
+                    var selected = _selectedDiffItems.Cast<ConfigurationDifference>().ToList();
+                    var tmp = await config.CopyValues(source, target, selected, sourceIndex);
+                    // The copy hands back the updated target, which is then asked to refresh its bound
+                    // properties so the grid shows the new values.
+                    target = tmp;
+                    target.UpdateBoundProperties();
+                }
             }
-
-            IsBusy = false;
+            catch (Exception ex)
+            {
+                _status = ex.Message;
+                OnPropertyChanged(() => Status);
+            }
+            finally
+            {
+                IsBusy = false;
+            }
         }
     }
 }
