@@ -27,8 +27,8 @@ namespace DesktopUi
         }
 
         /// <summary>
-        /// Handlers are added each time the control loads and never removed, so loading more than
-        /// once makes log lines appear more than once.
+        /// Handlers are removed before they are added each time the control loads, so loading
+        /// more than once still shows each log line once.
         /// </summary>
         private void DatabaseSyncControl_Loaded(object sender, RoutedEventArgs e)
         {
@@ -36,6 +36,8 @@ namespace DesktopUi
             if (DataContext?.GetType() == typeof(DatabaseSyncViewModel))
             {
                 var model = DataContext as DatabaseSyncViewModel;
+                model.ClearLog -= DatabaseSyncViewModel_ClearLog;
+                model.AppendLog -= DatabaseSyncViewModel_AppendLog;
                 model.ClearLog += DatabaseSyncViewModel_ClearLog;
                 model.AppendLog += DatabaseSyncViewModel_AppendLog;
             }
