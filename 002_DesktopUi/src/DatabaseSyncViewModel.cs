@@ -111,8 +111,13 @@ namespace DesktopUi
             _selectedRemoteApp = value;
             OnPropertyChanged(() => SelectedRemoteApp);
 
+            if (_selectedRemoteAppRevision != null && (_selectedRemoteApp == null || !_selectedRemoteApp.Revisions.Contains(_selectedRemoteAppRevision)))
+               {
+               SelectedRemoteAppRevision = null;
+               }
+
             // The first revision is auto-selected only when no revision is selected at all. A
-            // revision chosen for a previous app stays selected when another app is picked.
+            // revision that does not belong to the newly picked app is cleared above.
             if (_selectedRemoteApp != null && _selectedRemoteAppRevision == null)
                {
                if (_selectedRemoteApp.Revisions.Count > 0)
@@ -2775,9 +2780,9 @@ namespace DesktopUi
                   {
                   FileInfo fi = new FileInfo(fileName);
 
-                  // Duplicates are detected by full path, so the same name in another folder
-                  // counts as a different file.
-                  if(_selectedFiles.FirstOrDefault(f => f.FullName == fi.FullName) == null)
+                  // Duplicates are detected by file name, so the same name in another folder
+                  // counts as the same file.
+                  if(_selectedFiles.FirstOrDefault(f => string.Equals(f.Name, fi.Name, StringComparison.OrdinalIgnoreCase)) == null)
                      {
                      files.Add(fi);
                      addedFileInfo.Add(fi);
@@ -2990,8 +2995,8 @@ namespace DesktopUi
                foreach (FileInfo fi in _selectedFiles)
                   {
                   Report(string.Format("Try to compress '{0}'", fi.Name));
-                  // Entries use only the file name, not the path. Two selected files with the same
-                  // name from different folders therefore become two entries with the same name.
+                  // Entries use only the file name, not the path. The selection rejects a second
+                  // file with the same name, so entry names stay unique.
                   ZipArchiveEntry orderWorker = archive.CreateEntry(fi.Name);
                   using (FileStream originalFileStream = File.OpenRead(fi.FullName))
                      {
