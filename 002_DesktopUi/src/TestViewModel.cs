@@ -1185,18 +1185,22 @@ namespace DesktopUi
 
                             // Sends all four queues in one call. Any of them may be null, and
                             // WriteModbusValues is passed them as they are.
-                            await manageComms.WriteModbusValues(_controlParametersToWrite, _userConfiguredParametersToWrite, _exportConfigCoilsToWrite, _configParametersToWrite,
-                                progress, _commsCancellationToken.Token);
-
-                            writeCount += totalValuesToWrite;
-
-                            // The queues are cleared only after the awaited write finishes. A
-                            // value queued while the write is in flight is dropped without being
-                            // sent.
+                            // The queues are taken and cleared before the awaited write starts. A
+                            // value queued while the write is in flight goes into a new queue and
+                            // is sent on the next check.
+                            var controlToWrite = _controlParametersToWrite;
+                            var userConfiguredToWrite = _userConfiguredParametersToWrite;
+                            var exportCoilsToWrite = _exportConfigCoilsToWrite;
+                            var configToWrite = _configParametersToWrite;
                             _controlParametersToWrite = null;
                             _userConfiguredParametersToWrite = null;
                             _exportConfigCoilsToWrite = null;
                             _configParametersToWrite = null;
+                            await manageComms.WriteModbusValues(controlToWrite, userConfiguredToWrite, exportCoilsToWrite, configToWrite,
+                                progress, _commsCancellationToken.Token);
+
+                            writeCount += totalValuesToWrite;
+
                             // Once the queues are cleared, the same parameters can be queued
                             // again, so the write buttons are re-evaluated.
                             UpdateControlWriteButton();
@@ -1256,15 +1260,19 @@ namespace DesktopUi
                                     CommsLog = string.Format("{0} new values to write", totalValuesToWrite);
                                 }
 
-                                await manageComms.WriteModbusValues(_controlParametersToWrite, _userConfiguredParametersToWrite, _exportConfigCoilsToWrite, _configParametersToWrite, 
-                                    progress, _commsCancellationToken.Token);
-
-                                writeCount += totalValuesToWrite;
-
+                                var controlToWrite = _controlParametersToWrite;
+                                var userConfiguredToWrite = _userConfiguredParametersToWrite;
+                                var exportCoilsToWrite = _exportConfigCoilsToWrite;
+                                var configToWrite = _configParametersToWrite;
                                 _controlParametersToWrite = null;
                                 _userConfiguredParametersToWrite = null;
                                 _exportConfigCoilsToWrite = null;
                                 _configParametersToWrite = null;
+                                await manageComms.WriteModbusValues(controlToWrite, userConfiguredToWrite, exportCoilsToWrite, configToWrite, 
+                                    progress, _commsCancellationToken.Token);
+
+                                writeCount += totalValuesToWrite;
+
                                 UpdateControlWriteButton();
                                 UpdateConfigWriteButton();
                                 UpdateUserConfiguredWriteButton();
@@ -1297,10 +1305,12 @@ namespace DesktopUi
                 EnableStopButton = false;
                 NotPolling = true;
 
-                // The config and export-coil queues are not cleared here, so anything left in them
-                // is sent on the next poll session.
+                // All write queues are cleared here, so nothing left in them is sent on the next
+                // poll session.
                 _controlParametersToWrite = null;
                 _userConfiguredParametersToWrite = null;
+                _exportConfigCoilsToWrite = null;
+                _configParametersToWrite = null;
 
                 EnableExportConfigButton();
                 UpdateConfigWrite();
@@ -1929,11 +1939,10 @@ namespace DesktopUi
             if (EnableConfigCombo == true)
             {
                 ConfigItems = _selectedWriteableValue.ControlOptions;
-                // Selects the combo entry by position, using the raw value as the index. This
-                // matches only when the option keys run 0,1,2 and so on; for example, keys {0,5}
-                // with a raw value of 5 give an index past the end.
+                // Selects the combo entry by position, finding the position of the option key
+                // that equals the raw value.
                 int value = Convert.ToInt32(_selectedWriteableValue.RawValue);
-                ConfigItemsSelectedIndex = value;
+                ConfigItemsSelectedIndex = ConfigItems.Keys.ToList().IndexOf(value);
             }
         }
     }
