@@ -398,7 +398,7 @@ namespace ConfigurationWorker
                         {
                             // "G9" keeps enough digits for a float to parse back to the same
                             // value, which plain ToString can lose.
-                            valueString = ((float)value).ToString("G9");
+                            valueString = ((float)value).ToString("G9", CultureInfo.InvariantCulture);
                         }
                         
                         values[i] = valueString;

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 
 namespace ConfigurationWorker
 {
@@ -568,7 +569,8 @@ namespace ConfigurationWorker
             }
             else if (this.ValueType == ConfigParameterValueTypes.flt)
             {
-                float value = Convert.ToSingle(newValue);
+                // Text, as read from an imported file, is in invariant form.
+                float value = Convert.ToSingle(newValue, CultureInfo.InvariantCulture);
 
                 if (value < (float)this.MinValue)
                 {
