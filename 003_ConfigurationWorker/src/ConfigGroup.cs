@@ -207,7 +207,7 @@ namespace ConfigurationWorker
         /// <summary>
         /// With Count of 1 the name is BaseName alone; otherwise it is suffixed with a two-digit
         /// instance number, for example "Relay 00", "Relay 01". The single-instance branch also
-        /// overwrites UserDescriptions as a side effect.
+        /// fills UserDescriptions as a side effect when it is not yet set.
         /// </summary>
         private string[] CalculateDefaultUserDescriptions()
         {
@@ -224,7 +224,10 @@ namespace ConfigurationWorker
             else
             {
                 defaultDescriptions[0] = BaseName;
-                UserDescriptions = defaultDescriptions;
+                if (UserDescriptions == null)
+                {
+                    UserDescriptions = defaultDescriptions;
+                }
             }
             return defaultDescriptions;
         }
