@@ -21,13 +21,9 @@ namespace DesktopConfiguration
                     {
                         dynamic analog = CreateClearScadaObject(path, "CSCADAPackMAnalogOut", configParameter.Name);
 
-                        // Any exception from setting the address is swallowed, so the point is
-                        // still created and configured even when the address is not accepted.
-                        try
-                        {
-                            analog.Interface.Address = modbusParameter.Address;
-                        }
-                        catch { }
+                        // An exception from setting the address is passed on, so the point is
+                        // not configured or put in service when the address is not accepted.
+                        analog.Interface.Address = modbusParameter.Address;
 
                         analog.Interface.OutstationId = _commsObject.ID;
                         analog.Interface.ApplyScaling = false;
