@@ -36,7 +36,14 @@ namespace DesktopConfiguration
             // Connect takes the password as a plain string, so the SecureString is copied to
             // unmanaged memory first.
             ptr = Marshal.SecureStringToGlobalAllocUnicode(_password);
-            server.Connect(_system, _username, Marshal.PtrToStringUni(ptr));
+            try
+            {
+                server.Connect(_system, _username, Marshal.PtrToStringUni(ptr));
+            }
+            finally
+            {
+                Marshal.ZeroFreeGlobalAllocUnicode(ptr);
+            }
 
             try
             {
