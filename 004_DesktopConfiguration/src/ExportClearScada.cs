@@ -117,10 +117,17 @@ namespace DesktopConfiguration
             dynamic server = GetScxV6ServerObject();
             IntPtr unmanagedString = IntPtr.Zero;
             // The password is copied into unmanaged memory and then into an ordinary managed
-            // string for the COM call; the unmanaged copy is not freed here.
+            // string for the COM call; the unmanaged copy is zeroed and freed afterwards.
             unmanagedString = Marshal.SecureStringToGlobalAllocUnicode(_password);
-            server.Connect(_system, _username, Marshal.PtrToStringUni(unmanagedString));
-            server.Disconnect();
+            try
+            {
+                server.Connect(_system, _username, Marshal.PtrToStringUni(unmanagedString));
+                server.Disconnect();
+            }
+            finally
+            {
+                Marshal.ZeroFreeGlobalAllocUnicode(unmanagedString);
+            }
             return true;
         }
         private dynamic GetScxV6ServerObject()
@@ -146,15 +153,22 @@ namespace DesktopConfiguration
             dynamic server = GetScxV6ServerObject();
             IntPtr unmanagedString = IntPtr.Zero;
             unmanagedString = Marshal.SecureStringToGlobalAllocUnicode(_password);
-            server.Connect(_system, _username, Marshal.PtrToStringUni(unmanagedString));
-
-            if (_createMimics)
+            try
             {
+                server.Connect(_system, _username, Marshal.PtrToStringUni(unmanagedString));
 
-                _viewxApplication = GetViewxAutomationObject();
-                // The mimic application needs its own logon with the same credentials, and that
-                // happens only when mimics are requested.
-                _viewxApplication.Logon(_system, _username, Marshal.PtrToStringUni(unmanagedString));
+                if (_createMimics)
+                {
+
+                    _viewxApplication = GetViewxAutomationObject();
+                    // The mimic application needs its own logon with the same credentials, and that
+                    // happens only when mimics are requested.
+                    _viewxApplication.Logon(_system, _username, Marshal.PtrToStringUni(unmanagedString));
+                }
+            }
+            finally
+            {
+                Marshal.ZeroFreeGlobalAllocUnicode(unmanagedString);
             }
 
             // _server is assigned after Connect succeeds, so if Connect throws, the try/finally is
