@@ -327,8 +327,8 @@ namespace DesktopConfiguration
         /// <param name="valid"></param>
         public void SetRawValue(double value, bool valid, bool updateRawValue)
         {
-            // Colour and decoding follow the caller's valid flag; the range check below only
-            // changes the local copy.
+            // Colour and decoding follow the caller's valid flag; the range check below clears
+            // it when the value is out of range.
             _rawValueValid = valid;
             
             //raw value value could also change if new connection provided setting
@@ -339,7 +339,7 @@ namespace DesktopConfiguration
                 //check for range by value
                 if (value < _min || value > _max)
                 {
-                    valid = false;
+                    _rawValueValid = false;
                 }
             }
 
