@@ -75,10 +75,10 @@ namespace ConfigurationWorker
 
         public string GetCsvString()
         {
-            // Fields are joined with plain commas and are not quoted. A comma inside the name,
-            // description or details moves later values into the wrong columns. Dictionary details
-            // already end in a comma.
-            return string.Format("{0},{1},{2},{3},{4},{5},{6},{7},{8},\r\n", _name, _address, _registerType, _typeDesc, _units, _min, _max, _description, _details);
+            // Fields are joined with plain commas; only the name, which holds the user's group
+            // description, is quoted when needed. A comma inside the description or details moves
+            // later values into the wrong columns. Dictionary details already end in a comma.
+            return string.Format("{0},{1},{2},{3},{4},{5},{6},{7},{8},\r\n", EscapeCsvValue(_name), _address, _registerType, _typeDesc, _units, _min, _max, _description, _details);
         }
 
         /// <summary>
@@ -138,6 +138,18 @@ namespace ConfigurationWorker
             // The column order must match the format string in GetCsvString.
             string retString = "Name, Address, Register Type, Value Type, Units, Min, Max, Description, Details,\r\n";
             return retString;
+        }
+
+        /// <summary>
+        /// Quotes a CSV cell that holds a comma, a quote or a line break, doubling its quotes.
+        /// </summary>
+        public static string EscapeCsvValue(string value)
+        {
+            if (value == null || value.IndexOfAny(new[] { ',', '"', '\r', '\n' }) < 0)
+            {
+                return value;
+            }
+            return "\"" + value.Replace("\"", "\"\"") + "\"";
         }
 
         /// <summary>

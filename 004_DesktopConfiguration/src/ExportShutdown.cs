@@ -165,7 +165,7 @@ namespace DesktopConfiguration
             sb.Append(new string(_delimiter, 6));
             foreach (var output in _activeOutputs)
             {
-                sb.Append(string.Format("{0}{1}", EscapeCsvValue(outputGroup.UserDescriptions[output]), _delimiter));
+                sb.Append(string.Format("{0}{1}", ModbusParameterRegister.EscapeCsvValue(outputGroup.UserDescriptions[output]), _delimiter));
             }
             sb.AppendLine();
 
@@ -179,7 +179,7 @@ namespace DesktopConfiguration
 
             foreach (var shutdown in this._shutdownOutputMatrix)
             {
-                sb.Append(string.Format("{0}{1}", EscapeCsvValue(shutdowns.UserDescriptions[shutdown.Key]), _delimiter));
+                sb.Append(string.Format("{0}{1}", ModbusParameterRegister.EscapeCsvValue(shutdowns.UserDescriptions[shutdown.Key]), _delimiter));
                 sb.Append(string.Format("{0}_{1:00}{2}", shutdowns.BaseName, shutdown.Key, _delimiter));
 
                 // An unlisted input type keeps "unknown" and an empty number, and no threshold is
@@ -209,7 +209,7 @@ namespace DesktopConfiguration
                         isScaled = true;
                         break;
                 }
-                sb.Append(string.Format("{0}{1}", EscapeCsvValue(inputName), _delimiter));
+                sb.Append(string.Format("{0}{1}", ModbusParameterRegister.EscapeCsvValue(inputName), _delimiter));
                 sb.Append(string.Format("{0}{1}", inputNumber, _delimiter));
                 string shutdownDescription = "unknown";
                 ShutdownTypes shutdownNumber = (ShutdownTypes)shutdownType.GetValue(shutdown.Key);
@@ -397,15 +397,6 @@ namespace DesktopConfiguration
             // Version is cut to three parts; the timestamp uses the current culture's format and
             // may itself contain the delimiter.
             return string.Format("Shutdown Manager v{0}{1}{2}{1}{3}", _app.AppConfigInfo.Version.ToString(3), _delimiter, _app.AppInstance.Name, DateTime.Now);
-        }
-
-        private static string EscapeCsvValue(string value)
-        {
-            if (value == null || value.IndexOfAny(new[] { _delimiter, '"', '\r', '\n' }) < 0)
-            {
-                return value;
-            }
-            return "\"" + value.Replace("\"", "\"\"") + "\"";
         }
 
         private enum ShutdownInputs

@@ -180,7 +180,7 @@ namespace DesktopConfiguration
         public string GetConfigurationLine(char delimiter)
         {
             StringBuilder sb = new StringBuilder();
-            sb.Append(this.Name + delimiter);
+            sb.Append(ModbusParameterRegister.EscapeCsvValue(this.Name) + delimiter);
             foreach (var param in _configGroup.ConfigParameters)
             {
                 // Only output the configured value

@@ -176,7 +176,7 @@ namespace DesktopConfiguration
 
                 if (kvp.Key != null)
                 {
-                    parameterLogicFile.AppendFormat("{0}{1}", kvp.Key.Name, _delimiter);
+                    parameterLogicFile.AppendFormat("{0}{1}", ModbusParameterRegister.EscapeCsvValue(kvp.Key.Name), _delimiter);
                 }
                 else
                 {
@@ -189,7 +189,7 @@ namespace DesktopConfiguration
 
             foreach (KeyValuePair<LogicAppInputCondition, List<Output>> kvp in _inputDict)
             {
-                parameterLogicFile.Append(kvp.Key.GetDescription() + ",");
+                parameterLogicFile.Append(ModbusParameterRegister.EscapeCsvValue(kvp.Key.GetDescription()) + ",");
                 // Each output appears once in a row's list, and "x" marks a column whose output
                 // this condition drives.
                 for (int i = 1; i < numColumns; i++)

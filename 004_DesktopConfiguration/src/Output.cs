@@ -93,7 +93,7 @@ namespace DesktopConfiguration
         public string GetConfigurationLine(char delimiter)
         {
             StringBuilder value = new StringBuilder();
-            value.Append(Name + delimiter);
+            value.Append(ModbusParameterRegister.EscapeCsvValue(Name) + delimiter);
             foreach (ConfigParameter parameter in _configGroup.ConfigParameters)
             {
                 // Check-box values are stored as ints; anything non-zero is written as True.
