@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Threading.Tasks;
@@ -58,11 +59,14 @@ namespace Tests
         {
             AppInfoGridView tank = Create(AppNumbers.TankVolume, new Version(0, 2, 11));
             tank.Name = "Tank farm";
-            Set(tank, 1, ("tankShape", 3));
+            Set(tank, 1, ("tankShape", 3), ("tankHeight", 12.5f));
             _manage.UpdateCompleteApp(tank);
 
+            // A comma-decimal culture writes and reads the file in the same invariant form.
+            CultureInfo.CurrentCulture = new CultureInfo("de-DE");
             string file = Path.Combine(_dir, "Configurations.xml");
             File.WriteAllText(file, await ManageConfiguration.GetSerializedConfigurations(new List<AppInfoGridView> { tank }));
+            Assert.Contains(">12.5<", File.ReadAllText(file));
             List<AppInfoGridView> read;
             using (StreamReader sr = new StreamReader(file))
             {
@@ -118,6 +122,7 @@ namespace Tests
         {
             AppInfoGridView view = Create(AppNumbers.Shutdown, new Version(0, 4, 1));
             Assert.True(view.IsShutdown);
+            view.GetApp().ConfigGroups.First(f => f.GroupId == (int)GroupIds.PackageOutputs).UserDescriptions[5] = "Pump 5, east";
             // Shutdown 2: scaled float input 1 above 75 trips output 5
             Set(view, 2, ("enableShutdown", 1), ("shutdownSource", 4), ("shutdownFloatSource", 1), ("shutdownType", 3),
                 ("shutdownThreshold", 75f), ("enOutputConnection00", 1), ("connectedOutput00", 5));
@@ -125,7 +130,7 @@ namespace Tests
             string csv = WriteAndRead(view.ModbusCsvExportFileName + "_shutdown.csv", view.GetShutdowExport());
 
             Assert.StartsWith("Shutdown Manager v0.4.1,", csv);
-            Assert.Contains($",,,,,,Output_05,{NL},,,,,,Output 05,{NL}Shutdown 02,Shutdown_02,Float Input 01,Float Input_01,high,> 75,x,{NL}", csv);
+            Assert.Contains($",,,,,,Output_05,{NL},,,,,,\"Pump 5, east\",{NL}Shutdown 02,Shutdown_02,Float Input 01,Float Input_01,high,> 75,x,{NL}", csv);
             Assert.EndsWith($"Errors{NL}Shutdown 'Shutdown 02' is driven by float input 'Float Input 01' which is disabled{NL}" +
                 $"Shutdown 'Shutdown 02' is driven by scaled float input 'Float Input 01' but scaling is disabled{NL}", csv);
         }

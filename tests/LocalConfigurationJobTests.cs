@@ -147,7 +147,11 @@ namespace Tests
             Property(tank, "tankHeight").SetValue(tank.PropertyView, 20.0);
             tank.UserDescription = "West tank";
             app2.Name = "West farm";
+            ConfigGroup modbusSettings = app1.GetApp().ConfigGroups.Single(f => f.Count == 1);
+            modbusSettings.UserDescriptions[0] = "Site addresses";
             List<ConfigurationDifference> diffs = CompareApplications.CompareApplicationConfigurations(app1, app2);
+            // Comparing reads a single group's default name without overwriting the user's name.
+            Assert.Equal("Site addresses", modbusSettings.UserDescriptions[0]);
 
             await _manage.CopyValues(app2, app1, diffs, 1);
 
