@@ -119,8 +119,7 @@ namespace DesktopUi
 				// overwrites an existing file.
 				if (saveFileDialog.ShowDialog() == true)
 				{
-					string toCsv = csvStr;
-					File.WriteAllText(saveFileDialog.FileName, toCsv);
+					File.WriteAllText(saveFileDialog.FileName, csvStr);
 				}
 			}
 			catch (Exception ex)
