@@ -285,8 +285,7 @@ namespace DesktopUi
                     }
                     // A new collection is assigned rather than the old one refilled, so the grid
                     // rebinds through the property change.
-                    var appconfigDiffs = new ObservableCollection<ConfigurationDifference>(diffs);
-                    ConfigurationDifferences = appconfigDiffs;
+                    ConfigurationDifferences = new ObservableCollection<ConfigurationDifference>(diffs);
                 }
                 catch (Exception ex)
                 {
@@ -402,10 +401,9 @@ namespace DesktopUi
             if(_selectedDiffItems != null)
             {
                 var selected = _selectedDiffItems.Cast<ConfigurationDifference>().ToList();
-                var tmp = await config.CopyValues(source, target, selected, sourceIndex);
                 // The copy hands back the updated target, which is then asked to refresh its bound
                 // properties so the grid shows the new values.
-                target = tmp;
+                target = await config.CopyValues(source, target, selected, sourceIndex);
                 target.UpdateBoundProperties();
             }
 
