@@ -776,8 +776,7 @@ namespace DesktopUi
           await Task.Run(() =>
           {
             var fileContents = File.ReadAllText(saveFileDialog.FileName);
-            var telImport = new TelepaceImport(fileContents);
-            _telepaceImport = telImport;
+            _telepaceImport = new TelepaceImport(fileContents);
           });
 
           var fileName = new FileInfo(saveFileDialog.FileName);
@@ -824,8 +823,7 @@ namespace DesktopUi
           await Task.Run(() =>
           {
             var fileContents = File.ReadAllText(saveFileDialog.FileName);
-            var imp = new RealfloImport(fileContents);
-            _realfloImport = imp;
+            _realfloImport = new RealfloImport(fileContents);
           });
 
           var fileName = new FileInfo(saveFileDialog.FileName);
@@ -941,7 +939,6 @@ namespace DesktopUi
         if (saveFileDialog.ShowDialog() == true)
         {
           StreamReader sr = null;
-          string fileContents = string.Empty;
           using (sr = new StreamReader(saveFileDialog.FileName))
           {
             // The reader is disposed when the import completes; configList stays empty if the file
