@@ -766,20 +766,20 @@ namespace DesktopUi
 
       try
       {
-        var saveFileDialog = new OpenFileDialog();
-        saveFileDialog.DefaultExt = ".tpj";
-        saveFileDialog.Filter = "Telepace Studio Project|*.tpj";
-        if (saveFileDialog.ShowDialog() == true)
+        var openFileDialog = new OpenFileDialog();
+        openFileDialog.DefaultExt = ".tpj";
+        openFileDialog.Filter = "Telepace Studio Project|*.tpj";
+        if (openFileDialog.ShowDialog() == true)
         {
           // The new import replaces the previous one only after the file is read and parsed; if
           // parsing throws, the earlier import and file name stay in place.
           await Task.Run(() =>
           {
-            var fileContents = File.ReadAllText(saveFileDialog.FileName);
+            var fileContents = File.ReadAllText(openFileDialog.FileName);
             _telepaceImport = new TelepaceImport(fileContents);
           });
 
-          var fileName = new FileInfo(saveFileDialog.FileName);
+          var fileName = new FileInfo(openFileDialog.FileName);
           TelepaceFileName = fileName.Name;
 
           // Telepace overlap is enabled only while at least one app is selected.
@@ -815,18 +815,18 @@ namespace DesktopUi
 
       try
       {
-        var saveFileDialog = new OpenFileDialog();
-        saveFileDialog.DefaultExt = ".csv";
-        saveFileDialog.Filter = "CSV (Comma Delimited)|*.csv";
-        if (saveFileDialog.ShowDialog() == true)
+        var openFileDialog = new OpenFileDialog();
+        openFileDialog.DefaultExt = ".csv";
+        openFileDialog.Filter = "CSV (Comma Delimited)|*.csv";
+        if (openFileDialog.ShowDialog() == true)
         {
           await Task.Run(() =>
           {
-            var fileContents = File.ReadAllText(saveFileDialog.FileName);
+            var fileContents = File.ReadAllText(openFileDialog.FileName);
             _realfloImport = new RealfloImport(fileContents);
           });
 
-          var fileName = new FileInfo(saveFileDialog.FileName);
+          var fileName = new FileInfo(openFileDialog.FileName);
           RealfloFileName = fileName.Name;
 
           // Realflo overlap is enabled only while apps are selected, matching the Telepace import
@@ -932,14 +932,14 @@ namespace DesktopUi
         BusyContent = "Importing application configurations. Please wait";
         List<AppInfoGridView> configList = new List<AppInfoGridView>();
         var mc = new ManageConfiguration();
-        OpenFileDialog saveFileDialog = new OpenFileDialog();
-        saveFileDialog.DefaultExt = ".xml";
-        saveFileDialog.FileName = "Configurations.xml";
-        saveFileDialog.Filter = "XML (eXtensible Markup Language)|*.xml";
-        if (saveFileDialog.ShowDialog() == true)
+        OpenFileDialog openFileDialog = new OpenFileDialog();
+        openFileDialog.DefaultExt = ".xml";
+        openFileDialog.FileName = "Configurations.xml";
+        openFileDialog.Filter = "XML (eXtensible Markup Language)|*.xml";
+        if (openFileDialog.ShowDialog() == true)
         {
           StreamReader sr = null;
-          using (sr = new StreamReader(saveFileDialog.FileName))
+          using (sr = new StreamReader(openFileDialog.FileName))
           {
             // The reader is disposed when the import completes; configList stays empty if the file
             // holds no configurations, and then no prompt is shown.
