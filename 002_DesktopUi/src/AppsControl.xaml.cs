@@ -358,7 +358,7 @@ namespace DesktopUi
                 // gets no Enter or Escape handling.
                 if (propertyGridField.Content.GetType() == typeof(RadMaskedNumericInput))
                 {
-                    RadMaskedNumericInput radNumericUpDown = ((ContentControl)propertyGridField).Content as RadMaskedNumericInput;
+                    RadMaskedNumericInput radNumericUpDown = propertyGridField.Content as RadMaskedNumericInput;
                     
                     if (e.Key == Key.Return)
                     {
@@ -378,7 +378,7 @@ namespace DesktopUi
                 }
                 else if (propertyGridField.Content.GetType() == typeof(RadNumericUpDown))
                 {
-                    RadNumericUpDown radNumericUpDown = ((ContentControl)propertyGridField).Content as RadNumericUpDown;
+                    RadNumericUpDown radNumericUpDown = propertyGridField.Content as RadNumericUpDown;
                     if (e.Key == Key.Return)
                     {
                         // Empty text is skipped, so Enter on a cleared field changes nothing while
@@ -402,7 +402,7 @@ namespace DesktopUi
                 }
                 else if (propertyGridField.Content.GetType() == typeof(RadMaskedTextInput))
                 {
-                    RadMaskedTextInput radMaskedTextInput = ((ContentControl)propertyGridField).Content as RadMaskedTextInput;
+                    RadMaskedTextInput radMaskedTextInput = propertyGridField.Content as RadMaskedTextInput;
 
                     if (e.Key == Key.Return)
                     {

@@ -1,6 +1,5 @@
 using DesktopConfiguration;
 using System;
-using System.Collections.ObjectModel;
 using System.IO;
 using System.Linq;
 using System.Windows;
@@ -173,7 +172,7 @@ namespace DesktopUi
         /// </summary>
         private void LocalFiles_SelectionChanged(object sender, SelectionChangeEventArgs e)
         {
-           (this.DataContext as DatabaseSyncViewModel).ItemsToRemove = ((ObservableCollection<object>)LocalFiles.SelectedItems).Cast<FileInfo>().ToList();
+           (this.DataContext as DatabaseSyncViewModel).ItemsToRemove = LocalFiles.SelectedItems.Cast<FileInfo>().ToList();
         }
     }
 }

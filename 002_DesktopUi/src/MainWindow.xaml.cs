@@ -315,7 +315,7 @@ namespace DesktopUi
         {
             if (sender.GetType() == typeof(Grid))
             {
-                bool isVisible = (bool)(sender as Grid).IsVisible;
+                bool isVisible = (sender as Grid).IsVisible;
                 if (isVisible == false)
                 {
                     TestViewModel viewModel = Application.Current.Resources["TestViewModel"] as TestViewModel;
