@@ -5,7 +5,6 @@ using System.IO.IsolatedStorage;
 using System.Collections.ObjectModel;
 using System.Collections.Specialized;
 using System.Linq;
-using System.Diagnostics;
 using System.Threading.Tasks;
 using System.Windows;
 using System.Windows.Controls;
@@ -64,7 +63,7 @@ namespace DesktopUi
         {
             var storageProvider = new IsolatedStorageProvider();
             storageProvider.SaveToStorage();
-            var pm = PersistenceManager.GetStorage();
+            PersistenceManager.GetStorage();
         }
 
         /// <summary>
@@ -73,8 +72,6 @@ namespace DesktopUi
         /// </summary>
         private async void MainWindow_Loaded(object sender, RoutedEventArgs e)
         {
-            var sw = new Stopwatch();
-
             mainWindowBusyIndicator.BusyContent = "Loading application configurations from disk. Please wait";
             mainWindowBusyIndicator.IsBusy = true;
             
@@ -97,9 +94,8 @@ namespace DesktopUi
             // Hooked before the collection is filled, so every configuration in it saves its edits.
             _allAppsInfo.CollectionChanged += AllAppsInfo_CollectionChanged;
 
-            var m = new ManageConfiguration();
-            _manageConfiguration = m;
-            var appInfoViews = await m.GetAppInfoAllApps();
+            _manageConfiguration = new ManageConfiguration();
+            var appInfoViews = await _manageConfiguration.GetAppInfoAllApps();
 
             // The collection is filled before it is handed to any view model, so no bound view
             // observes these Adds. Keep this step ahead of the assignments below.
@@ -112,7 +108,7 @@ namespace DesktopUi
             });
             
             //unpack the embedded help resource file
-            await m.UnpackHelp();
+            await _manageConfiguration.UnpackHelp();
             (Application.Current.Resources["AppInfoGridViewModel"] as AppInfoGridViewModel).AppsInfo = _allAppsInfo;
 
             var commSettingsViewModel = Application.Current.Resources["CommSettingsViewModel"] as CommSettingsViewModel;
