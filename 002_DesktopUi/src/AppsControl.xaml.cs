@@ -141,7 +141,7 @@ namespace DesktopUi
                 // config group within that app, giving the indexes for the path binding below.
                 int row = 0;
                 int column = 0;
-                bool reflectionDetected = false;
+                bool referencedGroupFound = false;
                 // The row counter stops at the matching app, and the column counter stops at the
                 // matching group, so both stay at the indexes of the found items.
                 foreach (AppInfoGridView agView in appsGrid.Items)
@@ -152,7 +152,7 @@ namespace DesktopUi
                         {
                             if (cgView.GroupName == configParameterViewInfo.RefGroupName)
                             {
-                                reflectionDetected = true;
+                                referencedGroupFound = true;
                                 break;
                             }
                             ++column;
@@ -165,7 +165,7 @@ namespace DesktopUi
 
                 // A reference whose group is not found gets no custom editor; a null
                 // EditorTemplate leaves the property grid to use its default editor.
-                if (reflectionDetected == false)
+                if (referencedGroupFound == false)
                 {
                     return null;
                 }
@@ -191,10 +191,10 @@ namespace DesktopUi
                 factoryComboBox.SetBinding(ItemsControl.ItemsSourceProperty, bindingInstances);
                 factoryComboBox.SetValue(ItemsControl.DisplayMemberPathProperty, "UserDescription");
                 factoryComboBox.SetValue(Control.HorizontalContentAlignmentProperty, HorizontalAlignment.Right);
-                DataTemplate comboBoxDataTemplateDict = new DataTemplate();
-                comboBoxDataTemplateDict.VisualTree = factoryComboBox;
-                comboBoxDataTemplateDict.Seal();
-                return comboBoxDataTemplateDict;
+                DataTemplate comboBoxDataTemplateReference = new DataTemplate();
+                comboBoxDataTemplateReference.VisualTree = factoryComboBox;
+                comboBoxDataTemplateReference.Seal();
+                return comboBoxDataTemplateReference;
             }
             else if (configParameterViewInfo.IsBool)
             {
@@ -207,10 +207,10 @@ namespace DesktopUi
 
                 factoryCheckBox.SetBinding(ToggleButton.IsCheckedProperty, binding);
                 factoryCheckBox.SetValue(FrameworkElement.HorizontalAlignmentProperty, HorizontalAlignment.Right);
-                DataTemplate checkBoxDataTemplateUlong = new DataTemplate();
-                checkBoxDataTemplateUlong.VisualTree = factoryCheckBox;
-                checkBoxDataTemplateUlong.Seal();
-                return checkBoxDataTemplateUlong;
+                DataTemplate checkBoxDataTemplateBool = new DataTemplate();
+                checkBoxDataTemplateBool.VisualTree = factoryCheckBox;
+                checkBoxDataTemplateBool.Seal();
+                return checkBoxDataTemplateBool;
             }
             else if (configParameterViewInfo.IsNumeric)
             {
@@ -263,28 +263,28 @@ namespace DesktopUi
             }
             else if (configParameterViewInfo.IsString)
             {
-                FrameworkElementFactory factoryRadNumericUpDown = new FrameworkElementFactory(typeof(RadMaskedTextInput));
-                Binding bindingRadNumericUpDown = new Binding(path);
-                bindingRadNumericUpDown.NotifyOnValidationError = true;
-                bindingRadNumericUpDown.ValidatesOnExceptions = true;
+                FrameworkElementFactory factoryRadMaskedTextInput = new FrameworkElementFactory(typeof(RadMaskedTextInput));
+                Binding bindingRadMaskedTextInput = new Binding(path);
+                bindingRadMaskedTextInput.NotifyOnValidationError = true;
+                bindingRadMaskedTextInput.ValidatesOnExceptions = true;
                 // Strings write back on LostFocus rather than on each keystroke; Enter in the key
                 // handler below forces an earlier write.
-                bindingRadNumericUpDown.UpdateSourceTrigger = UpdateSourceTrigger.LostFocus;
-                bindingRadNumericUpDown.Mode = BindingMode.TwoWay;
-                factoryRadNumericUpDown.SetBinding(RadMaskedTextInput.ValueProperty, bindingRadNumericUpDown);
+                bindingRadMaskedTextInput.UpdateSourceTrigger = UpdateSourceTrigger.LostFocus;
+                bindingRadMaskedTextInput.Mode = BindingMode.TwoWay;
+                factoryRadMaskedTextInput.SetBinding(RadMaskedTextInput.ValueProperty, bindingRadMaskedTextInput);
 
                 // An empty mask turns the masked input into free text entry.
-                factoryRadNumericUpDown.SetValue(RadMaskedInputBase.MaskProperty, "");
-                factoryRadNumericUpDown.SetValue(RadMaskedInputBase.IsClearButtonVisibleProperty, false);
-                factoryRadNumericUpDown.SetValue(RadMaskedInputBase.AcceptsReturnProperty, true);
-                factoryRadNumericUpDown.SetValue(FrameworkElement.MinWidthProperty, 125.0);
-                factoryRadNumericUpDown.SetValue(FrameworkElement.HorizontalAlignmentProperty, HorizontalAlignment.Stretch);
-                factoryRadNumericUpDown.SetValue(Control.HorizontalContentAlignmentProperty, HorizontalAlignment.Right);
+                factoryRadMaskedTextInput.SetValue(RadMaskedInputBase.MaskProperty, "");
+                factoryRadMaskedTextInput.SetValue(RadMaskedInputBase.IsClearButtonVisibleProperty, false);
+                factoryRadMaskedTextInput.SetValue(RadMaskedInputBase.AcceptsReturnProperty, true);
+                factoryRadMaskedTextInput.SetValue(FrameworkElement.MinWidthProperty, 125.0);
+                factoryRadMaskedTextInput.SetValue(FrameworkElement.HorizontalAlignmentProperty, HorizontalAlignment.Stretch);
+                factoryRadMaskedTextInput.SetValue(Control.HorizontalContentAlignmentProperty, HorizontalAlignment.Right);
 
-                DataTemplate radNumericUpDownDataTemplateFloat = new DataTemplate();
-                radNumericUpDownDataTemplateFloat.VisualTree = factoryRadNumericUpDown;
-                radNumericUpDownDataTemplateFloat.Seal();
-                return radNumericUpDownDataTemplateFloat;
+                DataTemplate radMaskedTextInputDataTemplate = new DataTemplate();
+                radMaskedTextInputDataTemplate.VisualTree = factoryRadMaskedTextInput;
+                radMaskedTextInputDataTemplate.Seal();
+                return radMaskedTextInputDataTemplate;
             }
 
             // Any parameter that matches none of the type flags stops template generation with
@@ -333,17 +333,17 @@ namespace DesktopUi
             // Escape; marking the key handled keeps the grid from acting on it too.
             if(sender.GetType() == typeof(System.Windows.Controls.TextBox))
             {                
-                TextBox radMaskedTextInput = sender as System.Windows.Controls.TextBox;
+                TextBox textBox = sender as System.Windows.Controls.TextBox;
                 if (e.Key == Key.Return)
                 {
-                    BindingExpression b = BindingOperations.GetBindingExpression(radMaskedTextInput, System.Windows.Controls.TextBox.TextProperty);
+                    BindingExpression b = BindingOperations.GetBindingExpression(textBox, System.Windows.Controls.TextBox.TextProperty);
                     b.UpdateSource();
                     e.Handled = true;
                     return;
                 }
                 else if(e.Key == Key.Escape)
                 {
-                    BindingExpression b = BindingOperations.GetBindingExpression(radMaskedTextInput, System.Windows.Controls.TextBox.TextProperty);
+                    BindingExpression b = BindingOperations.GetBindingExpression(textBox, System.Windows.Controls.TextBox.TextProperty);
                     b.UpdateTarget();
                     e.Handled = true;
                     return;
@@ -358,11 +358,11 @@ namespace DesktopUi
                 // gets no Enter or Escape handling.
                 if (propertyGridField.Content.GetType() == typeof(RadMaskedNumericInput))
                 {
-                    RadMaskedNumericInput radNumericUpDown = propertyGridField.Content as RadMaskedNumericInput;
+                    RadMaskedNumericInput radMaskedNumericInput = propertyGridField.Content as RadMaskedNumericInput;
                     
                     if (e.Key == Key.Return)
                     {
-                        BindingExpression bindingExpression = BindingOperations.GetBindingExpression(radNumericUpDown, RadMaskedNumericInput.ValueProperty);
+                        BindingExpression bindingExpression = BindingOperations.GetBindingExpression(radMaskedNumericInput, RadMaskedNumericInput.ValueProperty);
                         // calling bindingExpression.UpdateSource(editor.Value) outside of the Binding causes other unexpected issues
                         bindingExpression.UpdateSource();
                         e.Handled = true;
@@ -370,7 +370,7 @@ namespace DesktopUi
                     }
                     else if (e.Key == Key.Escape)
                     {
-                        BindingExpression bindingExpression = BindingOperations.GetBindingExpression(radNumericUpDown, RadMaskedNumericInput.ValueProperty);
+                        BindingExpression bindingExpression = BindingOperations.GetBindingExpression(radMaskedNumericInput, RadMaskedNumericInput.ValueProperty);
                         bindingExpression.UpdateTarget();
                         e.Handled = true;
                         return;
