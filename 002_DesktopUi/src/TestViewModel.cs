@@ -1764,9 +1764,9 @@ namespace DesktopUi
                 {
                     if (configGroupInstance.SupportsConfig)
                     {
-                        foreach (ExtModbusWriteableParameterViewModel readOnlyParam in configGroupInstance.WriteableParameters)
+                        foreach (ExtModbusWriteableParameterViewModel writeableParam in configGroupInstance.WriteableParameters)
                         {
-                            allConfigGroupWriteableParams.Add(readOnlyParam);
+                            allConfigGroupWriteableParams.Add(writeableParam);
                         }
                     }
                 }
