@@ -2992,14 +2992,14 @@ namespace DesktopUi
                   Report(string.Format("Try to compress '{0}'", fi.Name));
                   // Entries use only the file name, not the path. Two selected files with the same
                   // name from different folders therefore become two entries with the same name.
-                  ZipArchiveEntry orderWorker = archive.CreateEntry(fi.Name);
+                  ZipArchiveEntry fileEntry = archive.CreateEntry(fi.Name);
                   using (FileStream originalFileStream = File.OpenRead(fi.FullName))
                      {
-                     using (Stream orderEntryStream = orderWorker.Open())
+                     using (Stream fileEntryStream = fileEntry.Open())
                         {
                         // The copy is awaited so that large files do not block while being read
                         // into the archive.
-                        await originalFileStream.CopyToAsync(orderEntryStream);
+                        await originalFileStream.CopyToAsync(fileEntryStream);
                         }
                      }
                   }
