@@ -245,21 +245,21 @@ namespace ConfigurationWorker
             StringBuilder stringBuilder = new StringBuilder();
             try
             {
-                var maxNotFirmItAction = configGroup.ConfigParameters.First(f => f.ParameterId == 52543490);
-                var recoveryThreshold = configGroup.ConfigParameters.First(f => f.ParameterId == 52543491);
+                var earlyArrivalLimit = configGroup.ConfigParameters.First(f => f.ParameterId == 52543490);
+                var lateArrivalLimit = configGroup.ConfigParameters.First(f => f.ParameterId == 52543491);
                 var optimization = configGroup.ConfigParameters.First(f => f.ParameterId == 52543497);
                 var plunger = configGroup.ConfigParameters.First(f => f.ParameterId == 52543489);
 
-                int maxNotFirmItActionInt = Convert.ToInt32(maxNotFirmItAction.GetValue(instance));
-                int recoveryThresholdInt = Convert.ToInt32(recoveryThreshold.GetValue(instance));
+                int earlyArrivalLimitInt = Convert.ToInt32(earlyArrivalLimit.GetValue(instance));
+                int lateArrivalLimitInt = Convert.ToInt32(lateArrivalLimit.GetValue(instance));
                 int optimizationInt = Convert.ToInt32(optimization.GetValue(instance));
                 int plungerInt = Convert.ToInt32(plunger.GetValue(instance));
 
                 // Strict comparison: equal values, e.g. 3 and 3, are an error.
-                if(maxNotFirmItActionInt >= recoveryThresholdInt)
+                if(earlyArrivalLimitInt >= lateArrivalLimitInt)
                 {
                     isError = true;
-                    stringBuilder.AppendFormat("{0} must be less than {1}", maxNotFirmItAction.DisplayName, recoveryThreshold.DisplayName);
+                    stringBuilder.AppendFormat("{0} must be less than {1}", earlyArrivalLimit.DisplayName, lateArrivalLimit.DisplayName);
                     stringBuilder.AppendLine();
                 }
 
