@@ -207,9 +207,9 @@ namespace ConfigurationWorker
                 // Convert.ToInt32 would do.
                 float minThresholdFloat = Convert.ToSingle(minThreshold.GetValue(instance));
                 int enableMaxInt = Convert.ToInt32(enableMax.GetValue(instance));
-                float maxThredolFloat = Convert.ToSingle(maxThreshold.GetValue(instance));
+                float maxThresholdFloat = Convert.ToSingle(maxThreshold.GetValue(instance));
 
-                if(enableMinInt != 0 && enableMaxInt != 0 && minThresholdFloat >= maxThredolFloat)
+                if(enableMinInt != 0 && enableMaxInt != 0 && minThresholdFloat >= maxThresholdFloat)
                 {
                     isError = true;
                     stringBuilder.AppendFormat("{0} must be less than {1}", minThreshold.DisplayName, maxThreshold.DisplayName);
