@@ -91,40 +91,40 @@ namespace ConfigurationWorker
                     }
                 }
 
-                ConfigParameter arrayDataDurationSecond = configGroup.GetAllConfigParameters().FirstOrDefault(f => f.ParameterId == 85983295);
-                if (arrayDataDurationSecond != null)
+                ConfigParameter loggingPeriodSeconds = configGroup.GetAllConfigParameters().FirstOrDefault(f => f.ParameterId == 85983295);
+                if (loggingPeriodSeconds != null)
                 {
-                    ConfigParameter insolationQualityDataLogging = configGroup.GetAllConfigParameters().First(f => f.ParameterId == 85983252);
+                    ConfigParameter enablePeriodicLogging = configGroup.GetAllConfigParameters().First(f => f.ParameterId == 85983252);
                     // The seconds duration is checked only while this logging parameter is
                     // nonzero; otherwise any value passes.
-                    if (Convert.ToInt32(insolationQualityDataLogging.GetValue(instance)) != 0)
+                    if (Convert.ToInt32(enablePeriodicLogging.GetValue(instance)) != 0)
                     {
-                        int localValue = Convert.ToInt32(arrayDataDurationSecond.GetValue(instance));
+                        int localValue = Convert.ToInt32(loggingPeriodSeconds.GetValue(instance));
                         if(localValue % 5 != 0)
                         {
                             success = false;
-                            sb.AppendLine(string.Format("{0} must be divisible by 5 with no remainder (5, 10, 15, etc)", arrayDataDurationSecond.DisplayName));
+                            sb.AppendLine(string.Format("{0} must be divisible by 5 with no remainder (5, 10, 15, etc)", loggingPeriodSeconds.DisplayName));
                         }
 
-                        ConfigParameter array2dataDurationMinute = configGroup.GetAllConfigParameters().First(f => f.ParameterId == 85983233);
+                        ConfigParameter loggingPeriodMinutes = configGroup.GetAllConfigParameters().First(f => f.ParameterId == 85983233);
                         // Zero seconds passes the divisible-by-5 test, so this separate check
                         // stops both durations from being zero, e.g. 0 minutes and 0 seconds.
-                        if (Convert.ToInt32(array2dataDurationMinute.GetValue(instance)) == 0 && localValue == 0)
+                        if (Convert.ToInt32(loggingPeriodMinutes.GetValue(instance)) == 0 && localValue == 0)
                         {
                             success = false;
-                            sb.AppendLine(string.Format("{0} and {1} cannot both be 0 when {2} is enabled", array2dataDurationMinute.DisplayName, arrayDataDurationSecond.DisplayName, insolationQualityDataLogging.DisplayName));
+                            sb.AppendLine(string.Format("{0} and {1} cannot both be 0 when {2} is enabled", loggingPeriodMinutes.DisplayName, loggingPeriodSeconds.DisplayName, enablePeriodicLogging.DisplayName));
                         }
                     }
                 }
 
-                ConfigParameter ldsSecond = configGroup.GetAllConfigParameters().FirstOrDefault(f => f.ParameterId == 85983341);
-                if (ldsSecond != null)
+                ConfigParameter onDemandExtendedPeriod = configGroup.GetAllConfigParameters().FirstOrDefault(f => f.ParameterId == 85983341);
+                if (onDemandExtendedPeriod != null)
                 {
                     // Checked regardless of any enable flag whenever the parameter exists.
-                    if (Convert.ToInt32(ldsSecond.GetValue(instance)) % 5 != 0)
+                    if (Convert.ToInt32(onDemandExtendedPeriod.GetValue(instance)) % 5 != 0)
                     {
                         success = false;
-                        sb.AppendLine(string.Format("{0} must be divisible by 5 with no remainder (5, 10, 15, etc)", ldsSecond.DisplayName));
+                        sb.AppendLine(string.Format("{0} must be divisible by 5 with no remainder (5, 10, 15, etc)", onDemandExtendedPeriod.DisplayName));
                     }
                 }
 
