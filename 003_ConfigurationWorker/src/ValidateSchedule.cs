@@ -19,8 +19,7 @@ namespace ConfigurationWorker
             try
             {
                 StringBuilder resultBuilder = new StringBuilder();
-                // Despite its name, true here means at least one day failed.
-                bool validConfigGroup = false;
+                bool hasErrors = false;
 
                 ConfigParameter configurationParameterStart;
                 ConfigParameter configurationParameterEnd;
@@ -75,11 +74,11 @@ namespace ConfigurationWorker
                     {
                         resultBuilder.AppendFormat("{0} must be greater than {1}", configurationParameterEnd.DisplayName, configurationParameterStart.DisplayName);
                         resultBuilder.AppendLine();
-                        validConfigGroup = true;
+                        hasErrors = true;
                     }
                 }
                 // Result is false whenever any day failed.
-                if (validConfigGroup)
+                if (hasErrors)
                 {
                     result = new Tuple<bool, string>(false, resultBuilder.ToString());
                 }

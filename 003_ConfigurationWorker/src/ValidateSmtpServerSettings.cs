@@ -16,8 +16,7 @@ namespace ConfigurationWorker
 
             StringBuilder resultBuilder = new StringBuilder();
 
-            // True here means a problem was found, not that the group is valid.
-            bool validConfigGroup = false;
+            bool hasErrors = false;
 
             try
             {
@@ -30,7 +29,7 @@ namespace ConfigurationWorker
 
                 if(serverNameValue.Contains(' '))
                 {
-                    validConfigGroup = true;
+                    hasErrors = true;
                     resultBuilder.AppendFormat("{0} cannot contain spaces", serverNameParameter.DisplayName);
                     resultBuilder.AppendLine();
                 }
@@ -45,7 +44,7 @@ namespace ConfigurationWorker
                         if (!char.IsDigit(serverNameValue[charIndex])
                             && serverNameValue[charIndex] != (char)46)
                         {
-                            validConfigGroup = true;
+                            hasErrors = true;
                             resultBuilder.AppendFormat("{0} can only contain numbers and periods", serverNameParameter.DisplayName);
                             resultBuilder.AppendLine();
 
@@ -55,7 +54,7 @@ namespace ConfigurationWorker
                     }
                 }
 
-                if (validConfigGroup)
+                if (hasErrors)
                 {
                     result = new Tuple<bool, string>(false, resultBuilder.ToString());
                 }
