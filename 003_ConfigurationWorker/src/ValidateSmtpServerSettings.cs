@@ -39,10 +39,9 @@ namespace ConfigurationWorker
                 {
                     for (int charIndex = 0; charIndex < serverNameValue.Length; charIndex++)
                     {
-                        // char.IsDigit also accepts non-ASCII Unicode decimal digits. (char)46 is
-                        // '.'.
+                        // char.IsDigit also accepts non-ASCII Unicode decimal digits.
                         if (!char.IsDigit(serverNameValue[charIndex])
-                            && serverNameValue[charIndex] != (char)46)
+                            && serverNameValue[charIndex] != '.')
                         {
                             hasErrors = true;
                             resultBuilder.AppendFormat("{0} can only contain numbers and periods", serverNameParameter.DisplayName);
