@@ -85,7 +85,7 @@ namespace ConfigurationWorker
         /// <summary>
         /// The app number must lie between the lowest and highest AppNumbers value.
         /// </summary>
-        DbField<int> _appNumber = new DbField<int>((int)Enum.GetValues(typeof(AppNumbers)).Cast<int>().Min(), (int)Enum.GetValues(typeof(AppNumbers)).Cast<int>().Max(), typeof(int));
+        DbField<int> _appNumber = new DbField<int>(Enum.GetValues(typeof(AppNumbers)).Cast<int>().Min(), Enum.GetValues(typeof(AppNumbers)).Cast<int>().Max(), typeof(int));
         /// <summary>
         /// 23 characters, so the name plus a terminating zero fits the 24-byte slot in the firmware
         /// image.

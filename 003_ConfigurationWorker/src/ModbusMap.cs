@@ -112,11 +112,11 @@ namespace ConfigurationWorker
             ConfigGroup group = _app.ConfigGroups.First(f => f.GroupId == 0);
             // The mask keeps the low 14 bits of the id, so flag bits above them do not affect
             // which parameter matches; First throws if any of ids 0 to 4 is missing in group 0.
-            ConfigParameter modbusConfigEnable = group.ConfigParameters.First(f => ((int)f.ParameterId & 0x3FFF) == 0);
-            ConfigParameter modbusBaseCoil = group.ConfigParameters.First(f => ((int)f.ParameterId & 0x3FFF) == 1);
-            ConfigParameter modbusBaseContact = group.ConfigParameters.First(f => ((int)f.ParameterId & 0x3FFF) == 2);
-            ConfigParameter modbusBaseInput = group.ConfigParameters.First(f => ((int)f.ParameterId & 0x3FFF) == 3);
-            ConfigParameter modbusBaseHolding = group.ConfigParameters.First(f => ((int)f.ParameterId & 0x3FFF) == 4);
+            ConfigParameter modbusConfigEnable = group.ConfigParameters.First(f => (f.ParameterId & 0x3FFF) == 0);
+            ConfigParameter modbusBaseCoil = group.ConfigParameters.First(f => (f.ParameterId & 0x3FFF) == 1);
+            ConfigParameter modbusBaseContact = group.ConfigParameters.First(f => (f.ParameterId & 0x3FFF) == 2);
+            ConfigParameter modbusBaseInput = group.ConfigParameters.First(f => (f.ParameterId & 0x3FFF) == 3);
+            ConfigParameter modbusBaseHolding = group.ConfigParameters.First(f => (f.ParameterId & 0x3FFF) == 4);
 
             // Any non-zero stored value counts as enabled.
             _globalModbusConfigEnable = Convert.ToBoolean((int)modbusConfigEnable.GetValue(0));

@@ -12,7 +12,7 @@ namespace ConfigurationWorker
             {
 
                 // The cast unboxes, so it throws unless GetValue returns a boxed float.
-                var item_value = (float)item.GetValue((int)instance);
+                var item_value = (float)item.GetValue(instance);
                 sum_of_all += item_value;
             }
             // Inclusive band: a sum of exactly 0.99 or 1.01 passes. Float addition can drift

@@ -21,8 +21,8 @@ namespace ConfigurationWorker
             {
                 // When this parameter exists, the group is treated as legacy, with a single server
                 // name. Otherwise the four numbered broker addresses are checked.
-                ConfigParameter mqServer = (ConfigParameter)configGroup.GetAllConfigParameters().FirstOrDefault(f => f.Name == "mqServerName");
-                ConfigParameter mqServerType = (ConfigParameter)configGroup.GetAllConfigParameters().FirstOrDefault(f => f.Name == "mqServerNameType");
+                ConfigParameter mqServer = configGroup.GetAllConfigParameters().FirstOrDefault(f => f.Name == "mqServerName");
+                ConfigParameter mqServerType = configGroup.GetAllConfigParameters().FirstOrDefault(f => f.Name == "mqServerNameType");
 
                 // Validate Server connection information (if in legacy mode only)
                 if (mqServer != null)
@@ -56,10 +56,10 @@ namespace ConfigurationWorker
                 }
                 else // Normal
                 {
-                    ConfigParameter serverPrimary = (ConfigParameter)configGroup.GetAllConfigParameters().FirstOrDefault(f => f.ParameterId == (int)CommsMqttConfigExt.ParameterIds_t.primaryBrokerAddress);
-                    ConfigParameter serverFallback1 = (ConfigParameter)configGroup.GetAllConfigParameters().FirstOrDefault(f => f.ParameterId == (int)CommsMqttConfigExt.ParameterIds_t.fallback1BrokerAddress);
-                    ConfigParameter serverFallback2 = (ConfigParameter)configGroup.GetAllConfigParameters().FirstOrDefault(f => f.ParameterId == (int)CommsMqttConfigExt.ParameterIds_t.fallback2BrokerAddress);
-                    ConfigParameter serverFallback3 = (ConfigParameter)configGroup.GetAllConfigParameters().FirstOrDefault(f => f.ParameterId == (int)CommsMqttConfigExt.ParameterIds_t.fallback3BrokerAddress);
+                    ConfigParameter serverPrimary = configGroup.GetAllConfigParameters().FirstOrDefault(f => f.ParameterId == (int)CommsMqttConfigExt.ParameterIds_t.primaryBrokerAddress);
+                    ConfigParameter serverFallback1 = configGroup.GetAllConfigParameters().FirstOrDefault(f => f.ParameterId == (int)CommsMqttConfigExt.ParameterIds_t.fallback1BrokerAddress);
+                    ConfigParameter serverFallback2 = configGroup.GetAllConfigParameters().FirstOrDefault(f => f.ParameterId == (int)CommsMqttConfigExt.ParameterIds_t.fallback2BrokerAddress);
+                    ConfigParameter serverFallback3 = configGroup.GetAllConfigParameters().FirstOrDefault(f => f.ParameterId == (int)CommsMqttConfigExt.ParameterIds_t.fallback3BrokerAddress);
 
                     ConfigParameter serverParam = serverPrimary;
 
@@ -112,7 +112,7 @@ namespace ConfigurationWorker
                 }
 
                 // Validate topic prefix (can't end with a forward slash)
-                ConfigParameter mqTopicPrefix = (ConfigParameter)configGroup.GetAllConfigParameters().FirstOrDefault(f => f.Name == "mqTopicPrefix");
+                ConfigParameter mqTopicPrefix = configGroup.GetAllConfigParameters().FirstOrDefault(f => f.Name == "mqTopicPrefix");
                 // The prefix must be a string. An empty prefix makes the index below throw, so it
                 // is reported through the exception message.
                 string topicPrefix = (string)mqTopicPrefix.GetValue(instance);
