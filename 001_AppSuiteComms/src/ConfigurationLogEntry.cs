@@ -48,7 +48,7 @@ namespace AppSuiteComms
             this._instance = logEntryBytes[13];
             // Bits 14–23 of the parameter id hold the group id. For example, 0x4005 belongs to
             // group 1.
-            int groupNumber = (int)(((uint)parameter & 0xffc000) >> 14);
+            int groupNumber = (int)((parameter & 0xffc000) >> 14);
             // First throws when the group or the parameter id is unknown to the matching app. It
             // also throws on a null app. The caller counts this as a failed entry.
             ConfigGroup group = this._app.ConfigGroups.First(f => f.GroupId == groupNumber);
