@@ -138,30 +138,30 @@ namespace ConfigurationWorker
 			// to run more than once.
 			using (SQLiteConnection sqdb = new SQLiteConnection(_sqConnectionString))
 			{
-				var result = sqdb.GetTableInfo(_tablesDict[Tables.licenses]);
-				if (result == null || result.Count == 0)
+				var licensesColumns = sqdb.GetTableInfo(_tablesDict[Tables.licenses]);
+				if (licensesColumns == null || licensesColumns.Count == 0)
 				{
 					sqdb.CreateTable<LicenseInstanceWithRevision>();
 				}
 				
-				var result1 = sqdb.GetTableInfo(_tablesDict[Tables.ethernetCommSettings]);
-				if (result1 == null || result1.Count == 0)
+				var ethernetCommSettingsColumns = sqdb.GetTableInfo(_tablesDict[Tables.ethernetCommSettings]);
+				if (ethernetCommSettingsColumns == null || ethernetCommSettingsColumns.Count == 0)
 				{
 					sqdb.CreateTable<EthernetSettingsWithRevision>();
 				}
 
-				var result2 = sqdb.GetTableInfo(_tablesDict[Tables.remoteFilesInfo]);
-				if (result2 == null || result2.Count == 0)
+				var remoteFilesInfoColumns = sqdb.GetTableInfo(_tablesDict[Tables.remoteFilesInfo]);
+				if (remoteFilesInfoColumns == null || remoteFilesInfoColumns.Count == 0)
 				{
 					sqdb.CreateTable<RemoteFilesInfo>();
 				}
-				else if (result2.Count == 7)
+				else if (remoteFilesInfoColumns.Count == 7)
 				{
 					sqdb.Execute(string.Format("ALTER TABLE {0} ADD COLUMN FileNames varchar", _tablesDict[Tables.remoteFilesInfo]));
 				}
 
-				var result3 = sqdb.GetTableInfo(_tablesDict[Tables.remoteFiles]);
-				if (result3 == null || result3.Count == 0)
+				var remoteFilesColumns = sqdb.GetTableInfo(_tablesDict[Tables.remoteFiles]);
+				if (remoteFilesColumns == null || remoteFilesColumns.Count == 0)
 				{
 					sqdb.CreateTable<RemoteFiles>();
 				}
