@@ -7,7 +7,7 @@ namespace ConfigurationWorker
     public class ValidateIndicators : ConfigGroupValidator
     {
         /// <summary>
-        /// Checks one indicator instance: the ordering of two float thresholds and a watchdog
+        /// Checks one indicator instance: the ordering of two float thresholds and a latch
         /// dependency.
         /// </summary>
         public override Tuple<bool, string> Validate(ConfigGroup configGroup, int instance)
@@ -18,32 +18,30 @@ namespace ConfigurationWorker
             StringBuilder sb = new StringBuilder();
             try
             {
-                ConfigParameter Ref = configGroup.ConfigParameters.First(f => f.ParameterId == 136364036);
-                ConfigParameter Act = configGroup.ConfigParameters.First(f => f.ParameterId == 136364037);
+                ConfigParameter highThreshold = configGroup.ConfigParameters.First(f => f.ParameterId == 136364036);
+                ConfigParameter lowThreshold = configGroup.ConfigParameters.First(f => f.ParameterId == 136364037);
 
-                // The value is named Ready but is read from Ref; the message below uses the
-                // display names from the parameters.
-                float _dReady = (float)Ref.GetValue(instance);
-                float _dAct = (float)Act.GetValue(instance);
-                // Act must be strictly below Ref, so equal values fail, for example 5.0 against
-                // 5.0.
-                if (_dAct >= _dReady)
+                float _highThreshold = (float)highThreshold.GetValue(instance);
+                float _lowThreshold = (float)lowThreshold.GetValue(instance);
+                // The low threshold must be strictly below the high one, so equal values fail, for
+                // example 5.0 against 5.0.
+                if (_lowThreshold >= _highThreshold)
                 {
                     hasError = true;
-                    sb.AppendFormat("'{0}' must be less than '{1}'", Act.DisplayName, Ref.DisplayName);
+                    sb.AppendFormat("'{0}' must be less than '{1}'", lowThreshold.DisplayName, highThreshold.DisplayName);
                     sb.AppendLine();
                 }
 
-                ConfigParameter WDbit = configGroup.ConfigParameters.First(f => f.ParameterId == 136364042);
-                ConfigParameter basereg = configGroup.ConfigParameters.First(f => f.ParameterId == 136364039);
-                int _wdbit = (int)WDbit.GetValue(instance);
-                int _basereg = (int)basereg.GetValue(instance);
-                // A nonzero watchdog bit needs a nonzero base register; a base register of 0
-                // counts as not enabled.
-                if (_wdbit != 0 && _basereg == 0)
+                ConfigParameter latchIndicator = configGroup.ConfigParameters.First(f => f.ParameterId == 136364042);
+                ConfigParameter enableReset = configGroup.ConfigParameters.First(f => f.ParameterId == 136364039);
+                int _latchIndicator = (int)latchIndicator.GetValue(instance);
+                int _enableReset = (int)enableReset.GetValue(instance);
+                // A nonzero latch needs a nonzero enable reset; an enable reset of 0 counts as not
+                // enabled.
+                if (_latchIndicator != 0 && _enableReset == 0)
                 {
                     hasError = true;
-                    sb.AppendFormat("'{0}' cannot be enabled when '{1}' is not enabled", WDbit.DisplayName, basereg.DisplayName);
+                    sb.AppendFormat("'{0}' cannot be enabled when '{1}' is not enabled", latchIndicator.DisplayName, enableReset.DisplayName);
                     sb.AppendLine();
                 }
 
