@@ -5,8 +5,8 @@ using System.Text;
 namespace ConfigurationWorker
 {
     /// <summary>
-    /// Checks the two debounce settings of one digital input instance and reports every rejected
-    /// value in a single message.
+    /// Checks the input and output registers of one digital input instance and reports every
+    /// rejected value in a single message.
     /// </summary>
     public class ValidateDigitalInputs : ConfigGroupValidator
     {
@@ -18,23 +18,23 @@ namespace ConfigurationWorker
             StringBuilder sb = new StringBuilder();
             try
             {
-                ConfigParameter Debounce = configGroup.ConfigParameters.First(f => f.ParameterId == 136314881);
-                ConfigParameter DebounceHigh = configGroup.ConfigParameters.First(f => f.ParameterId == 136314885);
+                ConfigParameter inputRegister = configGroup.ConfigParameters.First(f => f.ParameterId == 136314881);
+                ConfigParameter outputRegister = configGroup.ConfigParameters.First(f => f.ParameterId == 136314885);
 
-                int _debounce = (int)Debounce.GetValue(instance);
-                int _debounceHigh = (int)DebounceHigh.GetValue(instance);
+                int _inputRegister = (int)inputRegister.GetValue(instance);
+                int _outputRegister = (int)outputRegister.GetValue(instance);
                 // Values from 4097 to 10000 inclusive are refused; 4096 and 10001 pass, as does
                 // anything below or above that band.
-                if (_debounce > 4096 && _debounce < 10001)
+                if (_inputRegister > 4096 && _inputRegister < 10001)
                 {
                     hasError = true;
-                    sb.AppendFormat("'{0}' cannot be {1}", Debounce.DisplayName, _debounce);
+                    sb.AppendFormat("'{0}' cannot be {1}", inputRegister.DisplayName, _inputRegister);
                 }
 
-                if (_debounceHigh > 4096 && _debounceHigh < 10001)
+                if (_outputRegister > 4096 && _outputRegister < 10001)
                 {
                     hasError = true;
-                    sb.AppendFormat("'{0}' cannot be {1}", DebounceHigh.DisplayName, _debounceHigh);
+                    sb.AppendFormat("'{0}' cannot be {1}", outputRegister.DisplayName, _outputRegister);
                 }
 
                 // The first tuple already reports success, so it is replaced only when a check
