@@ -7,8 +7,8 @@ namespace ConfigurationWorker
     public class ValidateFloatInputs : ConfigGroupValidator
     {
         /// <summary>
-        /// Checks one float input instance: the discard dependency plus forbidden status register
-        /// and bit index values.
+        /// Checks one float input instance: the scaling dependency plus forbidden input and output
+        /// register values.
         /// </summary>
         public override Tuple<bool, string> Validate(ConfigGroup configGroup, int instance)
         {
@@ -18,38 +18,38 @@ namespace ConfigurationWorker
             StringBuilder sb = new StringBuilder();
             try
             {
-                ConfigParameter Discard = configGroup.ConfigParameters.First(f => f.ParameterId == 136347651);
-                ConfigParameter DiscardLowErr = configGroup.ConfigParameters.First(f => f.ParameterId == 136347654);
+                ConfigParameter enableScaling = configGroup.ConfigParameters.First(f => f.ParameterId == 136347651);
+                ConfigParameter enableScaledOutput = configGroup.ConfigParameters.First(f => f.ParameterId == 136347654);
 
-                int _discard = (int)Discard.GetValue(instance);
-                // The low-error discard option is only valid when the discard option is nonzero.
-                if ((int)DiscardLowErr.GetValue(instance) != 0 && _discard == 0)
+                int _enableScaling = (int)enableScaling.GetValue(instance);
+                // The scaled output is only valid when scaling is nonzero.
+                if ((int)enableScaledOutput.GetValue(instance) != 0 && _enableScaling == 0)
                 {
                     hasError = true;
-                    sb.AppendFormat("'{0}' cannot be enabled when '{1}' is not enabled", DiscardLowErr.DisplayName, Discard.DisplayName);
+                    sb.AppendFormat("'{0}' cannot be enabled when '{1}' is not enabled", enableScaledOutput.DisplayName, enableScaling.DisplayName);
                     sb.AppendLine();
                 }
 
-                ConfigParameter statusbasereg = configGroup.ConfigParameters.First(f => f.ParameterId == 136347649);
-                ConfigParameter statusbitindex = configGroup.ConfigParameters.First(f => f.ParameterId == 136347655);
+                ConfigParameter inputRegister = configGroup.ConfigParameters.First(f => f.ParameterId == 136347649);
+                ConfigParameter outputRegister = configGroup.ConfigParameters.First(f => f.ParameterId == 136347655);
 
-                int _statusbasereg = (int)statusbasereg.GetValue(instance);
-                int _statusbitindex = (int)statusbitindex.GetValue(instance);
+                int _inputRegister = (int)inputRegister.GetValue(instance);
+                int _outputRegister = (int)outputRegister.GetValue(instance);
 
-                // Here the base register gets the same forbidden set as the bit index: 39999,
-                // 40000, and 49999 or higher.
-                if (_statusbasereg == 39999 || _statusbasereg == 40000 || _statusbasereg >= 49999)
+                // Here the input register gets the same forbidden set as the output register:
+                // 39999, 40000, and 49999 or higher.
+                if (_inputRegister == 39999 || _inputRegister == 40000 || _inputRegister >= 49999)
                 {
                     hasError = true;
                     // These two messages have no line break, so when both fail they are joined on
                     // one line.
-                    sb.AppendFormat("'{0}' cannot be {1}", statusbasereg.DisplayName, _statusbasereg);
+                    sb.AppendFormat("'{0}' cannot be {1}", inputRegister.DisplayName, _inputRegister);
                 }
 
-                if (_statusbitindex == 39999 || _statusbitindex == 40000 || _statusbitindex >= 49999)
+                if (_outputRegister == 39999 || _outputRegister == 40000 || _outputRegister >= 49999)
                 {
                     hasError = true;
-                    sb.AppendFormat("'{0}' cannot be {1}", statusbitindex.DisplayName, _statusbitindex);
+                    sb.AppendFormat("'{0}' cannot be {1}", outputRegister.DisplayName, _outputRegister);
                 }
                 if (hasError)
                 {
