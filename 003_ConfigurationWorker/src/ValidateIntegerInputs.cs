@@ -18,66 +18,66 @@ namespace ConfigurationWorker
             StringBuilder sb = new StringBuilder();
             try
             {
-                ConfigParameter Discard = configGroup.ConfigParameters.First(f => f.ParameterId == 136331267);
-                ConfigParameter DiscardLowErr = configGroup.ConfigParameters.First(f => f.ParameterId == 136331272);
+                ConfigParameter enableScaling = configGroup.ConfigParameters.First(f => f.ParameterId == 136331267);
+                ConfigParameter enableScaledOutput = configGroup.ConfigParameters.First(f => f.ParameterId == 136331272);
 
-                int _discard = (int)Discard.GetValue(instance);
-                // Any nonzero value counts as enabled, so the low-error discard option needs the
-                // discard option to be nonzero too.
-                if ((int)DiscardLowErr.GetValue(instance) != 0 && _discard == 0)
+                int _enableScaling = (int)enableScaling.GetValue(instance);
+                // Any nonzero value counts as enabled, so the scaled output needs scaling to be
+                // nonzero too.
+                if ((int)enableScaledOutput.GetValue(instance) != 0 && _enableScaling == 0)
                 {
                     hasError = true;
-                    sb.AppendFormat("'{0}' cannot be enabled when '{1}' is not enabled", DiscardLowErr.DisplayName, Discard.DisplayName);
+                    sb.AppendFormat("'{0}' cannot be enabled when '{1}' is not enabled", enableScaledOutput.DisplayName, enableScaling.DisplayName);
                     sb.AppendLine();
                 }
 
-                ConfigParameter min = configGroup.ConfigParameters.First(f => f.ParameterId == 136331268);
-                ConfigParameter max = configGroup.ConfigParameters.First(f => f.ParameterId == 136331269);
-                int _min = (int)min.GetValue(instance);
-                int _max = (int)max.GetValue(instance);
-                // Equal values also fail, so a min of 10 with a max of 10 is rejected.
-                if (_min >= _max)
+                ConfigParameter rawZeroScaleIn = configGroup.ConfigParameters.First(f => f.ParameterId == 136331268);
+                ConfigParameter rawFullScaleIn = configGroup.ConfigParameters.First(f => f.ParameterId == 136331269);
+                int _rawZeroScaleIn = (int)rawZeroScaleIn.GetValue(instance);
+                int _rawFullScaleIn = (int)rawFullScaleIn.GetValue(instance);
+                // Equal values also fail, so a zero scale of 10 with a full scale of 10 is rejected.
+                if (_rawZeroScaleIn >= _rawFullScaleIn)
                 {
                     hasError = true;
-                    sb.AppendFormat("'{0}' must be less than '{1}'", min.DisplayName, max.DisplayName);
+                    sb.AppendFormat("'{0}' must be less than '{1}'", rawZeroScaleIn.DisplayName, rawFullScaleIn.DisplayName);
                     sb.AppendLine();
                 }
 
-                ConfigParameter mindelta = configGroup.ConfigParameters.First(f => f.ParameterId == 136331270);
-                ConfigParameter maxdelta = configGroup.ConfigParameters.First(f => f.ParameterId == 136331271);
+                ConfigParameter zeroScaleOut = configGroup.ConfigParameters.First(f => f.ParameterId == 136331270);
+                ConfigParameter fullScaleOut = configGroup.ConfigParameters.First(f => f.ParameterId == 136331271);
                 // These casts unbox, so the stored value must be a boxed float; a boxed double or
                 // int throws instead of converting.
-                float _mindelta = (float)mindelta.GetValue(instance);
-                float _maxdelta = (float)maxdelta.GetValue(instance);
-                if (_mindelta >= _maxdelta)
+                float _zeroScaleOut = (float)zeroScaleOut.GetValue(instance);
+                float _fullScaleOut = (float)fullScaleOut.GetValue(instance);
+                if (_zeroScaleOut >= _fullScaleOut)
                 {
                     hasError = true;
-                    sb.AppendFormat("'{0}' must be less than '{1}'", mindelta.DisplayName, maxdelta.DisplayName);
+                    sb.AppendFormat("'{0}' must be less than '{1}'", zeroScaleOut.DisplayName, fullScaleOut.DisplayName);
                     sb.AppendLine();
                 }
 
-                ConfigParameter statusbasereg = configGroup.ConfigParameters.First(f => f.ParameterId == 136331265);
-                ConfigParameter statusbitindex = configGroup.ConfigParameters.First(f => f.ParameterId == 136331273);
+                ConfigParameter inputRegister = configGroup.ConfigParameters.First(f => f.ParameterId == 136331265);
+                ConfigParameter outputRegister = configGroup.ConfigParameters.First(f => f.ParameterId == 136331273);
 
-                int _statusbasereg = (int)statusbasereg.GetValue(instance);
-                int _statusbitindex = (int)statusbitindex.GetValue(instance);
+                int _inputRegister = (int)inputRegister.GetValue(instance);
+                int _outputRegister = (int)outputRegister.GetValue(instance);
 
-                // Only the exact value 40000 is refused for the base register; every other value
+                // Only the exact value 40000 is refused for the input register; every other value
                 // passes this check.
-                if (_statusbasereg == 40000)
+                if (_inputRegister == 40000)
                 {
                     hasError = true;
                     // Unlike the earlier messages this one gets no line break, so it runs straight
                     // on from the next message.
-                    sb.AppendFormat("'{0}' cannot be {1}", statusbasereg.DisplayName, _statusbasereg);
+                    sb.AppendFormat("'{0}' cannot be {1}", inputRegister.DisplayName, _inputRegister);
                 }
 
                 // 39999, 40000 and anything from 49999 up are refused, for example 49998 passes
                 // and 49999 fails.
-                if (_statusbitindex == 39999 || _statusbitindex == 40000 || _statusbitindex >= 49999)
+                if (_outputRegister == 39999 || _outputRegister == 40000 || _outputRegister >= 49999)
                 {
                     hasError = true;
-                    sb.AppendFormat("'{0}' cannot be {1}", statusbitindex.DisplayName, _statusbitindex);
+                    sb.AppendFormat("'{0}' cannot be {1}", outputRegister.DisplayName, _outputRegister);
                 }
 
                 if (hasError)
