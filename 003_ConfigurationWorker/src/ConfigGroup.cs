@@ -617,44 +617,44 @@ namespace ConfigurationWorker
                 // zero and one to end on an empty location
                 if (GetEnableModbusConfigSetting(instance))
                 {
-                    int clear = (int)modbusSettings.ConfigParameters[1].GetValue(0);
+                    int baseAddress = (int)modbusSettings.ConfigParameters[1].GetValue(0);
                     int offset = ExtModbusSettings[instance].Coil;
                     // For example, base 100, offset 3000 and 40 coils per instance give 3140,
                     // which is within 4096.
-                    int total = clear + offset + _coilsPerInstance;
+                    int total = baseAddress + offset + _coilsPerInstance;
                     if (total > 4096)
                     {
                         valid = false;
-                        msg = string.Format("Invalid Coil max address ({0}). Base {1}, Required {2}", total, clear, _coilsPerInstance);
+                        msg = string.Format("Invalid Coil max address ({0}). Base {1}, Required {2}", total, baseAddress, _coilsPerInstance);
                     }
 
-                    clear = (int)modbusSettings.ConfigParameters[4].GetValue(0);
+                    baseAddress = (int)modbusSettings.ConfigParameters[4].GetValue(0);
                     offset = ExtModbusSettings[instance].Holding;
-                    total = clear + offset + _holdingPerInstance;
+                    total = baseAddress + offset + _holdingPerInstance;
                     if (total > 49999)
                     {
                         valid = false;
-                        msg = string.Format("Invalid Holding max address ({0}). Base {1}, Required {2}", total, clear, _holdingPerInstance);
+                        msg = string.Format("Invalid Holding max address ({0}). Base {1}, Required {2}", total, baseAddress, _holdingPerInstance);
                     }
                 }
                 if (GetExportConfigSetting(instance))
                 {
-                    int clear = (int)modbusSettings.ConfigParameters[2].GetValue(0);
+                    int baseAddress = (int)modbusSettings.ConfigParameters[2].GetValue(0);
                     int offset = ExtModbusSettings[instance].Contact;
-                    int total = clear + offset + _coilsPerInstance;
+                    int total = baseAddress + offset + _coilsPerInstance;
                     if (total > 14096)
                     {
                         valid = false;
-                        msg = string.Format("Invalid Contact max address ({0}). Base {1}, Required {2}", total, clear, _coilsPerInstance);
+                        msg = string.Format("Invalid Contact max address ({0}). Base {1}, Required {2}", total, baseAddress, _coilsPerInstance);
                     }
 
-                    clear = (int)modbusSettings.ConfigParameters[3].GetValue(0);
+                    baseAddress = (int)modbusSettings.ConfigParameters[3].GetValue(0);
                     offset = ExtModbusSettings[instance].Input;
-                    total = clear + offset + _holdingPerInstance;
+                    total = baseAddress + offset + _holdingPerInstance;
                     if (total > 39999)
                     {
                         valid = false;
-                        msg = string.Format("Invalid Input max address ({0}). Base {1}, Required {2}", total, clear, _holdingPerInstance);
+                        msg = string.Format("Invalid Input max address ({0}). Base {1}, Required {2}", total, baseAddress, _holdingPerInstance);
                     }
                 }
             }
