@@ -53,31 +53,31 @@ namespace ConfigurationWorker
                 _registers.Add(app.AppInstance.Id, GetAppRegisters(app));
             }
 
-            var coilsFree = this.GetFilteredRegisterList(ModbusRegisterTypes.coil);
+            var coilsUsed = this.GetFilteredRegisterList(ModbusRegisterTypes.coil);
 
-            var contactFree = this.GetFilteredRegisterList(ModbusRegisterTypes.contact);
+            var contactsUsed = this.GetFilteredRegisterList(ModbusRegisterTypes.contact);
 
-            var inputsFree = GetFilteredRegisterList(ModbusRegisterTypes.input);
+            var inputsUsed = GetFilteredRegisterList(ModbusRegisterTypes.input);
 
-            var holdingFree = GetFilteredRegisterList(ModbusRegisterTypes.holding);
+            var holdingUsed = GetFilteredRegisterList(ModbusRegisterTypes.holding);
 
             // The sorted sequence is copied into a fresh HashSet, and GetOverlaps walks that set
             // to emit the rows.
-            coilsFree = new HashSet<int>(coilsFree.OrderBy(f => f));
-            contactFree = new HashSet<int>(contactFree.OrderBy(f => f));
-            inputsFree = new HashSet<int>(inputsFree.OrderBy(f => f));
-            holdingFree = new HashSet<int>(holdingFree.OrderBy(f => f));
+            coilsUsed = new HashSet<int>(coilsUsed.OrderBy(f => f));
+            contactsUsed = new HashSet<int>(contactsUsed.OrderBy(f => f));
+            inputsUsed = new HashSet<int>(inputsUsed.OrderBy(f => f));
+            holdingUsed = new HashSet<int>(holdingUsed.OrderBy(f => f));
 
             // Must come before the GetOverlaps calls below, which add to this dictionary.
             _overlaps = new Dictionary<int, Overlap>();
 
-            _coilsOverlap = GetOverlaps(coilsFree);
+            _coilsOverlap = GetOverlaps(coilsUsed);
 
-            _contactsOverlap = GetOverlaps(contactFree);
+            _contactsOverlap = GetOverlaps(contactsUsed);
 
-            _inputsOverlap = GetOverlaps(inputsFree);
+            _inputsOverlap = GetOverlaps(inputsUsed);
 
-            _holdingOverlap = GetOverlaps(holdingFree);
+            _holdingOverlap = GetOverlaps(holdingUsed);
         }
 
         /// <summary>
@@ -104,28 +104,28 @@ namespace ConfigurationWorker
                 _registers.Add(app.AppInstance.Id, GetAppRegisters(app));
             }
 
-            var coilsFree = this.GetFilteredRegisterList(ModbusRegisterTypes.coil);
+            var coilsUsed = this.GetFilteredRegisterList(ModbusRegisterTypes.coil);
 
-            var contactFree = this.GetFilteredRegisterList(ModbusRegisterTypes.contact);
+            var contactsUsed = this.GetFilteredRegisterList(ModbusRegisterTypes.contact);
 
-            var inputsFree = GetFilteredRegisterList(ModbusRegisterTypes.input);
+            var inputsUsed = GetFilteredRegisterList(ModbusRegisterTypes.input);
 
-            var holdingFree = GetFilteredRegisterList(ModbusRegisterTypes.holding);
+            var holdingUsed = GetFilteredRegisterList(ModbusRegisterTypes.holding);
 
-            coilsFree = new HashSet<int>(coilsFree.OrderBy(f => f));
-            contactFree = new HashSet<int>(contactFree.OrderBy(f => f));
-            inputsFree = new HashSet<int>(inputsFree.OrderBy(f => f));
-            holdingFree = new HashSet<int>(holdingFree.OrderBy(f => f));
+            coilsUsed = new HashSet<int>(coilsUsed.OrderBy(f => f));
+            contactsUsed = new HashSet<int>(contactsUsed.OrderBy(f => f));
+            inputsUsed = new HashSet<int>(inputsUsed.OrderBy(f => f));
+            holdingUsed = new HashSet<int>(holdingUsed.OrderBy(f => f));
 
             _overlaps = new Dictionary<int, Overlap>();
 
-            _coilsOverlap = GetOverlaps(coilsFree);
+            _coilsOverlap = GetOverlaps(coilsUsed);
 
-            _contactsOverlap = GetOverlaps(contactFree);
+            _contactsOverlap = GetOverlaps(contactsUsed);
 
-            _inputsOverlap = GetOverlaps(inputsFree);
+            _inputsOverlap = GetOverlaps(inputsUsed);
 
-            _holdingOverlap = GetOverlaps(holdingFree);
+            _holdingOverlap = GetOverlaps(holdingUsed);
         }
 
         /// <summary>
@@ -139,28 +139,28 @@ namespace ConfigurationWorker
             _realfloRegisters = realflo.Registers;
             _telepaceRegisters = telepace.Registers;
             _registers = new Dictionary<int, List<SimpleModbusParameterRegister>>();
-            var coilsFree = GetFilteredRegisterList(ModbusRegisterTypes.coil);
+            var coilsUsed = GetFilteredRegisterList(ModbusRegisterTypes.coil);
 
-            var contactFree = GetFilteredRegisterList(ModbusRegisterTypes.contact);
+            var contactsUsed = GetFilteredRegisterList(ModbusRegisterTypes.contact);
 
-            var inputsFree = GetFilteredRegisterList(ModbusRegisterTypes.input);
+            var inputsUsed = GetFilteredRegisterList(ModbusRegisterTypes.input);
 
-            var holdingFree = GetFilteredRegisterList(ModbusRegisterTypes.holding);
+            var holdingUsed = GetFilteredRegisterList(ModbusRegisterTypes.holding);
 
-            coilsFree = new HashSet<int>(coilsFree.OrderBy(f => f));
-            contactFree = new HashSet<int>(contactFree.OrderBy(f => f));
-            inputsFree = new HashSet<int>(inputsFree.OrderBy(f => f));
-            holdingFree = new HashSet<int>(holdingFree.OrderBy(f => f));
+            coilsUsed = new HashSet<int>(coilsUsed.OrderBy(f => f));
+            contactsUsed = new HashSet<int>(contactsUsed.OrderBy(f => f));
+            inputsUsed = new HashSet<int>(inputsUsed.OrderBy(f => f));
+            holdingUsed = new HashSet<int>(holdingUsed.OrderBy(f => f));
 
             _overlaps = new Dictionary<int, Overlap>();
 
-            _coilsOverlap = GetOverlaps(coilsFree);
+            _coilsOverlap = GetOverlaps(coilsUsed);
 
-            _contactsOverlap = GetOverlaps(contactFree);
+            _contactsOverlap = GetOverlaps(contactsUsed);
 
-            _inputsOverlap = GetOverlaps(inputsFree);
+            _inputsOverlap = GetOverlaps(inputsUsed);
 
-            _holdingOverlap = GetOverlaps(holdingFree);
+            _holdingOverlap = GetOverlaps(holdingUsed);
         }
 
         /// <summary>
