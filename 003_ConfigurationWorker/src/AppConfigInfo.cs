@@ -93,12 +93,11 @@ namespace ConfigurationWorker
             AppInstance appInstance;
 
             // create a new app instance with default strings
-            AppNumbers appNumber = _appNumber;
             // Created is formatted with the invariant culture, so the stored text does not depend
             // on the machine's regional settings.
             appInstance = new AppInstance()
             {
-                AppNumber = (int)appNumber,
+                AppNumber = (int)_appNumber,
                 Name = "new name",
                 UserDescription = string.Empty,
                 Created = DateTime.Now.ToString(CultureInfo.InvariantCulture),

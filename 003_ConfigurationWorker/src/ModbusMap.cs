@@ -188,8 +188,7 @@ namespace ConfigurationWorker
                         // registers at all.
                         if (exportEnabled || modbusConfigEnabled)
                         {
-                            ExtModbusConfigGroupInstance embci = new ExtModbusConfigGroupInstance(group, i, _baseAddresses, _app);
-                            _modbusExtConfigGroupInstances.Add(embci);
+                            _modbusExtConfigGroupInstances.Add(new ExtModbusConfigGroupInstance(group, i, _baseAddresses, _app));
                         }
                     }
                 }

@@ -484,8 +484,7 @@ namespace ConfigurationWorker
                 if (tagInfoDict.ContainsKey(reg))
                     name = name + "_" + tagInfoDict[reg].TagName;
 
-                SimpleModbusParameterRegister tmp = new SimpleModbusParameterRegister(name, regType, reg);
-                _modbusRegisters.Add(tmp);
+                _modbusRegisters.Add(new SimpleModbusParameterRegister(name, regType, reg));
                 count++;
             }
         }
