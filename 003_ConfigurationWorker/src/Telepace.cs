@@ -200,7 +200,7 @@ namespace ConfigurationWorker
                         continue;
                     }
 
-                    // machine tool reundants the comma as a delimiter, to make our lives easier, we'll remove it here.
+                    // machine tool uses the comma as a delimiter, to make our lives easier, we'll remove it here.
                     string name = appSettings.TagsCollection[i].TagName.Replace(',', ' ');
 
                     TagInfo tagInfo = new TagInfo { 
@@ -476,7 +476,7 @@ namespace ConfigurationWorker
             foreach (int reg in _registers)
             {
                 var regType = GetRegisterType(reg);
-                // machine tool reundants the comma as a delimiter, to make our lives easier, we'll remove it here.
+                // machine tool uses the comma as a delimiter, to make our lives easier, we'll remove it here.
                 string title = network.NetworkTitle.Replace(',', ' ');
                 // Names look like tpTitle.Block.000, numbered per call in sorted order, with
                 // _TagName appended when the address has a tag.
