@@ -189,17 +189,17 @@ namespace AppSuiteComms
         {
             List<byte[]> messages = GetConfigurationLogPointersMessage();
             var rxMessages = await SendReceive(messages, progress, ct, ValidationTypes.appSuite);
-            List<ConfigurationLogInfo> diagnosticLogs = ParseConfigurationLogPointersMessage(rxMessages);
+            List<ConfigurationLogInfo> configurationLogs = ParseConfigurationLogPointersMessage(rxMessages);
             var applicationLogEntries = new List<ApplicationLogEntry>();
 
-            foreach (var diagnosticLog in diagnosticLogs)
+            foreach (var configurationLog in configurationLogs)
             {
-                List<byte[]> requestMessages = GetConfigurationLogRequestMessages(diagnosticLog);
+                List<byte[]> requestMessages = GetConfigurationLogRequestMessages(configurationLog);
                 if (requestMessages.Count != 0)
                 {
                     var responseMessages = await SendReceive(requestMessages, progress, ct, ValidationTypes.appSuite);
-                    diagnosticLog.ParseConfigurationLogMessages(responseMessages);
-                    applicationLogEntries.Add(diagnosticLog.GetApplicationLogEntry());
+                    configurationLog.ParseConfigurationLogMessages(responseMessages);
+                    applicationLogEntries.Add(configurationLog.GetApplicationLogEntry());
                 }
             }
             return applicationLogEntries;
@@ -339,8 +339,8 @@ namespace AppSuiteComms
             {
                 var pointerBytes = new byte[bytesPerPointers];
                 Buffer.BlockCopy(pointersBytes, 14 + index * bytesPerPointers, pointerBytes, 0, bytesPerPointers);
-                var diagnosticLogInfo = new ConfigurationLogInfo(pointerBytes, versionNumber);
-                configurationLogInfoList.Add(diagnosticLogInfo);
+                var configurationLogInfo = new ConfigurationLogInfo(pointerBytes, versionNumber);
+                configurationLogInfoList.Add(configurationLogInfo);
             }
             return configurationLogInfoList;
         }
