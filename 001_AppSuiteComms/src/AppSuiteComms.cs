@@ -288,7 +288,7 @@ namespace AppSuiteComms
         }
 
         /// <summary>
-        /// Reply layout after the extended address is removed: an 8-byte ASCII version at offset 5,
+        /// Reply layout after the extended address is removed: an 8-byte ASCII controller id at offset 5,
         /// the pointer count at 13, and 15-byte pointers from 14. With n pointers the frame needs
         /// at least 15n + 16 bytes, the 2 extra being the CRC. Example: 3 pointers need 61 bytes.
         /// </summary>
@@ -303,22 +303,22 @@ namespace AppSuiteComms
                 throw new Exception(string.Format("Diagnostic log pointers message is too short ({0}) to be parsed", pointersBytes.Length));
             }
             List<DiagnosticLogInfo> diagnosticLogInfoList = new List<DiagnosticLogInfo>();
-            const int versionNumberOffset = 1 + 4;
-            string versionNumber = Encoding.ASCII.GetString(pointersBytes, versionNumberOffset, 8);
-            // Trailing NULs pad a version shorter than 8 characters.
-            versionNumber = versionNumber.TrimEnd('\0');
+            const int controllerIdOffset = 1 + 4;
+            string controllerId = Encoding.ASCII.GetString(pointersBytes, controllerIdOffset, 8);
+            // Trailing NULs pad a controller id shorter than 8 characters.
+            controllerId = controllerId.TrimEnd('\0');
             for (int index = 0; index < numPointers; index++)
             {
                 var pointerBytes = new byte[bytesPerPointers];
                 Buffer.BlockCopy(pointersBytes, 14 + index * bytesPerPointers, pointerBytes, 0, bytesPerPointers);
-                var diagnosticLogInfo = new DiagnosticLogInfo(pointerBytes, versionNumber);
+                var diagnosticLogInfo = new DiagnosticLogInfo(pointerBytes, controllerId);
                 diagnosticLogInfoList.Add(diagnosticLogInfo);
             }
             return diagnosticLogInfoList;
         }
 
         /// <summary>
-        /// Same layout as the diagnostic pointer reply: version at 5, count at 13, 15-byte records
+        /// Same layout as the diagnostic pointer reply: controller id at 5, count at 13, 15-byte records
         /// from 14.
         /// </summary>
         private List<ConfigurationLogInfo> ParseConfigurationLogPointersMessage(List<byte[]> pointersMessage)
@@ -332,14 +332,14 @@ namespace AppSuiteComms
                 throw new Exception(string.Format("Diagnostic log pointers message is too short ({0}) to be parsed", pointersBytes.Length));
             }
             var configurationLogInfoList = new List<ConfigurationLogInfo>();
-            const int versionNumberOffset = 1 + 4;
-            string versionNumber = Encoding.ASCII.GetString(pointersBytes, versionNumberOffset, 8);
-            versionNumber = versionNumber.TrimEnd('\0');
+            const int controllerIdOffset = 1 + 4;
+            string controllerId = Encoding.ASCII.GetString(pointersBytes, controllerIdOffset, 8);
+            controllerId = controllerId.TrimEnd('\0');
             for (int index = 0; index < numPointers; index++)
             {
                 var pointerBytes = new byte[bytesPerPointers];
                 Buffer.BlockCopy(pointersBytes, 14 + index * bytesPerPointers, pointerBytes, 0, bytesPerPointers);
-                var configurationLogInfo = new ConfigurationLogInfo(pointerBytes, versionNumber);
+                var configurationLogInfo = new ConfigurationLogInfo(pointerBytes, controllerId);
                 configurationLogInfoList.Add(configurationLogInfo);
             }
             return configurationLogInfoList;
