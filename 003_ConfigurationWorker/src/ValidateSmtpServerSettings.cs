@@ -16,8 +16,7 @@ namespace ConfigurationWorker
 
             StringBuilder resultBuilder = new StringBuilder();
 
-            // True here means a problem was found, not that the group is valid.
-            bool validConfigGroup = false;
+            bool hasErrors = false;
 
             try
             {
@@ -30,7 +29,7 @@ namespace ConfigurationWorker
 
                 if(serverNameValue.Contains(' '))
                 {
-                    validConfigGroup = true;
+                    hasErrors = true;
                     resultBuilder.AppendFormat("{0} cannot contain spaces", serverNameParameter.DisplayName);
                     resultBuilder.AppendLine();
                 }
@@ -40,12 +39,11 @@ namespace ConfigurationWorker
                 {
                     for (int charIndex = 0; charIndex < serverNameValue.Length; charIndex++)
                     {
-                        // char.IsDigit also accepts non-ASCII Unicode decimal digits. (char)46 is
-                        // '.'.
+                        // char.IsDigit also accepts non-ASCII Unicode decimal digits.
                         if (!char.IsDigit(serverNameValue[charIndex])
-                            && serverNameValue[charIndex] != (char)46)
+                            && serverNameValue[charIndex] != '.')
                         {
-                            validConfigGroup = true;
+                            hasErrors = true;
                             resultBuilder.AppendFormat("{0} can only contain numbers and periods", serverNameParameter.DisplayName);
                             resultBuilder.AppendLine();
 
@@ -55,7 +53,7 @@ namespace ConfigurationWorker
                     }
                 }
 
-                if (validConfigGroup)
+                if (hasErrors)
                 {
                     result = new Tuple<bool, string>(false, resultBuilder.ToString());
                 }
