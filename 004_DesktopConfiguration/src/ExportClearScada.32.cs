@@ -12,7 +12,7 @@ namespace DesktopConfiguration
         /// digital or an analog output. Any driver type other than spAdvModbus throws
         /// NotSupportedException.
         /// </summary>
-        private void CreateContolPoint(ControlParameter controlParameter, ModbusControlGroup controlGroup)
+        private void CreateControlPoint(ControlParameter controlParameter, ModbusControlGroup controlGroup)
         {
             var bin = _clearScadaFixedGroupInfo[ClearScadaGroups.control];
 

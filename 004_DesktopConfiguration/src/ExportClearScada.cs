@@ -175,7 +175,7 @@ namespace DesktopConfiguration
                 foreach (ControlParameter controlPoint in _app.ControlParameters)
                 {
 
-                    CreateContolPoint(controlPoint, _app.ModbusMap.ModbusControlGroup);
+                    CreateControlPoint(controlPoint, _app.ModbusMap.ModbusControlGroup);
                     controlPointCount++;
                 }
                 _logMessage.AppendFormat("Create {0} control points{1}", controlPointCount, Environment.NewLine);
