@@ -64,7 +64,7 @@ namespace DesktopConfiguration
         int _localPort;
         int _remotePort = 49152;
         const String _rtuInUdpDescription = "Modbus RTU in UDP";
-        const String _tcpDescripton = "Modbus TCP";
+        const String _tcpDescription = "Modbus TCP";
         const String _rtuInTcpDescription = "Modbus RTU in TCP";
         int _connectionType;
         int _maxStationAddress = 65534;
@@ -242,7 +242,7 @@ namespace DesktopConfiguration
                     _connectionType = 0;
 
                 }
-                else if(_connectionTypeSelectedItem==_tcpDescripton)
+                else if(_connectionTypeSelectedItem==_tcpDescription)
                 {
                     _connectionType = 1;
                 }
@@ -276,7 +276,7 @@ namespace DesktopConfiguration
                 }
                 else if (_connectionType == 1)
                 {
-                    ConnectionTypeSelectedItem = _tcpDescripton;
+                    ConnectionTypeSelectedItem = _tcpDescription;
 
                 }
                 else if(_connectionType==2)
