@@ -47,7 +47,7 @@ namespace DesktopConfiguration
             _digitalInputs = GetDigitalInputs();
             // Column and Row numbers are written onto the Output and input condition objects here,
             // and CreateCsvExport relies on them.
-            GetDictionarys();
+            GetDictionaries();
             _export = CreateCsvExport();
         }
 
@@ -57,7 +57,7 @@ namespace DesktopConfiguration
         /// Rows of the matrix are input conditions.
         /// Two dictionaries maintain and associate these columns and rows.
         /// </summary>
-        private void GetDictionarys()
+        private void GetDictionaries()
         {
             // Column 0 holds the row labels, so outputs start at 1.
             int column = 1;
