@@ -81,12 +81,12 @@ namespace DesktopConfiguration
             // Throws on an empty condition. The product is order-independent, which matches the
             // order-insensitive Equals, and may overflow and wrap without error outside a checked
             // context.
-            int hasCode = _inputs[0].GetHashCode();
+            int hashCode = _inputs[0].GetHashCode();
             for (int i = 1; i < _inputs.Count; i++)
             {
-                hasCode *= _inputs[i].GetHashCode();
+                hashCode *= _inputs[i].GetHashCode();
             }
-            return hasCode;
+            return hashCode;
         }
 
         /// <summary>
