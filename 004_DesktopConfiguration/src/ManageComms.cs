@@ -879,19 +879,19 @@ namespace DesktopConfiguration
               index = message[nextIndex + 4];
               numberOfParameters = message[nextIndex + 5];
               nextIndex += 6;
-              byte[] extMomdbusSettingTemp = new byte[12];
+              byte[] extModbusSettingTemp = new byte[12];
               ConfigurationWorker.ConfigGroup configGroup =
                 app.ConfigGroups.First(f => f.GroupId == groupNumber);
               configGroup.ExtModbusSupported = app.ExtModbusSupported;
               for (int paramIndex = 0; paramIndex < numberOfParameters; paramIndex++)
               {
-                Buffer.BlockCopy(message, nextIndex, extMomdbusSettingTemp, 0, 12);
+                Buffer.BlockCopy(message, nextIndex, extModbusSettingTemp, 0, 12);
                 nextIndex += 12;
-                configGroup.ExtModbusSettings[index + paramIndex].Option = (int)(extMomdbusSettingTemp[2] + (extMomdbusSettingTemp[3] << 8));
-                configGroup.ExtModbusSettings[index + paramIndex].Coil = (int)(extMomdbusSettingTemp[4] + (extMomdbusSettingTemp[5] << 8));
-                configGroup.ExtModbusSettings[index + paramIndex].Contact = (int)(extMomdbusSettingTemp[6] + (extMomdbusSettingTemp[7] << 8));
-                configGroup.ExtModbusSettings[index + paramIndex].Input = (int)(extMomdbusSettingTemp[8] + (extMomdbusSettingTemp[9] << 8));
-                configGroup.ExtModbusSettings[index + paramIndex].Holding = (int)(extMomdbusSettingTemp[10] + (extMomdbusSettingTemp[11] << 8));
+                configGroup.ExtModbusSettings[index + paramIndex].Option = (int)(extModbusSettingTemp[2] + (extModbusSettingTemp[3] << 8));
+                configGroup.ExtModbusSettings[index + paramIndex].Coil = (int)(extModbusSettingTemp[4] + (extModbusSettingTemp[5] << 8));
+                configGroup.ExtModbusSettings[index + paramIndex].Contact = (int)(extModbusSettingTemp[6] + (extModbusSettingTemp[7] << 8));
+                configGroup.ExtModbusSettings[index + paramIndex].Input = (int)(extModbusSettingTemp[8] + (extModbusSettingTemp[9] << 8));
+                configGroup.ExtModbusSettings[index + paramIndex].Holding = (int)(extModbusSettingTemp[10] + (extModbusSettingTemp[11] << 8));
               }
             }
             else
