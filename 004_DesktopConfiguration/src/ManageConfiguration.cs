@@ -201,9 +201,9 @@ namespace DesktopConfiguration
             logMessage += $"Matched target group {targetConfigGroup.DisplayName} ({targetConfigGroup.GroupId}) in source\r\n";
 
             // Ok, copy the configuration above from new model
-            int numOfSucessfulDescriptionCopied = 0;
+            int numOfSuccessfulDescriptionCopied = 0;
             int numOfFailDescriptionCopied = 0;
-            int numOfSucessfulModbusCopied = 0;
+            int numOfSuccessfulModbusCopied = 0;
             int numOfFailModbusCopied = 0;
 
             if (sourceConfigGroup.Count <= targetConfigGroup.Count)
@@ -213,7 +213,7 @@ namespace DesktopConfiguration
                 try
                 {
                   targetConfigGroup.UpdateUserDescripton(sourceConfigGroup.UserDescriptions[i], i);
-                  numOfSucessfulDescriptionCopied++;
+                  numOfSuccessfulDescriptionCopied++;
                 }
                 catch
                 {
@@ -225,7 +225,7 @@ namespace DesktopConfiguration
                   try
                   {
                     targetConfigGroup.SetExportConfigSetting(i, sourceConfigGroup.GetExportConfigSetting(i));
-                    numOfSucessfulModbusCopied++;
+                    numOfSuccessfulModbusCopied++;
                   }
                   catch
                   {
@@ -235,7 +235,7 @@ namespace DesktopConfiguration
                   try
                   {
                     targetConfigGroup.SetEnableModbusConfigSetting(i, sourceConfigGroup.GetEnableModbusConfigSetting(i));
-                    numOfSucessfulModbusCopied++;
+                    numOfSuccessfulModbusCopied++;
                   }
                   catch
                   {
@@ -245,7 +245,7 @@ namespace DesktopConfiguration
                   try
                   {
                     targetConfigGroup.SetExtModbusCoil(i, Convert.ToDouble(sourceConfigGroup.GetExtModbusSettings(i).Coil));
-                    numOfSucessfulModbusCopied++;
+                    numOfSuccessfulModbusCopied++;
                   }
                   catch
                   {
@@ -255,7 +255,7 @@ namespace DesktopConfiguration
                   try
                   {
                     targetConfigGroup.SetExtModbusContact(i, Convert.ToDouble(sourceConfigGroup.GetExtModbusSettings(i).Contact));
-                    numOfSucessfulModbusCopied++;
+                    numOfSuccessfulModbusCopied++;
                   }
                   catch
                   {
@@ -265,7 +265,7 @@ namespace DesktopConfiguration
                   try
                   {
                     targetConfigGroup.SetExtModbusInput(i, Convert.ToDouble(sourceConfigGroup.GetExtModbusSettings(i).Input));
-                    numOfSucessfulModbusCopied++;
+                    numOfSuccessfulModbusCopied++;
                   }
                   catch
                   {
@@ -275,7 +275,7 @@ namespace DesktopConfiguration
                   try
                   {
                     targetConfigGroup.SetExtModbusHolding(i, Convert.ToDouble(sourceConfigGroup.GetExtModbusSettings(i).Holding));
-                    numOfSucessfulModbusCopied++;
+                    numOfSuccessfulModbusCopied++;
                   }
                   catch
                   {
@@ -291,7 +291,7 @@ namespace DesktopConfiguration
                 try
                 {
                   targetConfigGroup.UpdateUserDescripton(sourceConfigGroup.UserDescriptions[i], i);
-                  numOfSucessfulDescriptionCopied++;
+                  numOfSuccessfulDescriptionCopied++;
                 }
                 catch
                 {
@@ -303,7 +303,7 @@ namespace DesktopConfiguration
                   try
                   {
                     targetConfigGroup.SetExportConfigSetting(i, sourceConfigGroup.GetExportConfigSetting(i));
-                    numOfSucessfulModbusCopied++;
+                    numOfSuccessfulModbusCopied++;
                   }
                   catch
                   {
@@ -313,7 +313,7 @@ namespace DesktopConfiguration
                   try
                   {
                     targetConfigGroup.SetEnableModbusConfigSetting(i, sourceConfigGroup.GetEnableModbusConfigSetting(i));
-                    numOfSucessfulModbusCopied++;
+                    numOfSuccessfulModbusCopied++;
                   }
                   catch
                   {
@@ -323,7 +323,7 @@ namespace DesktopConfiguration
                   try
                   {
                     targetConfigGroup.SetExtModbusCoil(i, Convert.ToDouble(sourceConfigGroup.GetExtModbusSettings(i).Coil));
-                    numOfSucessfulModbusCopied++;
+                    numOfSuccessfulModbusCopied++;
                   }
                   catch
                   {
@@ -333,7 +333,7 @@ namespace DesktopConfiguration
                   try
                   {
                     targetConfigGroup.SetExtModbusContact(i, Convert.ToDouble(sourceConfigGroup.GetExtModbusSettings(i).Contact));
-                    numOfSucessfulModbusCopied++;
+                    numOfSuccessfulModbusCopied++;
                   }
                   catch
                   {
@@ -343,7 +343,7 @@ namespace DesktopConfiguration
                   try
                   {
                     targetConfigGroup.SetExtModbusInput(i, Convert.ToDouble(sourceConfigGroup.GetExtModbusSettings(i).Input));
-                    numOfSucessfulModbusCopied++;
+                    numOfSuccessfulModbusCopied++;
                   }
                   catch
                   {
@@ -353,7 +353,7 @@ namespace DesktopConfiguration
                   try
                   {
                     targetConfigGroup.SetExtModbusHolding(i, Convert.ToDouble(sourceConfigGroup.GetExtModbusSettings(i).Holding));
-                    numOfSucessfulModbusCopied++;
+                    numOfSuccessfulModbusCopied++;
                   }
                   catch
                   {
@@ -363,9 +363,9 @@ namespace DesktopConfiguration
               }
             }
 
-            if(numOfSucessfulDescriptionCopied != 0)
+            if(numOfSuccessfulDescriptionCopied != 0)
             {
-              logMessage += $"Copied {numOfSucessfulDescriptionCopied} user descriptions from source to target\r\n";
+              logMessage += $"Copied {numOfSuccessfulDescriptionCopied} user descriptions from source to target\r\n";
             }
 
             if(numOfFailDescriptionCopied != 0)
@@ -373,9 +373,9 @@ namespace DesktopConfiguration
               logMessage += $"Failed to copy {numOfFailDescriptionCopied} user descriptions from source to target\r\n";
             }
 
-            if(numOfSucessfulModbusCopied != 0)
+            if(numOfSuccessfulModbusCopied != 0)
             {
-              logMessage += $"Copied {numOfSucessfulModbusCopied} modbus settings from source to target\r\n";
+              logMessage += $"Copied {numOfSuccessfulModbusCopied} modbus settings from source to target\r\n";
             }
 
             if(numOfFailModbusCopied != 0)
@@ -389,7 +389,7 @@ namespace DesktopConfiguration
               ConfigParameter sourceParameter = sourceParameters.FirstOrDefault(f => f.ParameterId == targetParameter.ParameterId);
               if(sourceParameter != null)
               {
-                numOfSucessfulDescriptionCopied = 0;
+                numOfSuccessfulDescriptionCopied = 0;
                 numOfFailDescriptionCopied = 0;
                 if (sourceConfigGroup.Count <= targetConfigGroup.Count)
                 {
@@ -398,7 +398,7 @@ namespace DesktopConfiguration
                     try
                     {
                       targetParameter.SetValue(sourceParameter.GetValue(i), i);
-                      numOfSucessfulDescriptionCopied++;
+                      numOfSuccessfulDescriptionCopied++;
                     }
                     catch
                     {
@@ -413,7 +413,7 @@ namespace DesktopConfiguration
                     try
                     {
                       targetParameter.SetValue(sourceParameter.GetValue(i), i);
-                      numOfSucessfulDescriptionCopied++;
+                      numOfSuccessfulDescriptionCopied++;
                     }
                     catch
                     {
@@ -422,9 +422,9 @@ namespace DesktopConfiguration
                   }
                 }
 
-                if(numOfSucessfulDescriptionCopied != 0)
+                if(numOfSuccessfulDescriptionCopied != 0)
                 {
-                  logMessage += $"Copied {numOfSucessfulDescriptionCopied} values from source to target for parameter {targetParameter.DisplayName} ({targetParameter.ParameterId})\r\n";
+                  logMessage += $"Copied {numOfSuccessfulDescriptionCopied} values from source to target for parameter {targetParameter.DisplayName} ({targetParameter.ParameterId})\r\n";
                 }
 
                 if(numOfFailDescriptionCopied != 0)
