@@ -1,9 +1,8 @@
 namespace DesktopConfiguration
 {
     /// <summary>
-    /// Mimic font alignment codes, as ExportClearScada sets them on the late-bound Font object; the
-    /// other mimic steps write the same codes as literal ints: 0 Top, 1 Middle, 2 Bottom and 0 Left,
-    /// 1 Centre, 2 Right (ExportClearScada.7.cs).
+    /// Mimic font alignment codes, as ExportClearScada sets them on the late-bound Font object:
+    /// 0 Top, 1 Middle, 2 Bottom and 0 Left, 1 Centre, 2 Right.
     /// </summary>
     public static class Enums
     {

@@ -34,8 +34,8 @@ namespace DesktopConfiguration
 
                 dynamic tbltFont = imageButtonRead.Font;
                 tbltFont.Family = "Consolas";
-                tbltFont.VertAlignment = 1;
-                tbltFont.HorzAlignment = 1;
+                tbltFont.VertAlignment = (int)Enums.DMVertAlign.Middle;
+                tbltFont.HorzAlignment = (int)Enums.DMHorzAlign.Center;
                 tbltFont.Height = 12.0;
 
                 // Each next control starts 10000 to the right of the previous right edge. The read
@@ -52,8 +52,8 @@ namespace DesktopConfiguration
 
                 dynamic tbltWFont = imageButtonWrite.Font;
                 tbltWFont.Family = "Consolas";
-                tbltWFont.VertAlignment = 1;
-                tbltWFont.HorzAlignment = 1;
+                tbltWFont.VertAlignment = (int)Enums.DMVertAlign.Middle;
+                tbltWFont.HorzAlignment = (int)Enums.DMHorzAlign.Center;
                 tbltWFont.Height = 12.0;
 
                 // The instance label slot spans 120000 to 220000. The position advances even when
@@ -91,8 +91,8 @@ namespace DesktopConfiguration
 
                     dynamic compilerWriteDigitalReadbackStatus = imageWriteReadStatusText.Font;
                     compilerWriteDigitalReadbackStatus.Family = "Consolas";
-                    compilerWriteDigitalReadbackStatus.VertAlignment = 1;
-                    compilerWriteDigitalReadbackStatus.HorzAlignment = 1;
+                    compilerWriteDigitalReadbackStatus.VertAlignment = (int)Enums.DMVertAlign.Middle;
+                    compilerWriteDigitalReadbackStatus.HorzAlignment = (int)Enums.DMHorzAlign.Center;
                     compilerWriteDigitalReadbackStatus.Height = 12.0;
                 }
 
@@ -114,8 +114,8 @@ namespace DesktopConfiguration
 
                     dynamic ibrpFont = imageButtonRefreshPage.Font;
                     ibrpFont.Family = "Consolas";
-                    ibrpFont.VertAlignment = 1;
-                    ibrpFont.HorzAlignment = 1;
+                    ibrpFont.VertAlignment = (int)Enums.DMVertAlign.Middle;
+                    ibrpFont.HorzAlignment = (int)Enums.DMHorzAlign.Center;
                     ibrpFont.Height = 12.0;
                 }
 
@@ -129,8 +129,8 @@ namespace DesktopConfiguration
 
                 dynamic readWriteIcon = imageReadWriteStatusText.Font;
                 readWriteIcon.Family = "Consolas";
-                readWriteIcon.VertAlignment = 1;
-                readWriteIcon.HorzAlignment = 2;
+                readWriteIcon.VertAlignment = (int)Enums.DMVertAlign.Middle;
+                readWriteIcon.HorzAlignment = (int)Enums.DMHorzAlign.Right;
                 readWriteIcon.Height = 12.0;
 
                 // The status readout spans 350000 to 400000.
@@ -157,8 +157,8 @@ namespace DesktopConfiguration
 
                 dynamic readWriteStatusIcon = imageReadWriteStatus.Font;
                 readWriteStatusIcon.Family = "Consolas";
-                readWriteStatusIcon.VertAlignment = 1;
-                readWriteStatusIcon.HorzAlignment = 0;
+                readWriteStatusIcon.VertAlignment = (int)Enums.DMVertAlign.Middle;
+                readWriteStatusIcon.HorzAlignment = (int)Enums.DMHorzAlign.Left;
                 readWriteStatusIcon.Height = 12.0;
             }
 

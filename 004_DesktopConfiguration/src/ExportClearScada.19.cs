@@ -33,8 +33,8 @@ namespace DesktopConfiguration
             label.Text = logicalGroupName + configParameter.DisplayName;
             dynamic font = label.Font;
             font.Family = "Consolas";
-            font.VertAlignment = 1;
-            font.HorzAlignment = 2;
+            font.VertAlignment = (int)Enums.DMVertAlign.Middle;
+            font.HorzAlignment = (int)Enums.DMHorzAlign.Right;
             font.Height = 12.0;
 
             // parameter value
@@ -43,8 +43,8 @@ namespace DesktopConfiguration
             dynamic valueText = layer.AddText(left, top, right, bottom);
             font = valueText.Font;
             font.Family = "Consolas";
-            font.VertAlignment = 1;
-            font.HorzAlignment = 0;
+            font.VertAlignment = (int)Enums.DMVertAlign.Middle;
+            font.HorzAlignment = (int)Enums.DMHorzAlign.Left;
             font.Height = 12.0;
             font.Style = 1;
 
@@ -108,8 +108,8 @@ namespace DesktopConfiguration
                 }
                 font = button.Font;
                 font.Family = "Consolas";
-                font.VertAlignment = 1;
-                font.HorzAlignment = 1;
+                font.VertAlignment = (int)Enums.DMVertAlign.Middle;
+                font.HorzAlignment = (int)Enums.DMHorzAlign.Center;
                 font.Height = 12.0;
             }
 

@@ -26,8 +26,8 @@ namespace DesktopConfiguration
             dynamic headerFont = headerText.Font;
 
             headerFont.Family = "Consolas";
-            headerFont.VertAlignment = 1;
-            headerFont.HorzAlignment = 1;
+            headerFont.VertAlignment = (int)Enums.DMVertAlign.Middle;
+            headerFont.HorzAlignment = (int)Enums.DMHorzAlign.Center;
             // The height is a double literal because the value goes through dynamic dispatch.
             headerFont.Height = 20d;       // fixed header text size
             headerFont.Style = 1;
@@ -56,8 +56,8 @@ namespace DesktopConfiguration
 
             //Text Size
             hotspotFont.Family = "Consolas";
-            hotspotFont.VertAlignment = 1;
-            hotspotFont.HorzAlignment = 1;
+            hotspotFont.VertAlignment = (int)Enums.DMVertAlign.Middle;
+            hotspotFont.HorzAlignment = (int)Enums.DMHorzAlign.Center;
             hotspotFont.Height = 16d;       // fixed shortcut text size
 
             //Navigation properties

@@ -19,7 +19,7 @@ namespace DesktopConfiguration
             text.Text = $"Automatically generated on {DateTime.Now}";
             var font = text.Font;
             font.Family = "Consolas";
-            font.VertAlignment = 1;
+            font.VertAlignment = (int)Enums.DMVertAlign.Middle;
             font.Height = 12.0;
             // Save comes last so the text and font settings are stored.
             mimic.Save();

@@ -49,8 +49,8 @@ namespace DesktopConfiguration
 
             // Settings for text size
             userText.Font.Family = "Consolas";
-            userText.Font.VertAlignment = 1;
-            userText.Font.HorzAlignment = 2;
+            userText.Font.VertAlignment = (int)Enums.DMVertAlign.Middle;
+            userText.Font.HorzAlignment = (int)Enums.DMHorzAlign.Right;
             userText.Font.Height = 12.0;
 
             // Add unit description text section.
@@ -60,8 +60,8 @@ namespace DesktopConfiguration
 
             // Settings to set text size.
             userText.Font.Family = "Consolas";
-            userText.Font.VertAlignment = 1;
-            userText.Font.HorzAlignment = 0;
+            userText.Font.VertAlignment = (int)Enums.DMVertAlign.Middle;
+            userText.Font.HorzAlignment = (int)Enums.DMHorzAlign.Left;
             userText.Font.Height = 12.0;
             userText.Font.Style = 1;
 

@@ -49,8 +49,8 @@ namespace DesktopConfiguration
             group.Text = controlParameter.DisplayName;
             dynamic groupFont = group.Font;
             groupFont.Family = "Consolas";
-            groupFont.VertAlignment = 1;
-            groupFont.HorzAlignment = 2;
+            groupFont.VertAlignment = (int)Enums.DMVertAlign.Middle;
+            groupFont.HorzAlignment = (int)Enums.DMHorzAlign.Right;
             groupFont.Height = 12;
 
             // Value text
@@ -59,8 +59,8 @@ namespace DesktopConfiguration
             dynamic header = layer.AddText(headerLeft, top, headerRight, bottom);
             dynamic headerFont = header.Font;
             headerFont.Family = "Consolas";
-            headerFont.VertAlignment = 1;
-            headerFont.HorzAlignment = 0;
+            headerFont.VertAlignment = (int)Enums.DMVertAlign.Middle;
+            headerFont.HorzAlignment = (int)Enums.DMHorzAlign.Left;
             headerFont.Height = 12;
             headerFont.Style = 1;
 
@@ -127,8 +127,8 @@ namespace DesktopConfiguration
 
             dynamic ctrlFont = ctrl.Font;
             ctrlFont.Family = "Consolas";
-            ctrlFont.VertAlignment = 1;
-            ctrlFont.HorzAlignment = 1;
+            ctrlFont.VertAlignment = (int)Enums.DMVertAlign.Middle;
+            ctrlFont.HorzAlignment = (int)Enums.DMHorzAlign.Center;
             ctrlFont.Height = 12;
 
 

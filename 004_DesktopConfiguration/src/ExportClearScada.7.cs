@@ -43,9 +43,9 @@ namespace DesktopConfiguration
             textArea.Text = statusParameter.DisplayName;
             font = textArea.Font;
             font.Family = "Consolas";
-            font.VertAlignment = 1;
+            font.VertAlignment = (int)Enums.DMVertAlign.Middle;
                 // values for these properties are: 0 Top, 1 Middle, 2 Bottom. 0 Left, 1 Centre, 2 Right
-            font.HorzAlignment = 2;
+            font.HorzAlignment = (int)Enums.DMHorzAlign.Right;
             font.Height = 12.0; // points
 
             // The value box starts where the label ends, so the two boxes touch with no gap.
@@ -54,9 +54,9 @@ namespace DesktopConfiguration
             textArea = layer.AddText(left, top, middle, bottom);
             font = textArea.Font;
             font.Family = "Consolas"; // example, any available font can be specified here.
-            font.VertAlignment = 1;
+            font.VertAlignment = (int)Enums.DMVertAlign.Middle;
                 // values for these properties are: 0 Top, 1 Middle, 2 Bottom. 0 Left, 1 Centre, 2 Right
-            font.HorzAlignment = 0;
+            font.HorzAlignment = (int)Enums.DMHorzAlign.Left;
             font.Height = 12.0; // points
             font.Style = 1; // bold
 
