@@ -305,24 +305,24 @@ namespace DesktopConfiguration
                 int outputArrayIndex = 0;
                 foreach (int activeOutputDisplayNumber in _activeOutputs)
                 {
-                    int _ss = 0;
+                    int idOffset = 0;
                     // Eight slots per shutdown, each a pair of parameters spaced two ids apart:
                     // slot 0 uses 136364039 and 136364040, slot 1 uses 136364041 and 136364042,
                     // and so on.
-                    for (int k2 = 0; k2 < 8; k2++)
+                    for (int slot = 0; slot < 8; slot++)
                     {
-                        int com_indicatorJk = 136364039 + _ss;
-                        int com_indicatorInputDk = 136364040 + _ss;
-                        var indicator_j = this.GetConfigParameter(shutdowns, com_indicatorJk);
-                        var indicator_input = this.GetConfigParameter(shutdowns, com_indicatorInputDk);
-                        int indicator_j_value = (int)indicator_j.GetValue(i);
-                        int indicator_input_value = (int)indicator_input.GetValue(i);
+                        int slotEnableId = 136364039 + idOffset;
+                        int slotOutputId = 136364040 + idOffset;
+                        var slotEnable = this.GetConfigParameter(shutdowns, slotEnableId);
+                        var slotOutput = this.GetConfigParameter(shutdowns, slotOutputId);
+                        int slotEnableValue = (int)slotEnable.GetValue(i);
+                        int slotOutputValue = (int)slotOutput.GetValue(i);
                         // A disabled slot is ignored even when its output number matches.
-                        if ((indicator_j_value != 0) && indicator_input_value == activeOutputDisplayNumber)
+                        if ((slotEnableValue != 0) && slotOutputValue == activeOutputDisplayNumber)
                         {
                             outputs[outputArrayIndex] = true;
                         }
-                        _ss = _ss + 2;
+                        idOffset = idOffset + 2;
                     }
                     outputArrayIndex++;
                 }
@@ -371,22 +371,20 @@ namespace DesktopConfiguration
                 {
                     continue;
                 }
-                int _ss = 0;
-                int k2 = 0;
-                while (k2 < 8)
+                int idOffset = 0;
+                int slot = 0;
+                while (slot < 8)
                 {
-                    int com_indicatorJk = 136364039 + _ss;
-                    int Id1 = com_indicatorJk;
-                    int com_indicatorInputDk = 136364040 + _ss;
-                    int Id2 = com_indicatorInputDk;
-                    ConfigParameter indicator_j = this.GetConfigParameter(shutdowns, Id1);
-                    ConfigParameter indicator_Input = this.GetConfigParameter(shutdowns, Id2);
-                    if ((int)indicator_j.GetValue(i) != 0)
+                    int slotEnableId = 136364039 + idOffset;
+                    int slotOutputId = 136364040 + idOffset;
+                    ConfigParameter slotEnable = this.GetConfigParameter(shutdowns, slotEnableId);
+                    ConfigParameter slotOutput = this.GetConfigParameter(shutdowns, slotOutputId);
+                    if ((int)slotEnable.GetValue(i) != 0)
                     {
-                        outputs.Add((int)indicator_Input.GetValue(i));
+                        outputs.Add((int)slotOutput.GetValue(i));
                     }
-                    k2++;
-                    _ss = _ss + 2;
+                    slot++;
+                    idOffset = idOffset + 2;
                 }
             }
             return outputs.OrderBy(f => f).ToList();
