@@ -17,8 +17,7 @@ namespace DesktopConfiguration
 
         private const char _delimiter = ',';
         /// <summary>
-        /// The output slot loops below hard-code 8 instead of reading this constant, so the two
-        /// must be kept in step.
+        /// Output slots of each shutdown; each slot is an enable flag and an output number.
         /// </summary>
         private const int _numOutputsPerShutdown = 8;
 
@@ -309,7 +308,7 @@ namespace DesktopConfiguration
                     // Eight slots per shutdown, each a pair of parameters spaced two ids apart:
                     // slot 0 uses 136364039 and 136364040, slot 1 uses 136364041 and 136364042,
                     // and so on.
-                    for (int slot = 0; slot < 8; slot++)
+                    for (int slot = 0; slot < _numOutputsPerShutdown; slot++)
                     {
                         int slotEnableId = 136364039 + idOffset;
                         int slotOutputId = 136364040 + idOffset;
@@ -373,7 +372,7 @@ namespace DesktopConfiguration
                 }
                 int idOffset = 0;
                 int slot = 0;
-                while (slot < 8)
+                while (slot < _numOutputsPerShutdown)
                 {
                     int slotEnableId = 136364039 + idOffset;
                     int slotOutputId = 136364040 + idOffset;
