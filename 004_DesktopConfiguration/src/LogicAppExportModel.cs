@@ -456,7 +456,7 @@ namespace DesktopConfiguration
         {
             // Group ids 128, 131, 132, 133 and 134 select the config groups used here; First
             // throws if the app lacks one.
-            ConfigurationWorker.ConfigGroup digitalInputGroup = _app.ConfigGroups.First(f => f.GroupId == 128);
+            ConfigurationWorker.ConfigGroup digitalInputGroup = _app.ConfigGroups.First(f => f.GroupId == (int)GroupIds.LogicInputDigitals);
             List<Input> digitalInputs = new List<Input>(digitalInputGroup.Count);
 
             for (int i = 0; i < digitalInputGroup.Count; i++)

@@ -61,7 +61,7 @@ namespace DesktopConfiguration
             {
                 case LogicSlotTypes.digitalZero:
                 case LogicSlotTypes.digitalOne:
-                    ConfigurationWorker.ConfigGroup digitalConfigGroup = app.ConfigGroups.First(f => f.GroupId == 128);
+                    ConfigurationWorker.ConfigGroup digitalConfigGroup = app.ConfigGroups.First(f => f.GroupId == (int)GroupIds.LogicInputDigitals);
                     // A fresh Input is built for each slot, so the comparison text set here
                     // belongs to this slot only.
                     Input = new Input(digitalConfigGroup, DigitalInstanceValue, LogicInputTypes.digital, false);
