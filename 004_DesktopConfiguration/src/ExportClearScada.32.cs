@@ -28,7 +28,7 @@ namespace DesktopConfiguration
             {
                 case DriverTypes.spAdvModbus:
                     // && binds tighter than ||, so this reads as (IsDictValue && IsBool) ||
-                    // ValueType == To1.
+                    // ValueType == boool.
                     if (controlParameter.IsDictValue && controlParameter.Dictionary.IsBool || controlParameter.ValueType == ControlParameterValueTypes.boool)
                     {
                         var rc = CreateClearScadaObject(currentValueName, "CSCADAPackMDigitalOut",  controlParameter.Name);
@@ -92,7 +92,7 @@ namespace DesktopConfiguration
                         controlP.Interface.UpdateOnSuccess = true;
                         switch (controlParameter.ValueType)
                         {
-                            // Only Toi sets a data type. Other value types keep the object's
+                            // Only flt sets a data type. Other value types keep the object's
                             // default.
                             case ControlParameterValueTypes.flt:
                                 ai.Interface.AnalogDataType = (byte)4;

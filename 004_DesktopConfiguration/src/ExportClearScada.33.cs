@@ -67,7 +67,7 @@ namespace DesktopConfiguration
                         dynamic historic = statusItem.Aggregate("Historic");
                         historic.Enable = true;
                         // 32767 is the default full scale, the largest signed 16-bit value. The
-                        // Unsigned16Bit case below raises it.
+                        // i32 case below raises it.
                         statusItem.Interface.FullScale = 32767d;
                         statusItem.Interface.Format = "#";
                         switch (statusParameter.ValueType)
@@ -77,7 +77,7 @@ namespace DesktopConfiguration
                                 if (statusParameter.IsTimestamp)
                                 {
                                     // A timestamp gets the unsigned 32-bit maximum, 4294967295, as
-                                    // its full scale. Other Unsigned16Bit values get the signed
+                                    // its full scale. Other i32 values get the signed
                                     // 32-bit maximum, 2147483647.
                                     statusItem.Interface.FullScale = 4294967295d;
                                 }

@@ -86,7 +86,7 @@ namespace DesktopConfiguration
         }
 
         /// <summary>
-        /// Type digitalValue and integerScaledValue take the integer group and IntegerInstance;
+        /// Type integerRawInput and integerScaledValue take the integer group and IntegerInstance;
         /// every other type, including any unlisted value, falls to the float group and
         /// FloatInstance.
         /// </summary>

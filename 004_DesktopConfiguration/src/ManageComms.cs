@@ -392,7 +392,7 @@ namespace DesktopConfiguration
         // A register missing from the poll marks the value invalid, with 0 as its raw value.
         if (newValues.TryGetValue(ctrl.Register, out newValue))
         {
-          // Float and UnsignedLong use two registers. Address holds the high word and Address + 1
+          // flt and int32 use two registers. Address holds the high word and Address + 1
           // the low word.
           if ((ctrl.ModbusParameterRegister.TypeDescription == ModbusParameterTypeDescriptions.flt) || (ctrl.ModbusParameterRegister.TypeDescription == ModbusParameterTypeDescriptions.int32))
           {
