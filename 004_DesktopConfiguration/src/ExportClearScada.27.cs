@@ -39,21 +39,21 @@ namespace DesktopConfiguration
                         point.Aggregate("Historic").Enable = true;
 
                         //Check of the parameter has been dictonary mapped. If it has, get the Bool dictonary corresponding values.
-                        string trueValue = "false";
+                        string state0Text = "false";
                         // Without a dictionary mapping, State0Desc gets "false" and State1Desc
                         // gets "true", so each label names its own bit value.
-                        string falseValue = "true";
+                        string state1Text = "true";
 
                         if (modbusParameter.IsDictValue)
                         {
                             // Dictionary entry 0 labels state 0 and entry 1 labels state 1; a
                             // mapped parameter needs both keys present.
-                            trueValue = modbusParameter.Dict.Dictionary[0];
-                            falseValue = modbusParameter.Dict.Dictionary[1];
+                            state0Text = modbusParameter.Dict.Dictionary[0];
+                            state1Text = modbusParameter.Dict.Dictionary[1];
                         }
 
-                        point.Interface.State0Desc = trueValue;
-                        point.Interface.State1Desc = falseValue;
+                        point.Interface.State0Desc = state0Text;
+                        point.Interface.State1Desc = state1Text;
                     }
 
                     //Else if this is a analog input.
