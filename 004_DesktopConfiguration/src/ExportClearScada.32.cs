@@ -14,13 +14,13 @@ namespace DesktopConfiguration
         /// </summary>
         private void CreateControlPoint(ControlParameter controlParameter, ModbusControlGroup controlGroup)
         {
-            var bin = _clearScadaFixedGroupInfo[ClearScadaGroups.control];
+            var controlGroupObject = _clearScadaFixedGroupInfo[ClearScadaGroups.control];
 
             // First throws if the group has no register for this parameter, so every exported
             // control parameter needs a register entry.
             var paramReg = controlGroup.ModbusParameterRegisters.First(f => f.ParameterId == controlParameter.ParameterId);
 
-            string currentValueName = bin.FullName;
+            string controlGroupFullName = controlGroupObject.FullName;
             var dbMax = Convert.ToDouble(controlParameter.MaxValue);
             var dbMin = Convert.ToDouble(controlParameter.MinValue);
 
@@ -31,12 +31,12 @@ namespace DesktopConfiguration
                     // ValueType == boool.
                     if (controlParameter.IsDictValue && controlParameter.Dictionary.IsBool || controlParameter.ValueType == ControlParameterValueTypes.boool)
                     {
-                        var rc = CreateClearScadaObject(currentValueName, "CSCADAPackMDigitalOut",  controlParameter.Name);
-                        rc.Interface.OutstationId = _commsObject.ID;
-                        rc.Interface.Address = paramReg.Address;
-                        rc.Interface.InService = true;
+                        var digitalOut = CreateClearScadaObject(controlGroupFullName, "CSCADAPackMDigitalOut",  controlParameter.Name);
+                        digitalOut.Interface.OutstationId = _commsObject.ID;
+                        digitalOut.Interface.Address = paramReg.Address;
+                        digitalOut.Interface.InService = true;
 
-                        rc.Aggregate("Historic").Enable = true;
+                        digitalOut.Aggregate("Historic").Enable = true;
                         string state0Value;
                         string state1Value;
                         // A dictionary must hold keys 0 and 1, or the indexer throws.
@@ -50,9 +50,9 @@ namespace DesktopConfiguration
                             state0Value = "false";
                             state1Value = "true";
                         }
-                        rc.Interface.State0Desc = state0Value;
-                        rc.Interface.State1Desc = state1Value;
-                        dynamic control = rc.Aggregate("Control");
+                        digitalOut.Interface.State0Desc = state0Value;
+                        digitalOut.Interface.State1Desc = state1Value;
+                        dynamic control = digitalOut.Aggregate("Control");
                         // Action labels mirror the state labels, so action 1 sends state 0 and
                         // action 2 sends state 1.
                         control.Interface.Action1Desc = state0Value;
@@ -64,29 +64,29 @@ namespace DesktopConfiguration
                     }
                     else
                     {
-                        var ai = CreateClearScadaObject(currentValueName, "CSCADAPackMAnalogOut", controlParameter.Name);
-                        ai.Interface.Address = paramReg.Address;
-                        ai.Interface.OutstationId = _commsObject.ID;
-                        ai.Interface.ApplyScaling = false;
-                        ai.Interface.Units = controlParameter.Units;
-                        ai.Interface.OverrangeSeverityType = 0;
-                        ai.Interface.UnderrangeSeverityType = 0;
-                        ai.Interface.SigChangeType = (short)1;
-                        ai.Interface.SigChangeDeadband = 0.0001;
-                        ai.Interface.FullScale = dbMax;
+                        var analogOut = CreateClearScadaObject(controlGroupFullName, "CSCADAPackMAnalogOut", controlParameter.Name);
+                        analogOut.Interface.Address = paramReg.Address;
+                        analogOut.Interface.OutstationId = _commsObject.ID;
+                        analogOut.Interface.ApplyScaling = false;
+                        analogOut.Interface.Units = controlParameter.Units;
+                        analogOut.Interface.OverrangeSeverityType = 0;
+                        analogOut.Interface.UnderrangeSeverityType = 0;
+                        analogOut.Interface.SigChangeType = (short)1;
+                        analogOut.Interface.SigChangeDeadband = 0.0001;
+                        analogOut.Interface.FullScale = dbMax;
                         // ZeroScale is set only for negative minimums. A minimum of 0 or above
                         // leaves the object's own zero scale.
                         if (dbMin < 0)
                         {
-                            ai.Interface.ZeroScale = dbMin;
+                            analogOut.Interface.ZeroScale = dbMin;
                         }
 
-                        ai.Interface.TrendMaximum = dbMax;
-                        ai.Interface.TrendMinimum = dbMin;
+                        analogOut.Interface.TrendMaximum = dbMax;
+                        analogOut.Interface.TrendMinimum = dbMin;
 
-                        dynamic histP = ai.Aggregate("Historic");
+                        dynamic histP = analogOut.Aggregate("Historic");
                         histP.Enable = true;
-                        dynamic controlP = ai.Aggregate("Control");
+                        dynamic controlP = analogOut.Aggregate("Control");
                         controlP.Interface.ControlMaximum = dbMax;
                         controlP.Interface.ControlMinimum = dbMin;
                         controlP.Interface.UpdateOnSuccess = true;
@@ -95,12 +95,12 @@ namespace DesktopConfiguration
                             // Only flt sets a data type. Other value types keep the object's
                             // default.
                             case ControlParameterValueTypes.flt:
-                                ai.Interface.AnalogDataType = (byte)4;
+                                analogOut.Interface.AnalogDataType = (byte)4;
                                 break;
                         }
 
                         //Primitive Setup
-                        ai.Interface.InService = true;
+                        analogOut.Interface.InService = true;
                         break;
                     }
                 default:
