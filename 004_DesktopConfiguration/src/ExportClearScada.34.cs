@@ -15,8 +15,8 @@ namespace DesktopConfiguration
         /// </summary>
         private void CreateUserConfiguredPoint(ModbusParameterRegister modbusParameter)
         {
-            dynamic clearScadaFixedGroupInfo = _clearScadaFixedGroupInfo[ClearScadaGroups.userConfigured];
-            string pointPath = clearScadaFixedGroupInfo.FullName;
+            dynamic userConfiguredGroup = _clearScadaFixedGroupInfo[ClearScadaGroups.userConfigured];
+            string pointPath = userConfiguredGroup.FullName;
             string objectType = string.Empty;
             bool isBinaryType = false;
             bool isControl = false;
