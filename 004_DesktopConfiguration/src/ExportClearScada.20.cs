@@ -15,9 +15,9 @@ namespace DesktopConfiguration
 
             // The base group's FullName is the prefix of the mimic name, so the group must already
             // be in the fixed group table.
-            dynamic temp = _clearScadaFixedGroupInfo[ClearScadaGroups.baseGroup];
+            dynamic baseGroup = _clearScadaFixedGroupInfo[ClearScadaGroups.baseGroup];
 
-            String mimicName = temp.FullName + ".Default";
+            String mimicName = baseGroup.FullName + ".Default";
             dynamic mimicServerObject = GetMimicObject(mimicName);
 
             UpdateMimicBasics(mimicServerObject);
