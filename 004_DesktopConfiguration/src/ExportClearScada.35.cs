@@ -7,86 +7,86 @@ namespace DesktopConfiguration
       //
       private void CreateFixedGroups()
       {
-         string scanName = "Configuration";
+         string configurationName = "Configuration";
 
-         string scanName2 = "Status";
+         string statusName = "Status";
 
-         string scanName3 = "Control";
+         string controlName = "Control";
 
-         string scanName4 = "Communications";
+         string commsName = "Communications";
 
-         string scanName5 = "User Configured";
+         string userConfiguredName = "User Configured";
 
          // The base group must already be registered, so CreateBaseGroupAppInstance has to run
          // first; a missing key throws here.
-         dynamic val = this._clearScadaFixedGroupInfo[ClearScadaGroups.baseGroup];
+         dynamic baseGroup = this._clearScadaFixedGroupInfo[ClearScadaGroups.baseGroup];
 
-         string fullName = val.FullName;
+         string fullName = baseGroup.FullName;
 
-         dynamic val2 = this.CreateClearScadaGroup(fullName, scanName, true);
+         dynamic configurationGroup = this.CreateClearScadaGroup(fullName, configurationName, true);
 
          // Dictionary.Add throws on a duplicate key, so this method can run only once per
          // populated map.
-         this._clearScadaFixedGroupInfo.Add(ClearScadaGroups.config, val2);
+         this._clearScadaFixedGroupInfo.Add(ClearScadaGroups.config, configurationGroup);
 
-         this._logMessage.AppendLine("Created group " + scanName);
+         this._logMessage.AppendLine("Created group " + configurationName);
 
-         dynamic val3 = this.CreateClearScadaGroup(fullName, scanName2, false);
+         dynamic statusGroup = this.CreateClearScadaGroup(fullName, statusName, false);
 
-         this._clearScadaFixedGroupInfo.Add(ClearScadaGroups.status, val3);
+         this._clearScadaFixedGroupInfo.Add(ClearScadaGroups.status, statusGroup);
 
-         this._logMessage.AppendLine("Created group " + scanName2);
+         this._logMessage.AppendLine("Created group " + statusName);
 
-         dynamic val4 = this.CreateClearScadaGroup(fullName, scanName3, false);
+         dynamic controlGroup = this.CreateClearScadaGroup(fullName, controlName, false);
 
-         this._clearScadaFixedGroupInfo.Add(ClearScadaGroups.control, val4);
+         this._clearScadaFixedGroupInfo.Add(ClearScadaGroups.control, controlGroup);
 
-         this._logMessage.AppendLine("Created group " + scanName3);
+         this._logMessage.AppendLine("Created group " + controlName);
 
-         dynamic val5 = this.CreateClearScadaGroup(fullName, scanName4, true);
+         dynamic commsGroup = this.CreateClearScadaGroup(fullName, commsName, true);
 
-         this._clearScadaFixedGroupInfo.Add(ClearScadaGroups.comms, val5);
+         this._clearScadaFixedGroupInfo.Add(ClearScadaGroups.comms, commsGroup);
 
-         this._logMessage.AppendLine("Created group " + scanName4);
+         this._logMessage.AppendLine("Created group " + commsName);
 
-         dynamic val6 = this.CreateClearScadaGroup(fullName, scanName5, false);
+         dynamic userConfiguredGroup = this.CreateClearScadaGroup(fullName, userConfiguredName, false);
 
-         this._clearScadaFixedGroupInfo.Add(ClearScadaGroups.userConfigured, val6);
+         this._clearScadaFixedGroupInfo.Add(ClearScadaGroups.userConfigured, userConfiguredGroup);
 
-         this._logMessage.AppendLine("Created group " + scanName5);
+         this._logMessage.AppendLine("Created group " + userConfiguredName);
       }
 
       private dynamic CreateBaseGroupAppInstance()
       {
-         dynamic val = this._server.FindObject(this._appBaseGroupFullName);
+         dynamic appGroup = this._server.FindObject(this._appBaseGroupFullName);
 
-         if (val != null)
+         if (appGroup != null)
          {
             // Deletes the existing application folder and everything under it, so each export
             // starts from an empty folder and the fixed groups added next do not collide with old
             // ones.
-            this._server.DeleteObject(val.ID, true);
+            this._server.DeleteObject(appGroup.ID, true);
          }
 
-         val = this.CreateClearScadaGroup(this._baseGroupName, this._appBaseGroupName, false);
+         appGroup = this.CreateClearScadaGroup(this._baseGroupName, this._appBaseGroupName, false);
 
-         this._clearScadaFixedGroupInfo.Add(ClearScadaGroups.baseGroup, val);
+         this._clearScadaFixedGroupInfo.Add(ClearScadaGroups.baseGroup, appGroup);
 
-         return val;
+         return appGroup;
       }
 
       private dynamic CreateBaseGroup()
       {
-         dynamic val = this._server.FindObject(this._baseGroupName);
+         dynamic baseGroup = this._server.FindObject(this._baseGroupName);
 
-         if (val == null)
+         if (baseGroup == null)
          {
             // Only a missing shared folder is created under the root; an existing one is reused
             // and never replaced.
-            val = this.CreateClearScadaGroup("$Root", this._baseGroupName, true);
+            baseGroup = this.CreateClearScadaGroup("$Root", this._baseGroupName, true);
          }
 
-         return val;
+         return baseGroup;
       }
    }
 }
