@@ -9,14 +9,14 @@ namespace DesktopConfiguration
         /// </summary>
         private void AddConfigControlGroupExt(dynamic mimic)
         {
-            int groupStartX = 10000;
-            int groupStartY = _border;
-            int labelStartY = _border + _headerHeight + 5000;
-            int controlStartX = 50000;
-            int controlStartY = labelStartY + groupStartX;
+            int spacing = 10000;
+            int left = _border;
+            int top = _border + _headerHeight + 5000;
+            int right = 50000;
+            int bottom = top + spacing;
 
             dynamic layer = mimic.Layers["New Layer"];
-            dynamic ml = layer.AddButton(groupStartY, labelStartY, controlStartX, controlStartY);
+            dynamic ml = layer.AddButton(left, top, right, bottom);
             ml.Text = "Export Config";
             dynamic anims = ml.Animations;
             anims.Add("PickType", "5", false);
@@ -27,11 +27,10 @@ namespace DesktopConfiguration
             ml_f.HorzAlignment = (int)Enums.DMHorzAlign.Center;
             ml_f.Height = 12.0;
 
-            // Each next control starts 10000 past the previous right edge and is 50000 wide;
-            // groupStartY is reused as the left coordinate here.
-            groupStartY = controlStartX + groupStartX;
-            controlStartX = groupStartY + 50000;
-            dynamic tb2 = layer.AddText(groupStartY, labelStartY, controlStartX, controlStartY);
+            // Each next control starts 10000 past the previous right edge and is 50000 wide.
+            left = right + spacing;
+            right = left + 50000;
+            dynamic tb2 = layer.AddText(left, top, right, bottom);
             tb2.Text = "Update Error:";
 
             dynamic tb2_f = tb2.Font;
@@ -43,9 +42,9 @@ namespace DesktopConfiguration
             // The leading quote opens a quoted point path; each suffix below appends a property
             // name and the closing quote.
             string error = "\"..Update Error";
-            groupStartY = controlStartX + groupStartX;
-            controlStartX = groupStartY + 50000;
-            dynamic tb = layer.AddText(groupStartY, labelStartY, controlStartX, controlStartY);
+            left = right + spacing;
+            right = left + 50000;
+            dynamic tb = layer.AddText(left, top, right, bottom);
             dynamic tb_anims = tb.Animations;
             string errorString = error + ".CurrentStateDesc\"";
             string back = error + ".Background\"";
