@@ -11,19 +11,18 @@ namespace DesktopConfiguration
     #region Private Members
         private void AddConfigGroupControl(dynamic mimic, ConfigurationWorker.ConfigGroup configGroup)
         {
-            const int integerHeight = 10000;
+            const int controlHeight = 10000;
 
-            var imageButtonX = _border;
-            var imageButtonY = _border + _headerHeight + 5000;
-            var imageButtonWidth = 50000;
-            // AddButton and AddText take right and bottom edges rather than sizes, so every
-            // "width" and "height" here is an absolute coordinate. Each control is 10000 units
-            // tall, starting 5000 below the header.
-            var imageButtonHeight = imageButtonY + integerHeight;
+            var left = _border;
+            var top = _border + _headerHeight + 5000;
+            var right = 50000;
+            // AddButton and AddText take right and bottom edges rather than sizes. Each control is
+            // 10000 units tall, starting 5000 below the header.
+            var bottom = top + controlHeight;
 
             var imageLayer = mimic.Layers["New Layer"];
             {
-                dynamic imageButtonRead = imageLayer.AddButton(imageButtonX, imageButtonY, imageButtonWidth, imageButtonHeight);
+                dynamic imageButtonRead = imageLayer.AddButton(left, top, right, bottom);
                 imageButtonRead.Text = "Read Config";
                 // The quoted point name followed by a quoted suffix forms an expression string
                 // that the mimic evaluates. Keep the escaped double quotes around the point path.
@@ -40,11 +39,11 @@ namespace DesktopConfiguration
 
                 // Each next control starts 10000 to the right of the previous right edge. The read
                 // button ends at 50000, so the write button spans 60000 to 110000.
-                imageButtonX = imageButtonWidth + 10000;
-                imageButtonWidth = imageButtonX + 50000;
+                left = right + 10000;
+                right = left + 50000;
 
                 var templatePathWrite = "\".Write Config.ObjectLink\" + '?Control.Control'";
-                dynamic imageButtonWrite = imageLayer.AddButton(imageButtonX, imageButtonY, imageButtonWidth, imageButtonHeight);
+                dynamic imageButtonWrite = imageLayer.AddButton(left, top, right, bottom);
                 dynamic indicatorWriteAnimations = imageButtonWrite.Animations;
                 indicatorWriteAnimations.Add("PickType", "5", false);
                 indicatorWriteAnimations.Add("PickParam", templatePathWrite, false);
@@ -59,8 +58,8 @@ namespace DesktopConfiguration
                 // The instance label slot spans 120000 to 220000. The position advances even when
                 // the label is skipped, so the later controls keep the same places for
                 // single-instance groups.
-                imageButtonX = imageButtonWidth + 10000;
-                imageButtonWidth = imageButtonX + 100000;
+                left = right + 10000;
+                right = left + 100000;
 
                 // These hold the animation expressions. The instance label sets them, and the
                 // status readout overwrites them further down.
@@ -74,7 +73,7 @@ namespace DesktopConfiguration
                 // instance. A group with one or zero instances gets neither.
                 if (configGroup.Count > 1)
                 {
-                    dynamic imageWriteReadStatusText = imageLayer.AddText(imageButtonX, imageButtonY, imageButtonWidth, imageButtonHeight);
+                    dynamic imageWriteReadStatusText = imageLayer.AddText(left, top, right, bottom);
                     var writeReadPath = @".Group Instance";
 
                     dynamic animationsDigitalWriteRead = imageWriteReadStatusText.Animations;
@@ -97,8 +96,8 @@ namespace DesktopConfiguration
                 }
 
                 // The picker spans 230000 to 280000.
-                imageButtonX = imageButtonWidth + 10000;
-                imageButtonWidth = imageButtonX + 50000;
+                left = right + 10000;
+                right = left + 50000;
 
                 if (configGroup.Count > 1)
                 {
@@ -106,7 +105,7 @@ namespace DesktopConfiguration
                     // parameter of the SelectInstance action.
                     var pickParam2 = "'SelectInstance ' + STR(\".Group Instance.Id\")";
 
-                    dynamic imageButtonRefreshPage = imageLayer.AddButton(imageButtonX, imageButtonY, imageButtonWidth, imageButtonHeight);
+                    dynamic imageButtonRefreshPage = imageLayer.AddButton(left, top, right, bottom);
                     imageButtonRefreshPage.Text = "Choose Instance";
                     dynamic indicatorRefreshAnimations = imageButtonRefreshPage.Animations;
                     indicatorRefreshAnimations.Add("PickType", "17", false);
@@ -121,10 +120,10 @@ namespace DesktopConfiguration
 
                 // The status caption spans 290000 to 340000. It is right aligned (HorzAlignment 2)
                 // so it sits against the readout.
-                imageButtonX = imageButtonWidth + 10000;
-                imageButtonWidth = imageButtonX + 50000;
+                left = right + 10000;
+                right = left + 50000;
 
-                dynamic imageReadWriteStatusText = imageLayer.AddText(imageButtonX, imageButtonY, imageButtonWidth, imageButtonHeight);
+                dynamic imageReadWriteStatusText = imageLayer.AddText(left, top, right, bottom);
                 imageReadWriteStatusText.Text = "Read/Write Status:";
 
                 dynamic readWriteIcon = imageReadWriteStatusText.Font;
@@ -134,10 +133,10 @@ namespace DesktopConfiguration
                 readWriteIcon.Height = 12.0;
 
                 // The status readout spans 350000 to 400000.
-                imageButtonX = imageButtonWidth + 10000;
-                imageButtonWidth = imageButtonX + 50000;
+                left = right + 10000;
+                right = left + 50000;
 
-                dynamic imageReadWriteStatus = imageLayer.AddText(imageButtonX, imageButtonY, imageButtonWidth, imageButtonHeight);
+                dynamic imageReadWriteStatus = imageLayer.AddText(left, top, right, bottom);
                 var displayPath = ".Read Write Status";
 
                 dynamic animationsReadWrite = imageReadWriteStatus.Animations;
