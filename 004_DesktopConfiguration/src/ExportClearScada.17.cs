@@ -31,11 +31,11 @@ namespace DesktopConfiguration
                 indicatorAnimations.Add("PickType", "5", false);
                 indicatorAnimations.Add("PickParam", templatePath, false);
 
-                dynamic tbltFont = imageButtonRead.Font;
-                tbltFont.Family = "Consolas";
-                tbltFont.VertAlignment = (int)Enums.DMVertAlign.Middle;
-                tbltFont.HorzAlignment = (int)Enums.DMHorzAlign.Center;
-                tbltFont.Height = 12.0;
+                dynamic readButtonFont = imageButtonRead.Font;
+                readButtonFont.Family = "Consolas";
+                readButtonFont.VertAlignment = (int)Enums.DMVertAlign.Middle;
+                readButtonFont.HorzAlignment = (int)Enums.DMHorzAlign.Center;
+                readButtonFont.Height = 12.0;
 
                 // Each next control starts 10000 to the right of the previous right edge. The read
                 // button ends at 50000, so the write button spans 60000 to 110000.
@@ -49,11 +49,11 @@ namespace DesktopConfiguration
                 indicatorWriteAnimations.Add("PickParam", templatePathWrite, false);
                 imageButtonWrite.Text = "Write Config";
 
-                dynamic tbltWFont = imageButtonWrite.Font;
-                tbltWFont.Family = "Consolas";
-                tbltWFont.VertAlignment = (int)Enums.DMVertAlign.Middle;
-                tbltWFont.HorzAlignment = (int)Enums.DMHorzAlign.Center;
-                tbltWFont.Height = 12.0;
+                dynamic writeButtonFont = imageButtonWrite.Font;
+                writeButtonFont.Family = "Consolas";
+                writeButtonFont.VertAlignment = (int)Enums.DMVertAlign.Middle;
+                writeButtonFont.HorzAlignment = (int)Enums.DMHorzAlign.Center;
+                writeButtonFont.Height = 12.0;
 
                 // The instance label slot spans 120000 to 220000. The position advances even when
                 // the label is skipped, so the later controls keep the same places for
@@ -88,11 +88,11 @@ namespace DesktopConfiguration
                     animationsDigitalWriteRead.Add("Pen.Blink", digitalBlink, true);
                     animationsDigitalWriteRead.Add("Pen.FillColour", displayForeground, true);
 
-                    dynamic compilerWriteDigitalReadbackStatus = imageWriteReadStatusText.Font;
-                    compilerWriteDigitalReadbackStatus.Family = "Consolas";
-                    compilerWriteDigitalReadbackStatus.VertAlignment = (int)Enums.DMVertAlign.Middle;
-                    compilerWriteDigitalReadbackStatus.HorzAlignment = (int)Enums.DMHorzAlign.Center;
-                    compilerWriteDigitalReadbackStatus.Height = 12.0;
+                    dynamic instanceFont = imageWriteReadStatusText.Font;
+                    instanceFont.Family = "Consolas";
+                    instanceFont.VertAlignment = (int)Enums.DMVertAlign.Middle;
+                    instanceFont.HorzAlignment = (int)Enums.DMHorzAlign.Center;
+                    instanceFont.Height = 12.0;
                 }
 
                 // The picker spans 230000 to 280000.
@@ -105,17 +105,17 @@ namespace DesktopConfiguration
                     // parameter of the SelectInstance action.
                     var pickParam2 = "'SelectInstance ' + STR(\".Group Instance.Id\")";
 
-                    dynamic imageButtonRefreshPage = imageLayer.AddButton(left, top, right, bottom);
-                    imageButtonRefreshPage.Text = "Choose Instance";
-                    dynamic indicatorRefreshAnimations = imageButtonRefreshPage.Animations;
-                    indicatorRefreshAnimations.Add("PickType", "17", false);
-                    indicatorRefreshAnimations.Add("PickParam", pickParam2, false);
+                    dynamic chooseInstanceButton = imageLayer.AddButton(left, top, right, bottom);
+                    chooseInstanceButton.Text = "Choose Instance";
+                    dynamic chooseInstanceAnimations = chooseInstanceButton.Animations;
+                    chooseInstanceAnimations.Add("PickType", "17", false);
+                    chooseInstanceAnimations.Add("PickParam", pickParam2, false);
 
-                    dynamic ibrpFont = imageButtonRefreshPage.Font;
-                    ibrpFont.Family = "Consolas";
-                    ibrpFont.VertAlignment = (int)Enums.DMVertAlign.Middle;
-                    ibrpFont.HorzAlignment = (int)Enums.DMHorzAlign.Center;
-                    ibrpFont.Height = 12.0;
+                    dynamic chooseInstanceFont = chooseInstanceButton.Font;
+                    chooseInstanceFont.Family = "Consolas";
+                    chooseInstanceFont.VertAlignment = (int)Enums.DMVertAlign.Middle;
+                    chooseInstanceFont.HorzAlignment = (int)Enums.DMHorzAlign.Center;
+                    chooseInstanceFont.Height = 12.0;
                 }
 
                 // The status caption spans 290000 to 340000. It is right aligned (HorzAlignment 2)
@@ -126,11 +126,11 @@ namespace DesktopConfiguration
                 dynamic imageReadWriteStatusText = imageLayer.AddText(left, top, right, bottom);
                 imageReadWriteStatusText.Text = "Read/Write Status:";
 
-                dynamic readWriteIcon = imageReadWriteStatusText.Font;
-                readWriteIcon.Family = "Consolas";
-                readWriteIcon.VertAlignment = (int)Enums.DMVertAlign.Middle;
-                readWriteIcon.HorzAlignment = (int)Enums.DMHorzAlign.Right;
-                readWriteIcon.Height = 12.0;
+                dynamic statusCaptionFont = imageReadWriteStatusText.Font;
+                statusCaptionFont.Family = "Consolas";
+                statusCaptionFont.VertAlignment = (int)Enums.DMVertAlign.Middle;
+                statusCaptionFont.HorzAlignment = (int)Enums.DMHorzAlign.Right;
+                statusCaptionFont.Height = 12.0;
 
                 // The status readout spans 350000 to 400000.
                 left = right + 10000;
@@ -154,11 +154,11 @@ namespace DesktopConfiguration
                 animationsReadWrite.Add("Pen.FillColour", displayForeground, true);
                 animationsReadWrite.Add("PickParam", displayDescription, true);
 
-                dynamic readWriteStatusIcon = imageReadWriteStatus.Font;
-                readWriteStatusIcon.Family = "Consolas";
-                readWriteStatusIcon.VertAlignment = (int)Enums.DMVertAlign.Middle;
-                readWriteStatusIcon.HorzAlignment = (int)Enums.DMHorzAlign.Left;
-                readWriteStatusIcon.Height = 12.0;
+                dynamic statusFont = imageReadWriteStatus.Font;
+                statusFont.Family = "Consolas";
+                statusFont.VertAlignment = (int)Enums.DMVertAlign.Middle;
+                statusFont.HorzAlignment = (int)Enums.DMHorzAlign.Left;
+                statusFont.Height = 12.0;
             }
 
             // Save runs once, after every control is on the layer. If any earlier dynamic call
