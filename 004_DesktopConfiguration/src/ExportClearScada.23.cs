@@ -6,14 +6,14 @@ namespace DesktopConfiguration
     {
         private void AddMimicFooter(dynamic mimic)
         {
-            var layer = mimic.Layers;
+            var layers = mimic.Layers;
             // "New Layer" is the default layer's name, so the footer goes there.
-            var heading = layer["New Layer"];
-            var headingX = 5000;
-            int headingY = mimic.Height - (_border + 5000);
-            int headingWidth = mimic.Width / 2;
-            int headingHeight = mimic.Height - _border;
-            var text = heading.AddText(headingX, headingY, headingWidth, headingHeight);
+            var layer = layers["New Layer"];
+            var left = 5000;
+            int top = mimic.Height - (_border + 5000);
+            int right = mimic.Width / 2;
+            int bottom = mimic.Height - _border;
+            var text = layer.AddText(left, top, right, bottom);
             // DateTime.Now gives local time, formatted by the current culture, so the footer text
             // varies with machine settings.
             text.Text = $"Automatically generated on {DateTime.Now}";
