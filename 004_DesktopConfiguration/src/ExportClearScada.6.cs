@@ -45,28 +45,28 @@ namespace DesktopConfiguration
             dynamic layer = mimic.Layers["New Layer"];
 
             // Name label
-            dynamic group = layer.AddText(left, top, middle, bottom);
-            group.Text = controlParameter.DisplayName;
-            dynamic groupFont = group.Font;
-            groupFont.Family = "Consolas";
-            groupFont.VertAlignment = (int)Enums.DMVertAlign.Middle;
-            groupFont.HorzAlignment = (int)Enums.DMHorzAlign.Right;
-            groupFont.Height = 12;
+            dynamic nameLabel = layer.AddText(left, top, middle, bottom);
+            nameLabel.Text = controlParameter.DisplayName;
+            dynamic nameFont = nameLabel.Font;
+            nameFont.Family = "Consolas";
+            nameFont.VertAlignment = (int)Enums.DMVertAlign.Middle;
+            nameFont.HorzAlignment = (int)Enums.DMHorzAlign.Right;
+            nameFont.Height = 12;
 
             // Value text
-            int headerLeft = middle;
-            int headerRight = headerLeft + controlQuarterWidth;
-            dynamic header = layer.AddText(headerLeft, top, headerRight, bottom);
-            dynamic headerFont = header.Font;
-            headerFont.Family = "Consolas";
-            headerFont.VertAlignment = (int)Enums.DMVertAlign.Middle;
-            headerFont.HorzAlignment = (int)Enums.DMHorzAlign.Left;
-            headerFont.Height = 12;
-            headerFont.Style = 1;
+            int valueLeft = middle;
+            int valueRight = valueLeft + controlQuarterWidth;
+            dynamic valueText = layer.AddText(valueLeft, top, valueRight, bottom);
+            dynamic valueFont = valueText.Font;
+            valueFont.Family = "Consolas";
+            valueFont.VertAlignment = (int)Enums.DMVertAlign.Middle;
+            valueFont.HorzAlignment = (int)Enums.DMHorzAlign.Left;
+            valueFont.Height = 12;
+            valueFont.Style = 1;
 
             // Value 
             string path = "." + controlParameter.Name;
-            var animations = header.Animations;
+            var animations = valueText.Animations;
 
             // Each property below binds to a sub-field of the parameter path, such as
             // ".Name.Background", quoted as a string expression for the animation.
@@ -85,7 +85,7 @@ namespace DesktopConfiguration
             animations.Add("PickParam", objectLinkArg, true);
 
             // Change value button
-            left = headerRight;
+            left = valueRight;
             int right = left + controlWidthOffset;
 
             // The object link is joined with the control suffix, so the button opens the direct
@@ -97,27 +97,27 @@ namespace DesktopConfiguration
             // Get animations for this object.
             dynamic changeAnimations = ctrl.Animations;
 
-            // Dictionary and reference values open a selection group named after the dictionary or
+            // Dictionary and reference values open a selection script named after the dictionary or
             // reference group, with the parameter Id passed as its argument.
             if (controlParameter.IsDictValue)
             {
                 this.AddDictionaryScriptToMimic(mimic, controlParameter);
 
-                string groupName = string.Format("Select_{0}", controlParameter.Dictionary.Name);
-                string groupArg = string.Format("'{0} ' + STR(\"{1}.Id\")", groupName, path);
+                string scriptName = string.Format("Select_{0}", controlParameter.Dictionary.Name);
+                string pickExpression = string.Format("'{0} ' + STR(\"{1}.Id\")", scriptName, path);
 
                 changeAnimations.Add("PickType", "17", false);
-                changeAnimations.Add("PickParam", groupArg, false);
+                changeAnimations.Add("PickParam", pickExpression, false);
             }
             else if (controlParameter.IsRefValue)
             {
-                string groupName = string.Format("Select_{0}", controlParameter.RefGroupName);
-                string groupArg = string.Format("'{0} ' + STR(\"{1}.Id\")", groupName, path);
+                string scriptName = string.Format("Select_{0}", controlParameter.RefGroupName);
+                string pickExpression = string.Format("'{0} ' + STR(\"{1}.Id\")", scriptName, path);
 
                 this.AddReferenceGroupScriptToMimic(mimic, controlParameter.RefGroupName);
 
                 changeAnimations.Add("PickType", "17", false);
-                changeAnimations.Add("PickParam", groupArg, false);
+                changeAnimations.Add("PickParam", pickExpression, false);
             }
             else
             {
