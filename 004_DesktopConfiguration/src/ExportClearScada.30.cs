@@ -17,12 +17,12 @@ namespace DesktopConfiguration
         {
             // The group must already be registered in the lookup, or the indexer throws before any
             // point is made.
-            string clearScadaTypeName = _clearScadaGroupInfo[configGroup.GroupName].FullName;
+            string groupPath = _clearScadaGroupInfo[configGroup.GroupName].FullName;
 
-            string typeString = "Read Config";
-            string outputString = "Write Config";
-            string readWriteString = "Read Write Status";
-            string instanceString = "Group Instance";
+            string readPointName = "Read Config";
+            string writePointName = "Write Config";
+            string statusPointName = "Read Write Status";
+            string instancePointName = "Group Instance";
 
             switch (_driverType)
             {
@@ -31,9 +31,9 @@ namespace DesktopConfiguration
                     #region CreateItem
 
                     var item = CreateClearScadaObject(
-                        clearScadaTypeName,
+                        groupPath,
                         "CSCADAPackMDigitalOut",
-                        typeString);
+                        readPointName);
 
                     item.Interface.OutstationId = _commsObject.ID;
                     item.Interface.Address = modbusConfigGroup.ReadCoilAddress;
@@ -60,9 +60,9 @@ namespace DesktopConfiguration
                     #region WriteItem
 
                     item = CreateClearScadaObject(
-                        clearScadaTypeName,
+                        groupPath,
                         "CSCADAPackMDigitalOut",
-                        outputString);
+                        writePointName);
 
                     item.Interface.OutstationId = _commsObject.ID;
                     item.Interface.Address = modbusConfigGroup.UpdateCoilAddress;
@@ -87,9 +87,9 @@ namespace DesktopConfiguration
                     #region ReadWriteItem
 
                     item = CreateClearScadaObject(
-                        clearScadaTypeName,
+                        groupPath,
                         "CSCADAPackMDigitalIn",
-                        readWriteString);
+                        statusPointName);
 
                     item.Interface.OutstationId = _commsObject.ID;
                     item.Interface.Address = modbusConfigGroup.ErrorContactAddress;
@@ -111,9 +111,9 @@ namespace DesktopConfiguration
                      if (configGroup.Count <= 1) break;
 
                      item = CreateClearScadaObject(
-                                 clearScadaTypeName,
+                                 groupPath,
                                  "CSCADAPackMAnalogOut",
-                                 instanceString);
+                                 instancePointName);
 
                      item.Interface.OutstationId = _commsObject.ID;
                      item.Interface.Address = modbusConfigGroup.InstanceAddress;
@@ -152,19 +152,19 @@ namespace DesktopConfiguration
             #region UserDescriptionsItem
 
             var descItem = CreateClearScadaGroup(
-                clearScadaTypeName,
+                groupPath,
                 _userDescriptionsGroupName,
                 true);
 
             // From here on, new objects are created inside the description group rather than
             // beside the command points.
-            clearScadaTypeName = descItem.FullName;
+            groupPath = descItem.FullName;
 
             // One string per instance, named by its zero-based index, so it lines up with the
             // values of the instance selector.
             for (var i = 0; i < configGroup.Count; ++i)
             {
-                var value = CreateClearScadaObject(clearScadaTypeName, "CParamString", i.ToString());
+                var value = CreateClearScadaObject(groupPath, "CParamString", i.ToString());
 
                 value.Interface.String = configGroup.UserDescriptions[i];
             }
