@@ -19,8 +19,8 @@ namespace DesktopConfiguration
 
                 if (exportincomm == true)
                 {
-                    dynamic configgroup = GetConfigReadOnlyGroup(configGroup, i);// Object group found start configuring this object.
-                    string fullpath = configgroup.FullName + ".Default";
+                    dynamic readOnlyGroup = GetConfigReadOnlyGroup(configGroup, i);// Object group found start configuring this object.
+                    string fullpath = readOnlyGroup.FullName + ".Default";
                     dynamic mimic = GetMimicObject(fullpath);
                     UpdateMimicBasics(mimic);
                     AddMimicFooter(mimic);
@@ -71,8 +71,8 @@ namespace DesktopConfiguration
                 }
                 if (modbusenable == true)
                 {
-                    dynamic configonlygroup = GetConfigConfigOnlyGroup(configGroup, i);// Object group found start configuring this object.
-                    string fullpath = configonlygroup.FullName + ".Default";
+                    dynamic configOnlyGroup = GetConfigConfigOnlyGroup(configGroup, i);// Object group found start configuring this object.
+                    string fullpath = configOnlyGroup.FullName + ".Default";
                     dynamic mimic = GetMimicObject(fullpath);
                     UpdateMimicBasics(mimic);
                     AddMimicFooter(mimic);
