@@ -93,7 +93,7 @@ namespace DesktopConfiguration
         /// and saves the mimic; the mimic, layer and button must already exist on the server, since
         /// each indexer looks them up by name.
         /// </summary>
-        private void GetButtonInformation()
+        private void EditDefaultMimicButton()
         {
             dynamic viewX = GetViewxAutomationObject();
             string siteGroup = "~AppSuite.Default";
