@@ -264,18 +264,18 @@ namespace DesktopConfiguration
         await _appSuiteComms.StartComms(ct);
 
         List<ApplicationLogEntry> applicationLogEntries = await _appSuiteComms.GetDiagnosticLogs(progress, ct);
-        foreach (ApplicationLogEntry app in applicationLogEntries)
+        foreach (ApplicationLogEntry logEntry in applicationLogEntries)
         {
-          Configurator.CreateApplicationLogEntry(DbConnectionInfo.GetConnectionString(), app);
+          Configurator.CreateApplicationLogEntry(DbConnectionInfo.GetConnectionString(), logEntry);
         }
 
         List<ApplicationLogEntry> configurationLogEntries = await _appSuiteComms.GetConfigurationLogs(progress, ct);
         // The link closes before the configuration entries are stored, so a database failure there
         // does not leave it open. A failure in the first loop does leave it open.
         _appSuiteComms.StopComms();
-        foreach (ApplicationLogEntry app in configurationLogEntries)
+        foreach (ApplicationLogEntry logEntry in configurationLogEntries)
         {
-          Configurator.CreateApplicationLogEntry(DbConnectionInfo.GetConnectionString(), app);
+          Configurator.CreateApplicationLogEntry(DbConnectionInfo.GetConnectionString(), logEntry);
         }
 
         _transactionMessage += EndCommunications(progress, true, string.Empty);
@@ -869,9 +869,9 @@ namespace DesktopConfiguration
               {
                 Buffer.BlockCopy(message, nextIndex, userDescTemp, 0, 24);
                 nextIndex += 24;
-                string g = System.Text.Encoding.ASCII.GetString(userDescTemp);
-                g = g.TrimEnd('\0');
-                configGroup.UserDescriptions[index + paramIndex] = g;
+                string userDescription = System.Text.Encoding.ASCII.GetString(userDescTemp);
+                userDescription = userDescription.TrimEnd('\0');
+                configGroup.UserDescriptions[index + paramIndex] = userDescription;
               }
             }
             else if (parameterIndex == 0x3FFE)
