@@ -842,7 +842,7 @@ namespace DesktopConfiguration
           int nextIndex = 6;
           for (int i = 0; i < numberOfParametersInMessage; i++)
           {
-            int parameterNumber = (int)BitConverter.ToInt32(message, nextIndex);
+            int parameterNumber = BitConverter.ToInt32(message, nextIndex);
             // The top byte is the app number, bits 14-23 are the group and the low 14 bits are the
             // parameter index. For example, 0x03008002 is app 3, group 2, index 2.
             AppNumbers appNumber = (AppNumbers)(int)((parameterNumber & 0xFF000000) >> 24);
@@ -887,11 +887,11 @@ namespace DesktopConfiguration
               {
                 Buffer.BlockCopy(message, nextIndex, extModbusSettingTemp, 0, 12);
                 nextIndex += 12;
-                configGroup.ExtModbusSettings[index + paramIndex].Option = (int)(extModbusSettingTemp[2] + (extModbusSettingTemp[3] << 8));
-                configGroup.ExtModbusSettings[index + paramIndex].Coil = (int)(extModbusSettingTemp[4] + (extModbusSettingTemp[5] << 8));
-                configGroup.ExtModbusSettings[index + paramIndex].Contact = (int)(extModbusSettingTemp[6] + (extModbusSettingTemp[7] << 8));
-                configGroup.ExtModbusSettings[index + paramIndex].Input = (int)(extModbusSettingTemp[8] + (extModbusSettingTemp[9] << 8));
-                configGroup.ExtModbusSettings[index + paramIndex].Holding = (int)(extModbusSettingTemp[10] + (extModbusSettingTemp[11] << 8));
+                configGroup.ExtModbusSettings[index + paramIndex].Option = extModbusSettingTemp[2] + (extModbusSettingTemp[3] << 8);
+                configGroup.ExtModbusSettings[index + paramIndex].Coil = extModbusSettingTemp[4] + (extModbusSettingTemp[5] << 8);
+                configGroup.ExtModbusSettings[index + paramIndex].Contact = extModbusSettingTemp[6] + (extModbusSettingTemp[7] << 8);
+                configGroup.ExtModbusSettings[index + paramIndex].Input = extModbusSettingTemp[8] + (extModbusSettingTemp[9] << 8);
+                configGroup.ExtModbusSettings[index + paramIndex].Holding = extModbusSettingTemp[10] + (extModbusSettingTemp[11] << 8);
               }
             }
             else
@@ -925,8 +925,7 @@ namespace DesktopConfiguration
 
     private ConfigurationWorker.Rtu ParseDiscoverMessages(List<byte[]> receivedMessages)
     {
-      ConfigurationWorker.Rtu rtu = new ConfigurationWorker.Rtu(receivedMessages);
-      return rtu;
+      return new ConfigurationWorker.Rtu(receivedMessages);
     }
 
     private void Progress_ProgressChanged(object sender, string e)
