@@ -171,10 +171,10 @@ namespace DesktopConfiguration
       return copiedApps;
     }
 
-    public AppInfoGridView MigrateApp(AppInfoGridView appInfoGridView, SimpleAppView tget)
+    public AppInfoGridView MigrateApp(AppInfoGridView appInfoGridView, SimpleAppView targetAppView)
     {
       App source = appInfoGridView.GetApp();
-      App target = tget.App.GetNewInstance();
+      App target = targetAppView.App.GetNewInstance();
 
       AppInfoGridView newView = appInfoGridView;
 
