@@ -697,9 +697,9 @@ namespace DesktopConfiguration
 
             foreach (var guid in guids)
             {
-                var licenses = remoteSettings.Where(f => f.Guid == guid).OrderBy(x => x.RevisionNumber).ToList();
-                if (licenses.Count != 0)
-                    remoteEthernetSettingsViewModel.Add(new RemoteEthernetSettingsViewModel(licenses[licenses.Count - 1], licenses));
+                var revisions = remoteSettings.Where(f => f.Guid == guid).OrderBy(x => x.RevisionNumber).ToList();
+                if (revisions.Count != 0)
+                    remoteEthernetSettingsViewModel.Add(new RemoteEthernetSettingsViewModel(revisions[revisions.Count - 1], revisions));
             }
 
             return remoteEthernetSettingsViewModel;
@@ -744,9 +744,9 @@ namespace DesktopConfiguration
         {
             this.Report($@"Try to delete settings '{remoteSettings.Name}'");
             HashSet<int> ids = new HashSet<int>();
-            foreach (RemoteEthernetSettingsViewModel licenseViewModel in remoteSettings.Revisions)
+            foreach (RemoteEthernetSettingsViewModel settingsViewModel in remoteSettings.Revisions)
             {
-                ids.Add(licenseViewModel.GetDbId());
+                ids.Add(settingsViewModel.GetDbId());
             }
 
             this.Report($@"Try to delete {ids.Count} revisions");
@@ -775,9 +775,9 @@ namespace DesktopConfiguration
 
             foreach (var guid in guids)
             {
-                var licenses = remoteFiles.Where(f => f.Guid == guid).OrderBy(x => x.RevisionNumber).ToList();
-                if (licenses.Count != 0)
-                    remoteFilesViewModels.Add(new RemoteFilesViewModel(licenses[licenses.Count - 1], licenses));
+                var revisions = remoteFiles.Where(f => f.Guid == guid).OrderBy(x => x.RevisionNumber).ToList();
+                if (revisions.Count != 0)
+                    remoteFilesViewModels.Add(new RemoteFilesViewModel(revisions[revisions.Count - 1], revisions));
             }
 
             return remoteFilesViewModels;
