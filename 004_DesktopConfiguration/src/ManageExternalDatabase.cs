@@ -215,8 +215,7 @@ namespace DesktopConfiguration
             string dbFilename = $@"ScadaSuite.db";
             string fileLocation = $@"\ScadaSuite\";
 
-            var cnn = DbConnectionInfo.SharedSqLiteFile ?? Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData) + fileLocation + dbFilename;
-            return cnn;
+            return DbConnectionInfo.SharedSqLiteFile ?? Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData) + fileLocation + dbFilename;
         }
 
         /// <summary>
