@@ -62,7 +62,7 @@ namespace DesktopConfiguration
         {
             get => _allAppsInfo;
             // The compatible list is rebuilt before handlers are attached. Every item already
-            // present gets a handler, so hash changes and edits reach A_PropertyChanged.
+            // present gets a handler, so hash changes and edits reach AppInfo_PropertyChanged.
             set
             {
                 _allAppsInfo = value;
@@ -72,7 +72,7 @@ namespace DesktopConfiguration
                 _allAppsInfo.CollectionChanged += _allAppsInfo_CollectionChanged;
                 foreach (var item in _allAppsInfo)
                 {
-                    item.PropertyChanged += A_PropertyChanged;
+                    item.PropertyChanged += AppInfo_PropertyChanged;
                 }
             }
         }
@@ -82,7 +82,7 @@ namespace DesktopConfiguration
         /// Any change on the selected compatible app refreshes all three buttons. The match is by
         /// AppInstanceId, not by reference.
         /// </summary>
-        private void A_PropertyChanged(object sender, PropertyChangedEventArgs e)
+        private void AppInfo_PropertyChanged(object sender, PropertyChangedEventArgs e)
         {
             if (e.PropertyName == "Hash")
             {
@@ -124,22 +124,22 @@ namespace DesktopConfiguration
 
             if (e.Action == NotifyCollectionChangedAction.Add)
             {
-                foreach (AppInfoGridView ns in e.NewItems)
+                foreach (AppInfoGridView appInfo in e.NewItems)
                 {
-                    ns.PropertyChanged += A_PropertyChanged;
+                    appInfo.PropertyChanged += AppInfo_PropertyChanged;
 
                     if (_discoveredAppSelectedItem != null)
                     {
-                        ns.CompareHash(_discoveredAppSelectedItem.HashBytes);
-                        ns.CompareGuid(_discoveredAppSelectedItem.GuidBytes);
+                        appInfo.CompareHash(_discoveredAppSelectedItem.HashBytes);
+                        appInfo.CompareGuid(_discoveredAppSelectedItem.GuidBytes);
                     }
                 }
             }
             else if (e.Action == NotifyCollectionChangedAction.Remove)
             {
-                foreach (AppInfoGridView ns in e.OldItems)
+                foreach (AppInfoGridView appInfo in e.OldItems)
                 {
-                    ns.PropertyChanged -= A_PropertyChanged;
+                    appInfo.PropertyChanged -= AppInfo_PropertyChanged;
                 }
             }
         }
