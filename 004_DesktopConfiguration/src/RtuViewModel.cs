@@ -434,8 +434,7 @@ namespace DesktopConfiguration
             {
                 if (_discoveredAppSelectedItem != null)
                 {
-                    AppInfoGridView appInfoGridView = new AppInfoGridView(_allAvailableAppConfigurations.First(f => f.AppConfigInfo.AppNumber == _discoveredAppSelectedItem.AppNumber && f.AppConfigInfo.Version.ToString() == _discoveredAppSelectedItem.ConfigVersion).GetNewInstance());
-                    return appInfoGridView;
+                    return new AppInfoGridView(_allAvailableAppConfigurations.First(f => f.AppConfigInfo.AppNumber == _discoveredAppSelectedItem.AppNumber && f.AppConfigInfo.Version.ToString() == _discoveredAppSelectedItem.ConfigVersion).GetNewInstance());
                 }
                 return null;
             }
