@@ -129,7 +129,7 @@ namespace DesktopConfiguration
         {
             // A null property name raises change notification for every property, so bindings
             // re-read all values after SetInfo or SetRevisions.
-            OnPropertyChanged((string)null);
+            OnPropertyChanged(null);
         }
 
         public int GetDbId()

@@ -120,7 +120,7 @@ namespace DesktopConfiguration
         public void UpdateProperties()
         {
             // A null property name tells WPF that every property has changed.
-            OnPropertyChanged((string)null);
+            OnPropertyChanged(null);
         }
 
         private void GetModifiedTime()
