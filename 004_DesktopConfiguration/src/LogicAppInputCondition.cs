@@ -43,27 +43,27 @@ namespace DesktopConfiguration
                     return false;
                 }
 
-                var _copyInputs = new List<Input>(_inputs);
+                var copyInputs = new List<Input>(_inputs);
 
                 for (int i = 0; i < inputCondition.Inputs.Count; i ++)
                 {
-                    bool m = false;
+                    bool found = false;
                     int j = 0;
-                    for (j = 0; j < _copyInputs.Count; j++)
+                    for (j = 0; j < copyInputs.Count; j++)
                     {
-                        if (inputCondition._inputs[i].Equals(_copyInputs[j]))
+                        if (inputCondition._inputs[i].Equals(copyInputs[j]))
                         {
-                            m = true;
+                            found = true;
                             break;
                         }
                     }
-                    if (!m)
+                    if (!found)
                     {
                         return false;
                     }
                     // j still points at the match because the inner loop broke there; removing it
                     // stops the same entry from matching twice.
-                    _copyInputs.RemoveAt(j);
+                    copyInputs.RemoveAt(j);
                 }
                 return true;
             }
