@@ -22,38 +22,38 @@ namespace DesktopConfiguration
                 // skip this function for that server.
                 _mimicScripts[mimic.ServerId].Add("SelectConfigBool");
 
-                StringBuilder _script = new StringBuilder();
+                StringBuilder scriptBuilder = new StringBuilder();
 
                 // The leading line break keeps the function from joining the last line of the
                 // existing mimic script.
-                _script.AppendLine("\r\nfunction SelectConfigBool(id)");
+                scriptBuilder.AppendLine("\r\nfunction SelectConfigBool(id)");
 
-                _script.AppendLine("\tDim values(1)");
-                _script.AppendLine("\tvalues(0)=\"false\"");
-                _script.AppendLine("\tvalues(1)=\"true\"");
+                scriptBuilder.AppendLine("\tDim values(1)");
+                scriptBuilder.AppendLine("\tvalues(0)=\"false\"");
+                scriptBuilder.AppendLine("\tvalues(1)=\"true\"");
 
-                _script.AppendLine("\tForm.Init(\"Select Value\")");
-                _script.AppendLine("\tset c = Form.AddComboBox(30, 1, values)");
+                scriptBuilder.AppendLine("\tForm.Init(\"Select Value\")");
+                scriptBuilder.AppendLine("\tset c = Form.AddComboBox(30, 1, values)");
 
-                _script.AppendLine("\tset frmStaticText = Form.AddStaticText(5, 1, \"Select Value:\")");
-                _script.AppendLine("\tset frmOKButton = Form.AddPushButton(1, 4, \"OK\")");
-                _script.AppendLine("\tfrmOKButton.Default = true");
-                _script.AppendLine("\tset frmCancelButton = Form.AddPushButton(45, 4, \"Cancel\")");
+                scriptBuilder.AppendLine("\tset frmStaticText = Form.AddStaticText(5, 1, \"Select Value:\")");
+                scriptBuilder.AppendLine("\tset frmOKButton = Form.AddPushButton(1, 4, \"OK\")");
+                scriptBuilder.AppendLine("\tfrmOKButton.Default = true");
+                scriptBuilder.AppendLine("\tset frmCancelButton = Form.AddPushButton(45, 4, \"Cancel\")");
 
                 // The combo box starts on index 0, "false"; the index sent to the point is 0 for
                 // false and 1 for true.
-                _script.AppendLine("\tc.Selection = 0");
+                scriptBuilder.AppendLine("\tc.Selection = 0");
 
-                _script.AppendLine("\tForm.Show");
+                scriptBuilder.AppendLine("\tForm.Show");
 
-                _script.AppendLine("\tif Form.Selection = \"OK\" then");
-                _script.AppendLine("\t\tset point = Server.LookUpObject(id)");
-                _script.AppendLine("\t\tpoint.Interface.Control.Control c.Selection");
+                scriptBuilder.AppendLine("\tif Form.Selection = \"OK\" then");
+                scriptBuilder.AppendLine("\t\tset point = Server.LookUpObject(id)");
+                scriptBuilder.AppendLine("\t\tpoint.Interface.Control.Control c.Selection");
 
-                _script.AppendLine("\tend if");
-                _script.AppendLine("end function");
+                scriptBuilder.AppendLine("\tend if");
+                scriptBuilder.AppendLine("end function");
 
-                var script = _script.ToString();
+                var script = scriptBuilder.ToString();
 
                 mimic.Script += script;
     
@@ -69,13 +69,13 @@ namespace DesktopConfiguration
         {
             if (((List<string>)_mimicScripts[mimic.ServerId]).Exists(delegate (string f) { return f == "ShowMessageBox"; }) != true)
             {
-                StringBuilder _script = new StringBuilder();
+                StringBuilder scriptBuilder = new StringBuilder();
 
-                _script.Append("function ShowMessageBox(message)\r\n");
-                _script.Append("\tMsgBox message, vbExclamation + vbOKCancel + vbDefaultButton1, \"The Message\"\r\n");
-                _script.Append("end function\r\n");
+                scriptBuilder.Append("function ShowMessageBox(message)\r\n");
+                scriptBuilder.Append("\tMsgBox message, vbExclamation + vbOKCancel + vbDefaultButton1, \"The Message\"\r\n");
+                scriptBuilder.Append("end function\r\n");
 
-                string script = _script.ToString();
+                string script = scriptBuilder.ToString();
 
                 mimic.Script += script;
 
