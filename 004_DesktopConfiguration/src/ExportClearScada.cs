@@ -93,7 +93,7 @@ namespace DesktopConfiguration
         /// and saves the mimic; the mimic, layer and button must already exist on the server, since
         /// each indexer looks them up by name.
         /// </summary>
-        private void GetButtonInformation()
+        private void EditDefaultMimicButton()
         {
             dynamic viewX = GetViewxAutomationObject();
             string siteGroup = "~AppSuite.Default";
@@ -189,7 +189,7 @@ namespace DesktopConfiguration
                 foreach (ControlParameter controlPoint in _app.ControlParameters)
                 {
 
-                    CreateContolPoint(controlPoint, _app.ModbusMap.ModbusControlGroup);
+                    CreateControlPoint(controlPoint, _app.ModbusMap.ModbusControlGroup);
                     controlPointCount++;
                 }
                 _logMessage.AppendFormat("Create {0} control points{1}", controlPointCount, Environment.NewLine);

@@ -264,18 +264,18 @@ namespace DesktopConfiguration
         await _appSuiteComms.StartComms(ct);
 
         List<ApplicationLogEntry> applicationLogEntries = await _appSuiteComms.GetDiagnosticLogs(progress, ct);
-        foreach (ApplicationLogEntry app in applicationLogEntries)
+        foreach (ApplicationLogEntry logEntry in applicationLogEntries)
         {
-          Configurator.CreateApplicationLogEntry(DbConnectionInfo.GetConnectionString(), app);
+          Configurator.CreateApplicationLogEntry(DbConnectionInfo.GetConnectionString(), logEntry);
         }
 
         List<ApplicationLogEntry> configurationLogEntries = await _appSuiteComms.GetConfigurationLogs(progress, ct);
         // The link closes before the configuration entries are stored, so a database failure there
         // does not leave it open. A failure in the first loop does leave it open.
         _appSuiteComms.StopComms();
-        foreach (ApplicationLogEntry app in configurationLogEntries)
+        foreach (ApplicationLogEntry logEntry in configurationLogEntries)
         {
-          Configurator.CreateApplicationLogEntry(DbConnectionInfo.GetConnectionString(), app);
+          Configurator.CreateApplicationLogEntry(DbConnectionInfo.GetConnectionString(), logEntry);
         }
 
         _transactionMessage += EndCommunications(progress, true, string.Empty);
@@ -392,7 +392,7 @@ namespace DesktopConfiguration
         // A register missing from the poll marks the value invalid, with 0 as its raw value.
         if (newValues.TryGetValue(ctrl.Register, out newValue))
         {
-          // Float and UnsignedLong use two registers. Address holds the high word and Address + 1
+          // flt and int32 use two registers. Address holds the high word and Address + 1
           // the low word.
           if ((ctrl.ModbusParameterRegister.TypeDescription == ModbusParameterTypeDescriptions.flt) || (ctrl.ModbusParameterRegister.TypeDescription == ModbusParameterTypeDescriptions.int32))
           {
@@ -842,7 +842,7 @@ namespace DesktopConfiguration
           int nextIndex = 6;
           for (int i = 0; i < numberOfParametersInMessage; i++)
           {
-            int parameterNumber = (int)BitConverter.ToInt32(message, nextIndex);
+            int parameterNumber = BitConverter.ToInt32(message, nextIndex);
             // The top byte is the app number, bits 14-23 are the group and the low 14 bits are the
             // parameter index. For example, 0x03008002 is app 3, group 2, index 2.
             AppNumbers appNumber = (AppNumbers)(int)((parameterNumber & 0xFF000000) >> 24);
@@ -869,9 +869,9 @@ namespace DesktopConfiguration
               {
                 Buffer.BlockCopy(message, nextIndex, userDescTemp, 0, 24);
                 nextIndex += 24;
-                string g = System.Text.Encoding.ASCII.GetString(userDescTemp);
-                g = g.TrimEnd('\0');
-                configGroup.UserDescriptions[index + paramIndex] = g;
+                string userDescription = System.Text.Encoding.ASCII.GetString(userDescTemp);
+                userDescription = userDescription.TrimEnd('\0');
+                configGroup.UserDescriptions[index + paramIndex] = userDescription;
               }
             }
             else if (parameterIndex == 0x3FFE)
@@ -879,19 +879,19 @@ namespace DesktopConfiguration
               index = message[nextIndex + 4];
               numberOfParameters = message[nextIndex + 5];
               nextIndex += 6;
-              byte[] extMomdbusSettingTemp = new byte[12];
+              byte[] extModbusSettingTemp = new byte[12];
               ConfigurationWorker.ConfigGroup configGroup =
                 app.ConfigGroups.First(f => f.GroupId == groupNumber);
               configGroup.ExtModbusSupported = app.ExtModbusSupported;
               for (int paramIndex = 0; paramIndex < numberOfParameters; paramIndex++)
               {
-                Buffer.BlockCopy(message, nextIndex, extMomdbusSettingTemp, 0, 12);
+                Buffer.BlockCopy(message, nextIndex, extModbusSettingTemp, 0, 12);
                 nextIndex += 12;
-                configGroup.ExtModbusSettings[index + paramIndex].Option = (int)(extMomdbusSettingTemp[2] + (extMomdbusSettingTemp[3] << 8));
-                configGroup.ExtModbusSettings[index + paramIndex].Coil = (int)(extMomdbusSettingTemp[4] + (extMomdbusSettingTemp[5] << 8));
-                configGroup.ExtModbusSettings[index + paramIndex].Contact = (int)(extMomdbusSettingTemp[6] + (extMomdbusSettingTemp[7] << 8));
-                configGroup.ExtModbusSettings[index + paramIndex].Input = (int)(extMomdbusSettingTemp[8] + (extMomdbusSettingTemp[9] << 8));
-                configGroup.ExtModbusSettings[index + paramIndex].Holding = (int)(extMomdbusSettingTemp[10] + (extMomdbusSettingTemp[11] << 8));
+                configGroup.ExtModbusSettings[index + paramIndex].Option = extModbusSettingTemp[2] + (extModbusSettingTemp[3] << 8);
+                configGroup.ExtModbusSettings[index + paramIndex].Coil = extModbusSettingTemp[4] + (extModbusSettingTemp[5] << 8);
+                configGroup.ExtModbusSettings[index + paramIndex].Contact = extModbusSettingTemp[6] + (extModbusSettingTemp[7] << 8);
+                configGroup.ExtModbusSettings[index + paramIndex].Input = extModbusSettingTemp[8] + (extModbusSettingTemp[9] << 8);
+                configGroup.ExtModbusSettings[index + paramIndex].Holding = extModbusSettingTemp[10] + (extModbusSettingTemp[11] << 8);
               }
             }
             else
@@ -925,8 +925,7 @@ namespace DesktopConfiguration
 
     private ConfigurationWorker.Rtu ParseDiscoverMessages(List<byte[]> receivedMessages)
     {
-      ConfigurationWorker.Rtu rtu = new ConfigurationWorker.Rtu(receivedMessages);
-      return rtu;
+      return new ConfigurationWorker.Rtu(receivedMessages);
     }
 
     private void Progress_ProgressChanged(object sender, string e)

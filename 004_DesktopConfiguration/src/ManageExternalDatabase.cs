@@ -215,8 +215,7 @@ namespace DesktopConfiguration
             string dbFilename = $@"ScadaSuite.db";
             string fileLocation = $@"\ScadaSuite\";
 
-            var cnn = DbConnectionInfo.SharedSqLiteFile ?? Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData) + fileLocation + dbFilename;
-            return cnn;
+            return DbConnectionInfo.SharedSqLiteFile ?? Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData) + fileLocation + dbFilename;
         }
 
         /// <summary>
@@ -697,9 +696,9 @@ namespace DesktopConfiguration
 
             foreach (var guid in guids)
             {
-                var licenses = remoteSettings.Where(f => f.Guid == guid).OrderBy(x => x.RevisionNumber).ToList();
-                if (licenses.Count != 0)
-                    remoteEthernetSettingsViewModel.Add(new RemoteEthernetSettingsViewModel(licenses[licenses.Count - 1], licenses));
+                var revisions = remoteSettings.Where(f => f.Guid == guid).OrderBy(x => x.RevisionNumber).ToList();
+                if (revisions.Count != 0)
+                    remoteEthernetSettingsViewModel.Add(new RemoteEthernetSettingsViewModel(revisions[revisions.Count - 1], revisions));
             }
 
             return remoteEthernetSettingsViewModel;
@@ -744,9 +743,9 @@ namespace DesktopConfiguration
         {
             this.Report($@"Try to delete settings '{remoteSettings.Name}'");
             HashSet<int> ids = new HashSet<int>();
-            foreach (RemoteEthernetSettingsViewModel licenseViewModel in remoteSettings.Revisions)
+            foreach (RemoteEthernetSettingsViewModel settingsViewModel in remoteSettings.Revisions)
             {
-                ids.Add(licenseViewModel.GetDbId());
+                ids.Add(settingsViewModel.GetDbId());
             }
 
             this.Report($@"Try to delete {ids.Count} revisions");
@@ -775,9 +774,9 @@ namespace DesktopConfiguration
 
             foreach (var guid in guids)
             {
-                var licenses = remoteFiles.Where(f => f.Guid == guid).OrderBy(x => x.RevisionNumber).ToList();
-                if (licenses.Count != 0)
-                    remoteFilesViewModels.Add(new RemoteFilesViewModel(licenses[licenses.Count - 1], licenses));
+                var revisions = remoteFiles.Where(f => f.Guid == guid).OrderBy(x => x.RevisionNumber).ToList();
+                if (revisions.Count != 0)
+                    remoteFilesViewModels.Add(new RemoteFilesViewModel(revisions[revisions.Count - 1], revisions));
             }
 
             return remoteFilesViewModels;
