@@ -138,7 +138,7 @@ namespace DesktopUi
                         // null here and the handler attachment throws.
                         var appInfo = config as AppInfoGridView;
                         // monitor for property changes (like full refresh)
-                        appInfo.PropertyChanged += A_PropertyChanged;
+                        appInfo.PropertyChanged += AppInfo_PropertyChanged;
                     }
                 }
                 // Order matters: names are refreshed before the comparison so the expander titles
@@ -165,7 +165,7 @@ namespace DesktopUi
             }
         }
 
-        private void A_PropertyChanged(object sender, PropertyChangedEventArgs e)
+        private void AppInfo_PropertyChanged(object sender, PropertyChangedEventArgs e)
         {
             // An empty property name is the WPF convention for "all properties changed", which is
             // how a full refresh of an app is signalled.
