@@ -385,11 +385,11 @@ namespace DesktopUi
                         // still being consumed.
                         if (radNumericUpDown.ContentText != "")
                         {
-                            // This has been kludged to work, it can still fail if the value is out of the range after all allowable chars have been entered.
                             double value;
 
-                            // Values outside Minimum and Maximum are dropped without a message and
-                            // the key is still marked handled, so the old value stays bound.
+                            // Text that is no number, or a value outside Minimum and Maximum, is
+                            // dropped without a message and the key is still marked handled, so the
+                            // old value stays bound.
                             if (double.TryParse(radNumericUpDown.ContentText, NumberStyles.Number, radNumericUpDown.NumberFormatInfo, out value) &&
                                 value >= radNumericUpDown.Minimum &&
                                 value <= radNumericUpDown.Maximum)
