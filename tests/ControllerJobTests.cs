@@ -151,6 +151,21 @@ namespace Tests
             Assert.Contains("Communications complete. Exception details: A timeout occured", error.Message);
         }
 
+        [Fact]
+        public async Task AControllerThatClosesTheLinkBeforeAnsweringIsLoggedAsAnError()
+        {
+            // Station 3 does not answer; the stand-in then stops and closes the connection.
+            var controller = Start(3, Definition(AppNumbers.TankVolume));
+            var applicationLog = new ManageApplicationLog();
+
+            Task readLogs = new ManageComms(Settings(controller, EthernetConnectionTypes.modbusRtuInTcp)).GetDiagnosticLogs(Progress, CancellationToken.None);
+            await Task.Delay(100);
+            controller.Dispose();
+
+            await readLogs.WaitAsync(TimeSpan.FromSeconds(20));
+            Assert.Single(applicationLog.LogEntries, e => e.ShortMessage == "Read diagnostic logs from RTU" && e.Severity == "[ERROR]");
+        }
+
         private static StandInController Start(int station, params App[] apps) => new StandInController(apps, 0, station);
 
         /// <summary>

@@ -434,15 +434,15 @@ namespace AppSuiteComms
                     foreach (var message in messages)
                     {
                         progress.Report(string.Format("+{0}ms: ({1}) Send request, {2} bytes", stopWatch.ElapsedMilliseconds, seq, message.Length));
-                        // Spins until at least 5 bytes are waiting: the shortest reply, a Modbus
-                        // exception without extended addressing. This gives ValidateHeader enough
-                        // bytes to read the header.
+                        // Spins until at least 5 + offset bytes are waiting: the shortest reply, a
+                        // Modbus exception. This gives ValidateHeader enough bytes to read the
+                        // header.
                         var waitForBytesTask = Task.Run(
                           () =>
                           {
                               // Busy-polls BytesToRead on a pool thread, with cancellation checked
                               // on each pass.
-                              while (serialPort.BytesToRead < 5)
+                              while (serialPort.BytesToRead < 5 + _extendedOffset)
                               {
                                   ct.ThrowIfCancellationRequested();
                               }
@@ -911,8 +911,9 @@ namespace AppSuiteComms
                         }
                         cycleCount = 0;
                         // A faulted, cancelled or still-pending read leaves the loop, and the
-                        // checks after it turn it into the right exception.
-                        if (receiveTask.Status != TaskStatus.RanToCompletion)
+                        // checks after it turn it into the right exception. So does a read of no
+                        // bytes (the link was closed or the buffer is full), reported as a timeout.
+                        if (receiveTask.Status != TaskStatus.RanToCompletion || receiveTask.Result == 0)
                         {
                             break;
                         }

@@ -271,7 +271,7 @@ namespace DesktopConfiguration
 
         List<ApplicationLogEntry> configurationLogEntries = await _appSuiteComms.GetConfigurationLogs(progress, ct);
         // The link closes before the configuration entries are stored, so a database failure there
-        // does not leave it open. A failure in the first loop does leave it open.
+        // does not leave it open. Every failure path closes it too.
         _appSuiteComms.StopComms();
         foreach (ApplicationLogEntry logEntry in configurationLogEntries)
         {
@@ -291,6 +291,7 @@ namespace DesktopConfiguration
         _transactionMessage += EndCommunications(progress, false, $"Exception details: {ex.Message}");
       }
 
+      _appSuiteComms.StopComms();
       ManageApplicationLog.LogCommError(_transactionHeader, _transactionMessage);
     }
 
